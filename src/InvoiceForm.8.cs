@@ -1,0 +1,665 @@
+using System;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using System.Data.SQLite;
+using System.IO.Ports;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.Drawing.Text;
+using System.Media;
+using System.Net.NetworkInformation;
+using System.Security;
+using Microsoft.Reporting.WinForms;
+using System.Linq;
+using System.ComponentModel;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.Printing;
+namespace SOFT
+{
+    public partial class InvoiceForm : Form
+    {
+        /// <summary>
+        /// Parse failures on empty or non-numeric text are swallowed, so this field keeps its old
+        /// text. Parsing uses the current culture. Example: "12.5" gives "12.50".
+        /// </summary>
+        private void sniifiqiybjlvnlkbuhtqeqzxhwiyim_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                sniifiqiybjlvnlkbuhtqeqzxhwiyim.Text = double.Parse(sniifiqiyqbjlnjkklwqerresdsdwdpoldwedopzxperwiyim.Text).ToString("0.00");
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Enter, Ctrl and Alt click the same three buttons from each of these fields, so a
+        /// shortcut acts the same wherever the cursor is. Keys.ControlKey is Ctrl pressed on its
+        /// own, so that action fires as soon as Ctrl goes down, including at the start of any Ctrl
+        /// combination.
+        /// </summary>
+        private void sniifiqiybjsdfasfaslvnlkrpeqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqiybjlvnlkbagwrpeqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifqaderqlvnlkbasfouhtqcqgwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifsdderflvnlkbasfouhtqcoegwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        /// <summary>
+        /// Only Enter is handled here; Ctrl and Alt do nothing while this field has focus.
+        /// </summary>
+        private void sniifiybjlvnlkbadfasfouhtqerogworperqhyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifidffqiybvnlkbasfouhtqeregwrhperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqiybwawafdsqzqpzpouasdeewiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqiytxtzxqqwzxqwrpiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqfswaewawewaewqerwrpiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        /// <summary>
+        /// With checkBox1 checked, Enter clicks the button. With checkBox2 checked, or neither,
+        /// Enter moves focus instead. With both checked, both happen: the click and then the focus
+        /// move.
+        /// </summary>
+        private void sniifiqiybjrtytykbasfouhtqeregwbrhperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (checkBox1.Checked && e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (checkBox2.Checked && e.KeyCode == Keys.Return)
+            {
+                sniifiqiuuyijlvnlkbasfouhtqergwrchperqhwiyim.Focus();
+            }
+            if (!checkBox1.Checked && !checkBox2.Checked && e.KeyCode == Keys.Return)
+            {
+                sniifiqiuuyijlvnlkbasfouhtqergwrchperqhwiyim.Focus();
+            }
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqiuuyijlvnlkbasfouhtqergwrchperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqiybjjkjknlkbasfouhtqeregwahrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqiybjlvndrtyasfouhtqeregwtrhperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifqarpokuflvnlkbasfouhtqcrregwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniilgruidflvnlkbasfouhtqcnegwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqiyertrtlvnlkbasfouhtqeregwtperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqiybjklfvnlkbasfouhtqeregwrthperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqiffgybjllkbasfouhtqeregwnorperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifiqiybjlvnlkbouherttqeregworperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifibjlvnlkbasfouhtttyqeregwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        private void sniifolgobhdtpdopsgodredtpbgaliyim_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                snfiybjlakgwqrperqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey)
+                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
+            if (e.KeyCode == Keys.Alt)
+                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+        }
+
+        /// <summary>
+        /// The parts are read out of order but always joined as A+B+C+D+E, with no separator. An
+        /// empty part simply drops out. Example: "X", "-", "7", "-", "12" gives "X-7-12".
+        /// </summary>
+        private void sniifiqiykopertsewuyuqzxqzrwrpiyim_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                string partC = sniifiqiyzzxqqzaqqqkwrperhwiyim.Text;
+                string partE = sniifiqiykopertsewuyuqzxqzrwrpiyim.Text;
+                string partA = sniifiqiykopertseqwuoerwrpiyim.Text;
+                string partB = sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Text;
+                string partD = sniifiqiykopqzawoerwrpiyim.Text;
+                sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Text = partA + partB + partC + partD + partE;
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Same rebuild as above, so a change in either part gives the same result.
+        /// </summary>
+        private void sniifiqiykopertseqwuoerwrpiyim_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                string partC = sniifiqiyzzxqqzaqqqkwrperhwiyim.Text;
+                string partE = sniifiqiykopertsewuyuqzxqzrwrpiyim.Text;
+                string partA = sniifiqiykopertseqwuoerwrpiyim.Text;
+                string partB = sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Text;
+                string partD = sniifiqiykopqzawoerwrpiyim.Text;
+                sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Text = partA + partB + partC + partD + partE;
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// This rebuilds its own text from the parts, or clears it when the check box is off, so
+        /// anything typed here directly is replaced either way. The copy field always mirrors the
+        /// result.
+        /// </summary>
+        private void sniifiqilvnlkbasfouhtqeregwqrperqhweriyim_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (sniifiqiybjsdfasfaslvnlkrpeqhwiyim.Checked == true)
+                {
+                    string partC = sniifiqiyzzxqqzaqqqkwrperhwiyim.Text;
+                    string partE = sniifiqiykopertsewuyuqzxqzrwrpiyim.Text;
+                    string partA = sniifiqiykopertseqwuoerwrpiyim.Text;
+                    string partB = sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Text;
+                    string partD = sniifiqiykopqzawoerwrpiyim.Text;
+                    sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Text = partA + partB + partC + partD + partE;
+                    // The copy is taken after the rebuild, so it never holds a stale value.
+                    sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim.Text = sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Text.ToString();
+                }
+                else
+                {
+                    sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Text = "";
+                    sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim.Text = "";
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Show does not block, so each click opens another window.
+        /// </summary>
+        private void label30_Click(object sender, EventArgs e)
+        {
+            InfoForm infoForm = new InfoForm();
+            infoForm.Show();
+        }
+
+        private void label31_Click(object sender, EventArgs e)
+        {
+            NoticeForm noticeForm = new NoticeForm();
+            noticeForm.Show();
+        }
+
+        /// <summary>
+        /// Same five-part build as above, for a second number from a different set of fields.
+        /// textBox3, textBox4 and textBox5 run identical code.
+        /// </summary>
+        private void textBox3_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                string partC = sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.Text;
+                string partE = sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.Text;
+                string partA = sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.Text;
+                string partB = sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.Text;
+                string partD = sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.Text;
+                sniifiqilvnlkbasfouwedweeehweriyim.Text = partA + partB + partC + partD + partE;
+            }
+            catch
+            {
+            }
+        }
+
+        private void textBox4_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                string partC = sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.Text;
+                string partE = sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.Text;
+                string partA = sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.Text;
+                string partB = sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.Text;
+                string partD = sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.Text;
+                sniifiqilvnlkbasfouwedweeehweriyim.Text = partA + partB + partC + partD + partE;
+            }
+            catch
+            {
+            }
+        }
+
+        private void textBox5_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                string partC = sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.Text;
+                string partE = sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.Text;
+                string partA = sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.Text;
+                string partB = sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.Text;
+                string partD = sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.Text;
+                sniifiqilvnlkbasfouwedweeehweriyim.Text = partA + partB + partC + partD + partE;
+            }
+            catch
+            {
+            }
+        }
+
+        private void sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void label32_Click(object sender, EventArgs e)
+        {
+            // Both boxes are modal, so the second appears only after the first is dismissed.
+            MessageBox.Show("Customer (Credit)/Customer Name and Address must be filled in MISC.Form to generate Invoice");
+            MessageBox.Show("Please be sure to make entry of Round Off Paise in Misc. Form either as Income or Expenditure.Please ignore if using Rounding Off Save");
+        }
+
+        private void label33_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("Customer (Credit)/Customer Name and Address must be filled in MISC.Form to generate Bill Of Supply");
+            MessageBox.Show("Please be sure to make entry of Round Off Paise in Misc. Form either as Income or Expenditure.Please ignore if using Rounding Off Save");
+        }
+
+        private void sniifiqfouhtloceolphwiyim_Click(object sender, EventArgs e)
+        {
+            double freeLevel = 1;
+            double licenceLevel = 2;
+            // With these two constants the removal branch runs. The paid-version message appears
+            // only if licenceLevel is lowered below freeLevel.
+            if (licenceLevel < freeLevel)
+            {
+                MessageBox.Show("This feature is available in Paid Version  ....");
+            }
+            else
+            {
+                try
+                {
+                    // Any index error here is swallowed. This warning does not return, so the
+                    // block below still runs.
+                    if (sniifglodioglodhgodgoedcbalgbhdyim.SelectedRows[sniifglodioglodhgodgoedcbalgbhdyim.Rows.Count - 1].IsNewRow)
+                    {
+                        MessageBox.Show("   Please Select Item....");
+                    }
+                }
+                catch
+                {
+                }
+                try
+                {
+                    // When row 0 is the new-row placeholder, the grid holds no items.
+                    if (sniifglodioglodhgodgoedcbalgbhdyim.Rows[0].IsNewRow)
+                    {
+                        MessageBox.Show("   Please Select Item....");
+                    }
+                    else
+                    {
+                        // With nothing selected, SelectedRows[0] throws. The outer catch swallows
+                        // it and nothing is removed.
+                        if (sniifglodioglodhgodgoedcbalgbhdyim.SelectedRows[0].IsNewRow)
+                        {
+                            MessageBox.Show("   Please Select Item....");
+                        }
+                        else
+                        {
+                            // The total is reset first. If no item rows remain, the loop body
+                            // never runs, so this shows "0" and the second total field keeps its
+                            // earlier value.
+                            sniifiqiybjlvnlkbasfouhqaqawqxwaqxzwwiyim.Text = "0";
+                            sniifglodioglodhgodgoedcbalgbhdyim.ReadOnly = false;
+                            foreach (DataGridViewRow vr in sniifglodioglodhgodgoedcbalgbhdyim.SelectedRows)
+                            {
+                                // vr.Index is read at removal time, so it reflects the rows
+                                // already removed before it.
+                                sniifglodioglodhgodgoedcbalgbhdyim.Rows.RemoveAt(vr.Index);
+                            }
+                            sniifglodioglodhgodgoedcbalgbhdyim.ReadOnly = true;
+                            double total = 0.0;
+                            // Count - 1 leaves out the trailing new-row placeholder. Column 24
+                            // holds the line amount being summed. A row whose cell is empty or
+                            // non-numeric throws and is skipped, so it adds nothing to the total.
+                            for (int i = 0; i < (sniifglodioglodhgodgoedcbalgbhdyim.Rows.Count - 1); i++)
+                            {
+                                try
+                                {
+                                    total += double.Parse(sniifglodioglodhgodgoedcbalgbhdyim.Rows[i].Cells[24].Value.ToString());
+                                    // "00.00" pads to at least two integer digits. Example:
+                                    // amounts 3 and 2.5 give 5.5, shown as "05.50".
+                                    sniifiqiybjlvnlkbasfouhqaqawqxwaqxzwwiyim.Text = total.ToString("00.00");
+                                }
+                                catch { }
+                                // This reformats the running total with "0.00", so "05.50" becomes
+                                // "5.50".
+                                sniifiqiyqbjlnjkklwqerresdsdwdpoldwedopzxperwiyim.Text = double.Parse(sniifiqiybjlvnlkbasfouhqaqawqxwaqxzwwiyim.Text).ToString("0.00");
+                            }
+                        }
+                    }
+                }
+                catch { }
+            }
+        }
+
+        private void sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim_TextChanged_1(object sender, EventArgs e)
+        {
+        }
+
+        private void sniifiqiybjlvnlkbajsfouhtwzxqazxzqgwrpeqhwiyim_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void sniifglodioglodhgodgoedcbalgbhdyim_MouseClick(object sender, MouseEventArgs e)
+        {
+            try
+            {
+                // Rows.Count - 2 is the last item above the placeholder row. Clearing its
+                // selection on every click keeps it out of SelectedRows. With fewer than two rows
+                // the index is negative and the exception is swallowed.
+                sniifglodioglodhgodgoedcbalgbhdyim.Rows[sniifglodioglodhgodgoedcbalgbhdyim.Rows.Count - 2].Selected = false;
+            }
+            catch { }
+        }
+
+        private void sniifglodioglodhgodgoedcbalgbhdyim_SelectionChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // Same deselection as on mouse click, applied on every selection change.
+                sniifglodioglodhgodgoedcbalgbhdyim.Rows[sniifglodioglodhgodgoedcbalgbhdyim.Rows.Count - 2].Selected = false;
+            }
+            catch { }
+        }
+
+        //AUTOFILL
+        private void sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The relative Data Source resolves against the process working directory, so the
+            // database file must sit there.
+            SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+            // Table and column names are fixed literals. Only the typed text goes in, through
+            // @lookup. LIKE without wildcards matches the whole value, ignoring ASCII case, but a
+            // % or _ typed by the user acts as a wildcard.
+            SQLiteCommand command = new SQLiteCommand("SELECT * FROM " + "sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim" + " where " + "sniifiqiyssaswrwpoqlkkbazoerwrpiyim" + " like @lookup", connection);
+            command.Parameters.AddWithValue("@lookup", sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim.Text);
+            try
+            {
+                connection.Open();
+                SQLiteDataReader reader = command.ExecuteReader();
+                // Each matching row overwrites the fields, so the last match wins. With no match
+                // the fields keep their previous values.
+                while (reader.Read())
+                {
+                    // Both fields receive the value of the same column.
+                    string lookupValue = reader["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"].ToString();
+                    sniifiqiybwawafdsqzqpzpouasdeewiyim.Text = lookupValue;
+                    string otherValue = reader["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"].ToString();
+                    sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text = otherValue;
+                }
+                connection.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            // These check boxes clear the looked-up values after the lookup, so they take
+            // precedence over it.
+            if (sniifsdderflvnlkbasfouhtqcoegwrperqhwiyim.Checked == true)
+            {
+                sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text = "";
+            }
+            if (sniifqaderqlvnlkbasfouhtqcqgwrperqhwiyim.Checked == true)
+            {
+                sniifiqiybwawafdsqzqpzpouasdeewiyim.Text = "";
+            }
+        }
+
+        private void sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim_TextChanged(object sender, EventArgs e)
+        {
+            // This runs the same lookup as the selection handler on every text change, including
+            // each keystroke. It opens a new connection each time.
+            SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+            SQLiteCommand command = new SQLiteCommand("SELECT * FROM " + "sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim" + " where " + "sniifiqiyssaswrwpoqlkkbazoerwrpiyim" + " like @lookup", connection);
+            command.Parameters.AddWithValue("@lookup", sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim.Text);
+            try
+            {
+                connection.Open();
+                SQLiteDataReader reader = command.ExecuteReader();
+                while (reader.Read())
+                {
+                    string lookupValue = reader["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"].ToString();
+                    sniifiqiybwawafdsqzqpzpouasdeewiyim.Text = lookupValue;
+                    string otherValue = reader["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"].ToString();
+                    sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text = otherValue;
+                }
+                connection.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            if (sniifsdderflvnlkbasfouhtqcoegwrperqhwiyim.Checked == true)
+            {
+                sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text = "";
+            }
+            if (sniifqaderqlvnlkbasfouhtqcqgwrperqhwiyim.Checked == true)
+            {
+                sniifiqiybwawafdsqzqpzpouasdeewiyim.Text = "";
+            }
+        }
+
+        private void sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim_TextUpdate(object sender, EventArgs e)
+        {
+        }
+
+        private void sniifiqsiybjlwqwwqbxfouhtloceolphwiyim_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim_KeyPress(object sender, KeyPressEventArgs e)
+        {
+        }
+
+        private void sniifiqiybwawafdsqzqpzpouasdeewiyim_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // This fills three boxes from the record whose column matches either of the two
+                // fields. The parameters stay bound, so quotes and symbols are sent as data.
+                SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+                connection.Open();
+                SQLiteCommand command = new SQLiteCommand(@"select sniifiqiybjlvnlkbasfou1qeregwrperqhwiyim,sniifiqiybjlvnlkba2uhtqeregwrperqhwiyim,sniifiqiysdsdwedwewelopisuyuoerwrzpiyim from sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim where sniifiqiysdsrwdsqtsersuyuoerwrzpiyim like @first or sniifiqiysdsrwdsqtsersuyuoerwrzpiyim like @second", connection);
+                command.Parameters.AddWithValue("@first", sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text);
+                command.Parameters.AddWithValue("@second", sniifiqiybwawafdsqzqpzpouasdeewiyim.Text);
+                SQLiteDataReader reader = command.ExecuteReader();
+                // With several matches the last row wins. With none, the three boxes are cleared
+                // rather than left stale.
+                if (reader.HasRows)
+                {
+                    while (reader.Read())
+                    {
+                        textBox2.Text = reader[0].ToString();
+                        textBox3.Text = reader[1].ToString();
+                        textBox8.Text = reader[2].ToString();
+                    }
+                }
+                else
+                {
+                    textBox2.Text = "";
+                    textBox3.Text = "";
+                    textBox8.Text = "";
+
+                }
+            }
+            catch (Exception)
+            {
+                // The form is closed before the message appears, so any unsaved entry on it is
+                // lost when a lookup fails.
+                this.Close();
+                MessageBox.Show("Some error may occur. Try again. Avoid symbol.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+    }
+}

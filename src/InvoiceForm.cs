@@ -1,0 +1,145 @@
+using System;
+using System.Data.SQLite;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace SOFT
+{
+    public partial class InvoiceForm : Form
+    {
+        /// <summary>
+        /// Fills every selection list from four tables in turn, each in its own try block, so a
+        /// failure on one table shows a message and the later tables are still read. Values already
+        /// in a list are kept, so calling this again only adds new ones.
+        /// </summary>
+        void Fillcombo()
+        {
+            // The one connection is reopened for each table. New=False means a missing Soft.db is
+            // not created, so Open fails inside the try and an error message is shown for every
+            // table.
+            SQLiteConnection conn = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+            // DISTINCT applies to whole rows, so the same value can still come back in several
+            // rows of one column; the Contains checks below filter those out.
+            string query = "select distinct * from oneegee";
+            SQLiteCommand cmd = new SQLiteCommand(query, conn);
+            try
+            {
+                conn.Open();
+                SQLiteDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+                    // Each column is checked on its own, so one row can add a value to some lists
+                    // and not others. A database NULL turns into an empty string through ToString
+                    // and is added like any other value.
+                    if (!oneeGeeValueCombo.Items.Contains(reader["sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim"].ToString()))
+                        oneeGeeValueCombo.Items.Add(reader["sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim"].ToString());
+
+                    if (!oneeGeeKeyCombo.Items.Contains(reader["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"].ToString()))
+                        oneeGeeKeyCombo.Items.Add(reader["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"].ToString());
+
+                    if (!oneeGeeLabelCombo.Items.Contains(reader["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"].ToString()))
+                        oneeGeeLabelCombo.Items.Add(reader["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"].ToString());
+
+                    if (!amountComboBox.Items.Contains(reader["sniifiqybjlkiknlkaasfourervfrwrperqhwiyim"].ToString()))
+                        amountComboBox.Items.Add(reader["sniifiqybjlkiknlkaasfourervfrwrperqhwiyim"].ToString());
+
+                    if (!oneeGeeCodeCombo.Items.Contains(reader["snifiybjkiknlkashrswfouhtqerwperqhwiyim"].ToString()))
+                        oneeGeeCodeCombo.Items.Add(reader["snifiybjkiknlkashrswfouhtqerwperqhwiyim"].ToString());
+
+                    if (!discountComboBox.Items.Contains(reader["sniiffqybjkinlkasfuhtqherwrtperwqhwiyim"].ToString()))
+                        discountComboBox.Items.Add(reader["sniiffqybjkinlkasfuhtqherwrtperwqhwiyim"].ToString());
+
+                    if (!oneeGeeCombo.Items.Contains(reader["sniifiiybjlvnlkbasufohtqergrprqhwiyim"].ToString()))
+                        oneeGeeCombo.Items.Add(reader["sniifiiybjlvnlkbasufohtqergrprqhwiyim"].ToString());
+
+                    if (!customerComboBox.Items.Contains(reader["sniifiqiybjlvnlkebasfoutqergwrpqhwiyim"].ToString()))
+                        customerComboBox.Items.Add(reader["sniifiqiybjlvnlkebasfoutqergwrpqhwiyim"].ToString());
+
+                    if (!oneeGeeExtraCombo.Items.Contains(reader["sniifaqyjliknkaafsouhqferwrgperqhjwiyim"].ToString()))
+                        oneeGeeExtraCombo.Items.Add(reader["sniifaqyjliknkaafsouhqferwrgperqhjwiyim"].ToString());
+
+                    if (!oneeGeeAltCombo.Items.Contains(reader["sniifaqyjliqwsxsouhqferwrgperqhjwiyim"].ToString()))
+                        oneeGeeAltCombo.Items.Add(reader["sniifaqyjliqwsxsouhqferwrgperqhjwiyim"].ToString());
+                }
+                // Close is only reached when the loop ends without error; after a failure the
+                // connection stays open and the next Open throws, so every later table also shows
+                // an error.
+                conn.Close();
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            // cmd is rebuilt for every table because its text is set in the constructor; it reuses
+            // the same connection object.
+            query = "select distinct * from egee";
+            cmd = new SQLiteCommand(query, conn);
+            try
+            {
+                conn.Open();
+                SQLiteDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+
+                    if (!egeeMainCombo.Items.Contains(reader["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"].ToString()))
+                        egeeMainCombo.Items.Add(reader["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"].ToString());
+
+                    if (!egeeFirstCombo.Items.Contains(reader["sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim"].ToString()))
+                        egeeFirstCombo.Items.Add(reader["sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim"].ToString());
+
+                    if (!egeeSecondCombo.Items.Contains(reader["sniifiqiykopertseextxwqzyuoerwrpiyim"].ToString()))
+                        egeeSecondCombo.Items.Add(reader["sniifiqiykopertseextxwqzyuoerwrpiyim"].ToString());
+
+                }
+                conn.Close();
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            // Every table after the first uses the same pattern: one column feeds one list, and a
+            // missing column makes the reader throw, which ends that table's loop.
+            query = "select distinct * from sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim";
+            cmd = new SQLiteCommand(query, conn);
+            try
+            {
+                conn.Open();
+                SQLiteDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+
+                    if (!codeCombo.Items.Contains(reader["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"].ToString()))
+                        codeCombo.Items.Add(reader["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"].ToString());
+
+                }
+                conn.Close();
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            query = "select distinct * from sniifiqisweednsdaeopessefwersderuhtfgwesdtyrpperqhwiyim";
+            cmd = new SQLiteCommand(query, conn);
+            try
+            {
+                conn.Open();
+                SQLiteDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+
+                    if (!comboBox9.Items.Contains(reader["sniifiqiysdsrwlkopertsewuyuoerwrpiyim"].ToString()))
+                        comboBox9.Items.Add(reader["sniifiqiysdsrwlkopertsewuyuoerwrpiyim"].ToString());
+
+                }
+                conn.Close();
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+    }
+}

@@ -1,0 +1,466 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
+using System.Threading;
+
+
+namespace SOFT
+{
+    public partial class LedgerEntryForm2 : Form
+    {
+        private void sniifqasdderflvkbasfouhtqatisgwrperqhwiyim_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Keeps the other date pickers tied to this date. A picker raises ValueChanged only when
+        /// its value actually changes, so the handlers below settle after a few passes. If this
+        /// date is day D, the pickers end at D minus one year, D minus one day, D minus one day
+        /// plus one year, and D minus one day.
+        /// </summary>
+        private void sniiflgobhdodtppsgodredcbdtpcalbdtiyim_ValueChanged(object sender, EventArgs e)
+        {
+            sniifiqiksadwerwerafqerouhtqqerwiyim.Value = sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.AddYears(-1);
+            sniifidoiolgobhdtpsgoddtpacbgwiyim.Value= sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.AddDays(-1);
+            // This picker's own handler sets it back to one day before the first date, so it still
+            // reads D minus one day after this line.
+            sniifidoiolgobhdtpsgoddtpacbgwiyim.Value = sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value.AddYears(1);
+        }
+
+        /// <summary>
+        /// Undoes any direct edit: this picker always reads one year before the first date.
+        /// </summary>
+        private void sniifiqiksadwerwerafqerouhtqqerwiyim_ValueChanged(object sender, EventArgs e)
+        {
+            sniifiqiksadwerwerafqerouhtqqerwiyim.Value = sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.AddYears(-1);
+        }
+
+        /// <summary>
+        /// A direct edit here is undone. Its write to the picker below reaches that picker's
+        /// handler, which sets this date back to one year after the day before the first date.
+        /// </summary>
+        private void sniifidoiodthdopsgodrdtdcbgaldthdwiyim_ValueChanged(object sender, EventArgs e)
+        {
+            sniifiqiklkllasdweerhtqqerwiyim.Value = sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value.AddYears(-1);
+            sniifidoiolgobhdtpsgoddtpacbgwiyim.Value = sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value.AddYears(1);
+        }
+
+        /// <summary>
+        /// Undoes any direct edit: this picker always reads one year before the date it follows.
+        /// </summary>
+        private void sniifiqiklkllasdweerhtqqerwiyim_ValueChanged(object sender, EventArgs e)
+        {
+            sniifiqiklkllasdweerhtqqerwiyim.Value = sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value.AddYears(-1);
+        }
+
+        /// <summary>
+        /// Pins this picker to the day before the first date and sets the paired date to one year
+        /// after that. That write reaches the paired handler, which writes back here. The value
+        /// then already matches, so no further event fires.
+        /// </summary>
+        private void sniifidoiolgobhdtpsgoddtpacbgwiyim_ValueChanged(object sender, EventArgs e)
+        {
+            sniifidoiolgobhdtpsgoddtpacbgwiyim.Value = sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.AddDays(-1);
+            sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value = sniifidoiolgobhdtpsgoddtpacbgwiyim.Value.AddYears(1);
+        }
+
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            Close();
+
+        }
+
+        /// <summary>
+        /// Each click rebuilds the table from empty, so rows never pile up across clicks. Most rows
+        /// fill only DEBIT or only CREDIT, and the other column stays DBNull.
+        /// </summary>
+        private void button3_Click(object sender, EventArgs e)
+        {            
+            dz.Rows.Clear();
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiloipiouyioitkuykaatlikiwsbbhwiyim.Text;
+            dr["CREDIT"] = sniifiqiylvnlkbasfouhtqerrgwrperqhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;    
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = label4.Text;   
+            dr["DEBIT"] = sniifiloikhfdwedwruykaaafferdewsbhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;                             
+    
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniiopoeewrybjlvnlkbasfouhtqtheregwrperqhwiyim.Text;
+            dr["DEBIT"] = sniifiuiuiojlvnlkbasfouhtqrheregwrperqhwiyim.Text;            
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;            
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiqiklkllvnlkbasfouhtqqeregwrperqhwiyim.Text;
+            dr["CREDIT"] = sniifiqjkjkliijlvnlkbasfouhtqbrhegwrperqhwiyim.Text; 
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text;
+            dr["DEBIT"] = sniijkjkklybjlvnlkbasfouhtqchegwrperqhwiyim.Text;            
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifilrrefopioiovnlodcopboereccopebpoiyim.Text;
+            dr["DEBIT"] = sniifiloiolobhopsoposereccbalbhwiyim.Text;            
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifijkjkllvnlkbasfouhtqahchregwrperqhwiyim.Text;
+            dr["CREDIT"] = sniifiiuoioijlvnlkbasfouhtqteregwrperqhwiyim.Text;            
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifqasrfgglvnlkbasfouhtqnisegwrperqhwiyim.Text;
+            dr["DEBIT"] = sniifqasjuyyjwerflkbasfouhtqesgwrperqhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifilkiovnlkbasfouhtqtiseregwrperqhwiyim.Text;
+            dr["CREDIT"] = sniifiquythhjnlkbasfouhtqiceeregwrperqhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiloisopvnlobhtbsboereccbposwiyim.Text;
+            dr["CREDIT"] = sniifiloisopobhtbposereccghybalbhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiloiasdferkitkuykaatlierewwsbbhwiyim.Text;
+            dr["CREDIT"] = sniifiqiylvnlkbasfouhtqerrgwrhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiloipoikiukkuykaatlikiererbbhwiyim.Text;
+            dr["CREDIT"] = sniifiqiybjlvnlsfouhtqeregwtrpersdfqhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiqiynbjlvnlkbrssdweriopiodfrprqhwiyim.Text;
+            dr["DEBIT"] = sniifiqiynbjlvnlkbrssdweriofwerqhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiloiposokitkuykaatlikiwererterhwiyim.Text;
+            dr["CREDIT"] = sniifiloiposokiuiiyuidgjhuyaafferswsbbhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            // This row has two optional entries, each a name box with its own amount box. Each
+            // entry's name and amount are cleared together, so an entry is either complete or
+            // empty. A lone first entry goes to DEBIT and a lone second entry goes to CREDIT. If
+            // both are filled, the row gets the first name and no amount.
+            dr = dz.NewRow();
+            // Any exception from the assignments below is swallowed, and the row is still added
+            // with whatever was set before it.
+            try
+            {
+                if (sniifiloiposokiuiiyuijfewsfghyuierdfgwwsbbhwiyim.Text == "")
+                {
+                   snhjoiposouyfdwiiyloknbvrewsbhwiyim.Text = "";
+                }
+                if (snhjoiposouyfdwiiyloknbvrewsbhwiyim.Text == "")
+                {
+                    sniifiloiposokiuiiyuijfewsfghyuierdfgwwsbbhwiyim.Text = "";
+                }
+
+                if (sniifiloikhfesujhkvfeeruykaaafferdewsbhwiyim.Text == "")
+                {
+                    sniifiloiposokiuiiyiygdswweytombcswerwsbbhwiyim.Text = "";
+                }
+                if (sniifiloiposokiuiiyiygdswweytombcswerwsbbhwiyim.Text == "")
+                {
+                    sniifiloikhfesujhkvfeeruykaaafferdewsbhwiyim.Text = "";
+                }
+                if (snhjoiposouyfdwiiyloknbvrewsbhwiyim.Text == "")
+                {
+                    dr["PARTICULARS"] = sniifiloiposokiuiiyiygdswweytombcswerwsbbhwiyim.Text;
+                }
+                else
+                {
+                    dr["PARTICULARS"] = snhjoiposouyfdwiiyloknbvrewsbhwiyim.Text;
+                }
+
+                if (sniifiloiposokiuiiyuijfewsfghyuierdfgwwsbbhwiyim.Text == "")
+                {
+                    dr["CREDIT"] = sniifiloikhfesujhkvfeeruykaaafferdewsbhwiyim.Text;
+                }
+
+                if (sniifiloikhfesujhkvfeeruykaaafferdewsbhwiyim.Text == "")
+                {
+                    dr["DEBIT"] = sniifiloiposokiuiiyuijfewsfghyuierdfgwwsbbhwiyim.Text;
+                }
+            }
+            catch
+            {
+
+            }
+            
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiqiynbjlvnlkbrsfoudhtsdfasdfprqhwiyim.Text;
+            dr["CREDIT"] = sniifiqiynbjlvnlkbrssdweriopdwqwerpiopporerwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiloiposokjgjtiyuitkuykaaajfhrrwsbbhwiyim.Text;
+            dr["DEBIT"] = sniifiloiposokiuiiyuitkerfttfferwsbbhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiloiposgsftiyuitkuykaaagfheydsbbhwiyim.Text;
+            dr["DEBIT"] = sniifiloiposokiuidfrethyujiiafferwsbbhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiloiposokiuhdgdgdykaaafhgwsbbhwiyim.Text;
+            dr["DEBIT"] = sniifiloiphgtuurrtejhgfertrtyyssiyeraffwsberwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiloiposokiuijheydaafferdjfubhwiyim.Text;
+            dr["DEBIT"] = sniifiujultytoortjuuytkiurttyuiwwffiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = label18.Text;
+            dr["DEBIT"] = sniijhututkiuiiyuhgjtirywsbbhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = sniifiloiposfjfyrbihsirygjgwsbbhwiyim.Text;
+            dr["DEBIT"] = sniifiloipofujfykuyhhoykgjirbbhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = label45.Text;
+            dr["DEBIT"] = sniifiqisweeferettetoplwfgwesdtyrpperqhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = label43.Text;
+            dr["CREDIT"] = sniifiqisweedwerreiopplhtfgwesdtyrpperqhwiyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = snfiybjladvnlkbasfouhtqowqrqqzxqhwifgyim.Text;
+            dr["CREDIT"] = snfiybjladvnlkbasfouhtqowwqxxzzqwzerqhwifgyim.Text;
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            // Uses the same two-entry scheme, without the try. A lone first entry goes to DEBIT
+            // and a lone second entry goes to CREDIT. If both are filled, nothing is written and
+            // the row is added blank.
+            dr = dz.NewRow();
+            if (sniifiqiklkllvsdawedfferrehtqqerwiyim.Text == "")
+            {
+                sniifiqiklklgwetwetwtwethtqqerwiyim.Text = "";
+            }
+            if (sniifiqiklklgwetwetwtwethtqqerwiyim.Text == "")
+            {
+                sniifiqiklkllvsdawedfferrehtqqerwiyim.Text = "";
+            }
+
+            if (sniifiqiklkllvnldfferrehtqqerwiyim.Text == "")
+            {
+                sniifiqiklfewrrfrwredeouhtqqerwiyim.Text = "";
+            }
+            if (sniifiqiklfewrrfrwredeouhtqqerwiyim.Text == "")
+            {
+                sniifiqiklkllvnldfferrehtqqerwiyim.Text = "";
+            }
+
+
+            if (sniifiqiklklgwetwetwtwethtqqerwiyim.Text == "")
+            {
+                dr["PARTICULARS"] = sniifiqiklkllvnldfferrehtqqerwiyim.Text;
+            } 
+            if (sniifiqiklkllvnldfferrehtqqerwiyim.Text == "")
+            {
+                dr["PARTICULARS"] = sniifiqiklkllvsdawedfferrehtqqerwiyim.Text;
+            } 
+            if (sniifiqiklklgwetwetwtwethtqqerwiyim.Text == "")
+            {
+                dr["CREDIT"] = sniifiqiklfewrrfrwredeouhtqqerwiyim.Text;
+            }
+            if (sniifiqiklkllvnldfferrehtqqerwiyim.Text == "")
+            {
+                dr["DEBIT"] = sniifiqiklklgwetwetwtwethtqqerwiyim.Text;
+            }
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+
+            // The closing row fills both columns, one from each box.
+            dr = dz.NewRow();
+            dr["PARTICULARS"] = label11.Text;
+            dr["DEBIT"] = sniifiloiposokiuiiwerouksdcvnmaswtrrwsbbhwiyim.Text;
+            dr["CREDIT"] = sniifilqwsderpdpsicyuiwedrfgafferwsbbhwiyim.Text; 
+
+            dz.Rows.Add(dr);
+            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            
+            try
+            {
+                
+                Excel._Application app = new Excel.Application();
+                Excel._Workbook workbook = app.Workbooks.Add(Type.Missing);
+                Excel._Worksheet worksheet = null;
+                
+                // Excel is shown to the user and the workbook is left open; nothing here saves or
+                // closes it.
+                app.Visible = true;
+                worksheet = workbook.Sheets["Sheet1"];
+                // The active sheet of the new workbook is the one that gets renamed and filled.
+                worksheet = workbook.ActiveSheet;
+                
+                worksheet.Name = "Trial_Balance";               
+                // Excel cells are 1-based, so grid column i-1 goes to sheet column i on header row
+                // 1.
+                for (int i = 1; i < sniifiqiklkllvsdawedffsdfefiopipqerwiyim.Columns.Count + 1; i++)
+                {
+                    worksheet.Cells[1, i] = sniifiqiklkllvsdawedffsdfefiopipqerwiyim.Columns[i - 1].HeaderText;
+                }
+                // Grid row i goes to sheet row i+2, so the first grid row lands on row 2 under the
+                // headers. The bound Rows.Count - 1 leaves the grid's last row out of the sheet.
+                for (int i = 0; i < sniifiqiklkllvsdawedffsdfefiopipqerwiyim.Rows.Count - 1; i++)
+                {
+                    for (int j = 0; j < sniifiqiklkllvsdawedffsdfefiopipqerwiyim.Columns.Count; j++)
+                    {
+                        // An unset DEBIT or CREDIT cell holds DBNull, whose ToString is empty, so
+                        // one-sided rows export a blank cell. Any exception during the export is
+                        // shown in a message box, and the table is still cleared afterwards.
+                        worksheet.Cells[i + 2, j + 1] = sniifiqiklkllvsdawedffsdfefiopipqerwiyim.Rows[i].Cells[j].Value.ToString();
+                    }
+                }
+                worksheet.Columns.AutoFit();
+                var row1 = (Excel.Range)worksheet.Rows[1, Type.Missing];               
+                row1.Font.Bold = true;
+            }
+            catch (Exception p)
+            {
+                MessageBox.Show(p.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }            
+            // Emptying the table also empties the bound grid, so after this the rows remain only
+            // in the exported sheet.
+            dz.Clear();
+        }
+
+        private void Trial_Balance_Load(object sender, EventArgs e)
+        {
+            
+        }
+
+        private void sniifiqiklkllvnlkbasfouhtqqerwiyim_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Backspace always passes. Any other key must be a digit or '.', and the current text with
+        /// the key appended must parse as a decimal. For example, "12" plus "." gives "12." and is
+        /// accepted, but a second "." is refused. The check always appends at the end, wherever the
+        /// caret is. Other control keys such as Enter are swallowed.
+        /// </summary>
+        private void sniifiqiklkllvnlkbasfouhtqqerwiyim_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            var ch = e.KeyChar;
+            if (ch == 8)    // backspace
+            {
+                e.Handled = false;
+            }
+            else if (!char.IsDigit(ch) && ch != 46 || !decimal.TryParse(sniifiqiklkllvnlkbasfouhtqqerwiyim.Text.ToString() + ch, out decimal m))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void label12_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Releasing Tab while this button has focus closes the form, just as a click does.
+        /// </summary>
+        private void button2_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Tab)
+            {
+                button2.PerformClick();
+            }
+        }
+
+        /// <summary>
+        /// Only paces the progress bar: 100 steps of 10 ms, about one second in all. ReportProgress
+        /// throws InvalidOperationException unless WorkerReportsProgress is true.
+        /// </summary>
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            for (int i = 1; i <= 100; i++)
+            {
+                System.Threading.Thread.Sleep(10);
+                backgroundWorker1.WorkerReportsProgress = true;
+                backgroundWorker1.ReportProgress(i);
+            }
+        }
+
+        /// <summary>
+        /// Runs on the UI thread, so the bar and label can be set directly. At 100 the bar is
+        /// hidden and the label cleared.
+        /// </summary>
+        private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            progressBar1.Value = e.ProgressPercentage;
+            label13.Text = e.ProgressPercentage.ToString() + "%";
+            if (label13.Text == "100%")
+            {
+                progressBar1.Visible = false;
+                label13.Text = "";
+            }
+        }
+
+        private void label14_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("Select Date(Financial Year),insert Opening Stock value amount,Click on View.");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,471 @@
+using System;
+using System.Data.SQLite;
+using System.Windows.Forms;
+
+namespace SOFT
+{
+    public partial class TransactionEntryForm
+    {
+        private void SaveButton_Click(object sender, EventArgs e)
+        {
+            if (textBox2.Text.Length > 0)
+            {
+                MessageBox.Show("Please Click on Update");
+            }
+            else
+            {
+                if (ProductComboBox.Text == "Cash" || ProductComboBox.Text == "CASH" || ProductComboBox.Text == "0")
+                {
+                    MessageBox.Show("Please insert Name Name....");
+                }
+                else
+                {
+                    entryTable.Clear();
+                    if (CashCheckBox.Checked == false && ChequeCheckBox.Checked == false)
+                    {
+                        MessageBox.Show("Please Select Category Type....");
+                    }
+                    else
+                    {
+                        if (CashCheckBox.Checked == true && BrandComboBox.Text == "")
+                        {
+                            MessageBox.Show("Please Select Category....");
+                        }
+                        else
+                        {
+                            if (ChequeCheckBox.Checked == true && BankComboBox.Text == "")
+                            {
+                                MessageBox.Show("Please Select Category....");
+                            }
+                            else
+                            {
+
+                                if (ChequeCheckBox.Checked == true && StatusComboBox.Text == "")
+                                {
+                                    MessageBox.Show("Please Select Sub_Category....");
+                                }
+                                else
+                                {
+                                    if (CategoryComboBox.Text == "")
+                                    {
+                                        MessageBox.Show("Please insert Required Fields....");
+                                    }
+                                    else
+                                    {
+                                        if (QuantityBox.Text == "")
+                                        {
+                                            MessageBox.Show("Please insert Required Fields....");
+                                        }
+                                        else
+                                        {
+                                            if (CashCheckBox.Checked == true && ProductComboBox.Text == "")
+                                            {
+                                                MessageBox.Show("Please insert Name ....");
+                                            }
+                                            else
+                                            {
+
+                                                try
+                                                {
+                                                    QuantityBox.Text = (double.Parse(QuantityBox.Text) * -1).ToString();
+                                                    NegativeEntryCheckBox.Checked = true;
+
+                                                }
+
+                                                catch (Exception ex)
+                                                {
+                                                    MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                                }
+
+                                                try
+                                                {
+                                                    entryRow = entryTable.NewRow();
+                                                    entryRow["Date"] = DatePicker.Value.ToString("yyyy-MM-dd");
+                                                    entryRow["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = ProductComboBox.Text;
+                                                    entryRow["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = CategoryComboBox.Text;
+                                                    entryRow["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = PriceBox.Text;
+                                                    entryRow["sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim"] = ItemCodeBox.Text;
+                                                    try
+                                                    {
+                                                        if (CashCheckBox.Checked == true)
+                                                        {
+                                                            entryRow["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = BrandComboBox.Text;
+                                                        }
+                                                        else
+                                                        {
+                                                            entryRow["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = BankComboBox.Text;
+                                                        }
+                                                    }
+                                                    catch { }
+                                                    entryRow["sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim"] = subLedgerBox.Text;
+                                                    entryRow["sniifiqiybjlvnkbasfouhtqergwperqhwiyim"] = taxBox.Text;
+                                                    entryRow["sniifiqiybjlvnlkbasnfouhtqergwperqwiyim"] = discountBox.Text;
+                                                    entryRow["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = QuantityBox.Text;
+                                                    entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = discountBox.Text;
+                                                    entryRow["sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim"] = FilterLabel.Text;
+                                                    entryRow["sniifiqiyjlvnlkbasfouhotqergwrperqwiyim"] = QuantityBox.Text;
+                                                    entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = ReferenceBox.Text;
+                                                    entryRow["sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim"] = StatusComboBox.Text;
+                                                    entryRow["sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim"] = CombinedTextBox.Text;
+                                                    entryRow["sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim"] = CombinedTextBox.Text;
+                                                    entryRow["sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim"] = SuffixTextBox.Text;
+                                                    entryRow["sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim"] = PrefixTextBox.Text;
+                                                    entryRow["sniifiqiybjnlkbausfoqwazploqwrperhwiyim"] = openingBalanceLabel.Text;
+                                                    entryRow["sniifiqiybjlvnlkbaytredqeregwrperqhwiyim"] = RemarksBox.Text;
+                                                    entryRow["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = closingBalanceLabel.Text;
+                                                    entryRow["sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim"] = CombinedTextBox.Text;
+                                                    entryRow["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = ProductComboBox.Text;
+
+                                                    try
+                                                    {
+                                                        if (ChequeCheckBox.Checked == true)
+                                                        {
+                                                            entryRow["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = StatusComboBox.Text;
+                                                        }
+                                                    }
+                                                    catch { }
+
+                                                    entryTable.Rows.Add(entryRow);
+                                                    ItemsGrid.DataSource = entryTable;
+                                                    ItemsGrid.Columns[24].Visible = false;
+                                                    ItemsGrid.Columns[13].Visible = false;
+                                                    ItemsGrid.Columns[14].Visible = false;
+                                                    ItemsGrid.Columns[13].Visible = false;
+                                                    ItemsGrid.Columns[12].Visible = false;
+                                                    ItemsGrid.Columns[11].Visible = false;
+                                                    ItemsGrid.Columns[10].Visible = false;
+                                                    ItemsGrid.Columns[9].Visible = false;
+                                                    ItemsGrid.Columns[7].Visible = false;
+                                                    ItemsGrid.Columns[4].Visible = false;
+                                                    ItemsGrid.Columns[8].Visible = false;
+                                                    ItemsGrid.Columns[11].Visible = false;
+                                                    ItemsGrid.Columns[15].Visible = false;
+                                                    ItemsGrid.Columns[16].Visible = false;
+                                                    ItemsGrid.Columns[19].Visible = false;
+                                                    ItemsGrid.Columns[22].Visible = false;
+                                                    ItemsGrid.Columns[17].Visible = false;
+                                                    ItemsGrid.Columns[18].Visible = false;
+                                                    ItemsGrid.Columns[20].Visible = false;
+                                                    ItemsGrid.Columns[21].Visible = false;
+                                                    ItemsGrid.Columns[23].Visible = false;
+                                                    ItemsGrid.Columns[27].Visible = false;
+                                                    ItemsGrid.Columns[28].Visible = false;
+                                                    ItemsGrid.Columns[29].Visible = false;
+                                                    ItemsGrid.Columns[30].Visible = false;
+                                                    ItemsGrid.Columns[31].Visible = false;
+                                                    ItemsGrid.Columns[32].Visible = false;
+                                                    ItemsGrid.Columns[33].Visible = false;
+                                                    ItemsGrid.Columns[34].Visible = false;
+                                                    ItemsGrid.Columns[35].Visible = false;
+                                                    ItemsGrid.Columns[36].Visible = false;
+                                                    ItemsGrid.Columns[37].Visible = false;
+                                                    ItemsGrid.Columns[38].Visible = false;
+                                                    ItemsGrid.Columns[39].Visible = false;
+                                                    ItemsGrid.Columns[40].Visible = false;
+                                                    ItemsGrid.Columns[41].Visible = false;
+                                                    ItemsGrid.Columns[42].Visible = false;
+                                                    ItemsGrid.Columns[43].Visible = false;
+                                                    ItemsGrid.Columns[44].Visible = false;
+                                                    ItemsGrid.Columns[45].Visible = false;
+                                                    ItemsGrid.Columns[46].Visible = false;
+                                                    ItemsGrid.Columns[47].Visible = false;
+                                                    ItemsGrid.Columns[48].Visible = false;
+                                                    ItemsGrid.Columns[49].Visible = false;
+                                                    ItemsGrid.Columns[50].Visible = false;
+                                                    ItemsGrid.Columns[51].Visible = false;
+                                                    ItemsGrid.Columns[52].Visible = false;
+                                                    ItemsGrid.Columns[53].Visible = false;
+                                                    ItemsGrid.Columns[54].Visible = false;
+                                                    ItemsGrid.Columns[55].Visible = false;
+                                                    ItemsGrid.Columns[56].Visible = false;
+                                                    ItemsGrid.Columns[57].Visible = false;
+                                                    ItemsGrid.Columns[58].Visible = false;
+                                                    ItemsGrid.Columns[59].Visible = false;
+                                                    ItemsGrid.Columns[60].Visible = false;
+                                                    ItemsGrid.Columns[61].Visible = false;
+                                                    ItemsGrid.Columns[62].Visible = false;
+                                                    ItemsGrid.Columns[63].Visible = false;
+                                                    ItemsGrid.Columns[64].Visible = false;
+                                                    ItemsGrid.Columns[65].Visible = false;
+                                                    ItemsGrid.Columns[66].Visible = false;
+                                                    ItemsGrid.Columns[67].Visible = false;
+                                                    ItemsGrid.Columns[68].Visible = false;
+                                                    ItemsGrid.Columns[69].Visible = false;
+                                                    ItemsGrid.Columns[70].Visible = false;
+                                                    ItemsGrid.Columns[71].Visible = false;
+                                                    ItemsGrid.Columns[72].Visible = false;
+                                                    ItemsGrid.Columns[73].Visible = false;
+                                                    ItemsGrid.Columns[74].Visible = false;
+                                                    ItemsGrid.Columns[75].Visible = false;
+                                                    ItemsGrid.Columns[76].Visible = false;
+                                                    ItemsGrid.Columns[1].HeaderText = "Party's Name";
+                                                    ItemsGrid.Columns[2].HeaderText = "Mode";
+                                                    ItemsGrid.Columns[3].HeaderText = "Transaction Details";
+                                                    ItemsGrid.Columns[6].HeaderText = "Category";
+                                                    ItemsGrid.Columns[5].HeaderText = "Voucher";
+                                                    ItemsGrid.Columns[26].HeaderText = "Amount";
+                                                    ItemsGrid.Columns[24].HeaderText = "Total Amount";
+                                                    ItemsGrid.Columns[25].HeaderText = "Narration";
+                                                    ItemsGrid.Columns[77].Visible = false;
+                                                    ItemsGrid.Columns[78].Visible = false;
+                                                    ItemsGrid.Columns[79].Visible = false;
+                                                    ItemsGrid.Columns[80].Visible = false;
+                                                    ItemsGrid.Columns[81].Visible = false;
+                                                    ItemsGrid.Columns[82].Visible = false;
+                                                    ItemsGrid.Columns[83].Visible = false;
+                                                    ItemsGrid.Columns[84].Visible = false;
+                                                    ItemsGrid.Columns[85].Visible = false;
+                                                    ItemsGrid.Columns[86].Visible = false;
+                                                    ItemsGrid.Columns[87].Visible = false;
+                                                    ItemsGrid.Columns[88].Visible = false;
+                                                    ItemsGrid.Columns[89].Visible = false;
+                                                    ItemsGrid.Columns[90].Visible = false;
+                                                    ItemsGrid.Columns[91].Visible = false;
+                                                    ItemsGrid.Columns[92].Visible = false;
+                                                    ItemsGrid.Columns[93].Visible = false;
+                                                    ItemsGrid.Columns[94].Visible = false;
+                                                    ItemsGrid.Columns[95].Visible = false;
+                                                    ItemsGrid.Columns[96].Visible = false;
+                                                    ItemsGrid.Columns[97].Visible = false;
+                                                    ItemsGrid.Columns[98].Visible = false;
+                                                    ItemsGrid.Columns[99].Visible = false;
+                                                    ItemsGrid.Columns[100].Visible = false;
+                                                    ItemsGrid.Columns[101].Visible = false;
+                                                    ItemsGrid.Columns[102].Visible = false;
+                                                    ItemsGrid.Columns[103].Visible = false;
+                                                    ItemsGrid.Columns[104].Visible = false;
+                                                    ItemsGrid.Columns[105].Visible = false;
+                                                    ItemsGrid.Columns[106].Visible = false;
+                                                    ItemsGrid.Columns[107].Visible = false;
+                                                    ItemsGrid.Columns[108].Visible = false;
+                                                    ItemsGrid.Columns[109].Visible = false;
+                                                    ItemsGrid.Columns[110].Visible = false;
+                                                    ItemsGrid.Columns[111].Visible = false;
+                                                    ItemsGrid.Columns[112].Visible = false;
+                                                    ItemsGrid.Columns[113].Visible = false;
+                                                    ItemsGrid.Columns[114].Visible = false;
+                                                    ItemsGrid.Columns[115].Visible = false;
+                                                    ItemsGrid.Columns[116].Visible = false;
+                                                    ItemsGrid.Columns[117].Visible = false;
+                                                    ItemsGrid.Columns[118].Visible = false;
+                                                    ItemsGrid.Columns[119].Visible = false;
+                                                    ItemsGrid.Columns[120].Visible = false;
+                                                    ItemsGrid.Columns[121].Visible = false;
+                                                    ItemsGrid.Columns[122].Visible = false;
+                                                    ItemsGrid.Columns[123].Visible = false;
+                                                    ItemsGrid.Columns[124].Visible = false;
+
+                                                }
+                                                catch (Exception ex)
+                                                {
+                                                    MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                                }
+
+                                                QuantityBox.Text = "";
+                                                ReferenceBox.Text = "";
+                                                PriceBox.Text = "";
+                                                subLedgerBox.Text = "";
+                                                BrandComboBox.Text = "";
+                                                subLedgerBox.Text = "";
+                                                taxBox.Text = "";
+                                                discountBox.Text = "";
+                                                RemarksBox.Text = "";
+
+                                                if (ItemsGrid.RowCount == 0)
+                                                {
+                                                    ItemCodeBox.Text = Convert.ToInt32(ItemCodeBox.Text).ToString();
+                                                }
+                                                else
+                                                {
+                                                    ItemCodeBox.Text = (Convert.ToInt32(ItemCodeBox.Text) + 1).ToString();
+                                                }
+                                                try
+                                                {
+                                                    SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+                                                    foreach (DataGridViewRow row in ItemsGrid.Rows)
+                                                    {
+                                                        string query = "insert into egee values (@Date,@sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,@sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,@sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,@sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim,@sniifiqiyjlvnlkbasfophthqergwrperqhwiyim,@sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,@sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim,@sniifiqiynbjlvnlkbrsfoudhtqergwrprqhwiyim,@sniifiqiybjvnlkbasfsouhqergwrperqhwiyim,@sniifiqiybjlvafnlkbasfouhtqergwerqhwiyim,@sniifiqiybjlvnlkbasoeuhtqrgwrpmwerqhwiyim,@sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,@sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim,@sniifiqiybjvnlkbasfyouhtqergrperqhwiyim,@sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim,@sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim,@sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim,@sniifiqiybjlvnkbasfouhtqergwperqhwiyim,@sniifiqiybjlvnlkaksfouhtqergwperqhwiyim,@sniifiqiyblvnlkbasmfouhqergwrperqhwiyim,@sniifiqiybjlvnlkbasnfouhtqergwperqwiyim,@sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,@sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,@sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim,@sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim,@sniizfiqiybjlvnlkbasfouhtqergwperhwiyim,@sniifiqiypbjlvnlkbasfoutqergwperqhwiyim,@sniifiqiyjlvnlkbasfouhotqergwrperqwiyim,@sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim,@sniifiiybjlvnlkbasufohtqergrprqhwiyim,@sniifiqibjvnlkbasfoutqeyrwrerqhwiyim,@sniifiqiybjlvnlkebasfoutqergwrpqhwiyim,@sniifiqiyqbjlnlkbasfouhtqergwrqperwiyim,@sniifiqiybjlvnlkbwasfouhtqergwpewrqhwyim,@sniifiqiyqbjlnjkklkbasftqergwrqperwiyim,@sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim,@sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim,@sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim,@sniifqiyblvnlkbafojuhtqergwrperqhwiyim,@sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim,@sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim,@sniifiqiybjlvnlkbasfoufhtqergwrperhwyim,@sniifiqibjlvnlkbsfdouhtqergwrpeqhwiyim,@sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim,@sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim,@sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim,@sniifiqiybjvnlkkbasfoudfsfiuoerwrpiyim,@sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim,@sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim,@sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim,@sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim,@sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim,@sniifiqybjlyufwretsuhtqerwerpewrqhwiyim,@sniifiqiybnnlkekswedgtwewrrqwerwrptysqeqhwiyim,@sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim,@sniifiqiybjvnlkkbalkopertsewuyuoerwrpiyim,@sniifiqisweednlkbasfyuhtfgwesdtyrpperqhwiyim,@sniifiqiykopertsewuyuoerwrpiyim,@sniifiqikkbaafsdwreoerwrpiyim,@sniifiqkkbalkswetytioyuoerwrpiyim,@sniifiqiykwuyuoerwrpiyim,@sniifiqiysskkbaoerwrpiyim,@sniifiesrasweiooiuoerwrpiyim,@sniifiqiybasduyuoereewwrpiyim,@sniifiqfasdaewriopasdweruiorwrpiyim,@sniifiqksadaweroyuoerwrpiyim,@sniifiqiyextertsewuyuoerwrpiyim,@sniifiqiykextjqzrtsewuyuoerwrpiyim,@sniifiqiykopertextqaxwuyuoerwrpiyim,@sniifiqiykopertseextxwqzyuoerwrpiyim,@sniifiqiykopertseextqwtxzawyuoerwrpiyim,@sniifiqiykopeqwextxauyuoerwrpiyim,@sniifiqiykopwxextqzqwwuyuoerwrpiyim,@sniifiqiykopertextqwxapowquoerwrpiyim,@sniifiqiykopertsqzxextqwzxoerwrpiyim,@sniifiqiykopertextqazxwquoerwrpiyim,@sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim,@sniifiqiybjlvnazxqlkbausfouhtqejqwazzrperhwiyim,@sniifiqiybzzzxqqzaxkbausfouhtqejrazgwrperhwiyim,@sniifiqiyzzxqqzaqqqkbausfouhtqejrgwrperhwiyim,@sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim,@sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim,@sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim,@sniifiqiybjlvnlkbausfouhtqqqzzxzzqperhwiyim,@sniifiqiybjlvnlkbausfouhtqazxzqzqqqerhwiyim,@sniifiqiybjlvnlkbausfouhtqexxzzqqazzzperhwiyim,@sniifiqiybjlvnlkbausfouwqxzaqqqrperhwiyim,@sniifiqiybjlvnlkbausfozxzzqqzzgwrperhwiyim,@sniifiqiybjlvnlkbausfouhtqazxzqqqrperhwiyim,@sniifiqiybjlvnlkbausfouazxqawqgwrperhwiyim,@sniifiqiybjlvnlkbausfouhqaxwqarperhwiyim,@sniifiqiybjlxzqlkbausfouqwazjrgwrperhwiyim,@sniifiqiybjlvnlkbausfouhqazxaqperhwiyim,@sniifiqiybjlvnlkbausfouhqazxwqwrperhwiyim,@sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim,@sniifiqiybjlvnlkbausfoqzxjrgwrperhwiyim,@sniifiqiybjlvnlkbpolupfoqzxjqwazpperhwiyim,@sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim,@sniifiqiybjlvnlkbausfoqwazplopxpoqwrperhwiyim,@sniifiqiybjlvnlkbausfoqwazploipwqqqzzxiyim,@sniifiqiybjlvnlkbausplopxpoqwrperhwiyim,@sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim,@sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim,@sniifiqiybjlvnlkbausfoqwazpoqwrperhwiyim,@sniifiqiybjnlkbausfoqwazploqwrperhwiyim,@sniiqiybjlvnlausfoqwazplxpoqwrperhwiyim,@sniifiqiybjnlkbauoqwazplopxporperhwiyim,@sniifiqijlvnlausfoqwazplopxpwrperhwiyim,@sniifiqiybjlvnbausfoqwplopxpoqperhwiyim,@sniifiqijlvnkbausfoqzplopxporperhwiyim,@sniifiqbjllkbausfoqwazppxpoqwrrhwiyim,@sniifiiyblvlkbasfoqwazppxpoqwrphwiyim,@sniifiqiybjlvnkbaufoqwzpoppoqwrrhwiyim,@sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim,@sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,@sniifiqiybjlvnlkbasliortqeregwrperqhwiyim,@sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim,@sniifiqiybjlvnlkbastyqeregwrperqhwiyim,@sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim,@sniifiqiybjlvnlkbasfpghdfeqeregwrperqhwiyim,@sniifiqiybjlvnlkbasrtyiperegwrperqhwiyim,@sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim,@sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim,@sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim)";
+                                                        SQLiteCommand command = new SQLiteCommand(query, connection);
+                                                        if (row.IsNewRow)
+                                                        {
+                                                            continue;
+                                                        }
+                                                        command.Parameters.AddWithValue("@Date", row.Cells["Date"].Value ?? DatePicker.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim", row.Cells["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim", row.Cells["sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyjlvnlkbasfophthqergwrperqhwiyim", row.Cells["sniifiqiyjlvnlkbasfophthqergwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim", row.Cells["sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiynbjlvnlkbrsfoudhtqergwrprqhwiyim", row.Cells["sniifiqiynbjlvnlkbrsfoudhtqergwrprqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjvnlkbasfsouhqergwrperqhwiyim", row.Cells["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvafnlkbasfouhtqergwerqhwiyim", row.Cells["sniifiqiybjlvafnlkbasfouhtqergwerqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasoeuhtqrgwrpmwerqhwiyim", row.Cells["sniifiqiybjlvnlkbasoeuhtqrgwrpmwerqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim", row.Cells["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim", row.Cells["sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjvnlkbasfyouhtqergrperqhwiyim", row.Cells["sniifiqiybjvnlkbasfyouhtqergrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim", row.Cells["sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim", row.Cells["sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnkbasfouhtqergwperqhwiyim", row.Cells["sniifiqiybjlvnkbasfouhtqergwperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkaksfouhtqergwperqhwiyim", row.Cells["sniifiqiybjlvnlkaksfouhtqergwperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyblvnlkbasmfouhqergwrperqhwiyim", row.Cells["sniifiqiyblvnlkbasmfouhqergwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasnfouhtqergwperqwiyim", row.Cells["sniifiqiybjlvnlkbasnfouhtqergwperqwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim", row.Cells["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim", row.Cells["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim", row.Cells["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim", row.Cells["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniizfiqiybjlvnlkbasfouhtqergwperhwiyim", row.Cells["sniizfiqiybjlvnlkbasfouhtqergwperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiypbjlvnlkbasfoutqergwperqhwiyim", row.Cells["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyjlvnlkbasfouhotqergwrperqwiyim", row.Cells["sniifiqiyjlvnlkbasfouhotqergwrperqwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim", row.Cells["sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiiybjlvnlkbasufohtqergrprqhwiyim", row.Cells["sniifiiybjlvnlkbasufohtqergrprqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqibjvnlkbasfoutqeyrwrerqhwiyim", row.Cells["sniifiqibjvnlkbasfoutqeyrwrerqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkebasfoutqergwrpqhwiyim", row.Cells["sniifiqiybjlvnlkebasfoutqergwrpqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyqbjlnlkbasfouhtqergwrqperwiyim", row.Cells["sniifiqiyqbjlnlkbasfouhtqergwrqperwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbwasfouhtqergwpewrqhwyim", row.Cells["sniifiqiybjlvnlkbwasfouhtqergwpewrqhwyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyqbjlnjkklkbasftqergwrqperwiyim", row.Cells["sniifiqiyqbjlnjkklkbasftqergwrqperwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim", row.Cells["sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim", row.Cells["sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim", row.Cells["sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifqiyblvnlkbafojuhtqergwrperqhwiyim", row.Cells["sniifqiyblvnlkbafojuhtqergwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim", row.Cells["sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim", row.Cells["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfoufhtqergwrperhwyim", row.Cells["sniifiqiybjlvnlkbasfoufhtqergwrperhwyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqibjlvnlkbsfdouhtqergwrpeqhwiyim", row.Cells["sniifiqibjlvnlkbsfdouhtqergwrpeqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim", row.Cells["sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim", row.Cells["sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim", row.Cells["sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjvnlkkbasfoudfsfiuoerwrpiyim", row.Cells["sniifiqiybjvnlkkbasfoudfsfiuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim", row.Cells["sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim", row.Cells["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim", row.Cells["sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim", row.Cells["sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim", row.Cells["sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqybjlyufwretsuhtqerwerpewrqhwiyim", row.Cells["sniifiqybjlyufwretsuhtqerwerpewrqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybnnlkekswedgtwewrrqwerwrptysqeqhwiyim", row.Cells["sniifiqiybnnlkekswedgtwewrrqwerwrptysqeqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim", row.Cells["sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjvnlkkbalkopertsewuyuoerwrpiyim", row.Cells["sniifiqiybjvnlkkbalkopertsewuyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqisweednlkbasfyuhtfgwesdtyrpperqhwiyim", row.Cells["sniifiqisweednlkbasfyuhtfgwesdtyrpperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykopertsewuyuoerwrpiyim", row.Cells["sniifiqiykopertsewuyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqikkbaafsdwreoerwrpiyim", row.Cells["sniifiqikkbaafsdwreoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqkkbalkswetytioyuoerwrpiyim", row.Cells["sniifiqkkbalkswetytioyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykwuyuoerwrpiyim", row.Cells["sniifiqiykwuyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiysskkbaoerwrpiyim", row.Cells["sniifiqiysskkbaoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiesrasweiooiuoerwrpiyim", row.Cells["sniifiesrasweiooiuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybasduyuoereewwrpiyim", row.Cells["sniifiqiybasduyuoereewwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqfasdaewriopasdweruiorwrpiyim", row.Cells["sniifiqfasdaewriopasdweruiorwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqksadaweroyuoerwrpiyim", row.Cells["sniifiqksadaweroyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyextertsewuyuoerwrpiyim", row.Cells["sniifiqiyextertsewuyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykextjqzrtsewuyuoerwrpiyim", row.Cells["sniifiqiykextjqzrtsewuyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykopertextqaxwuyuoerwrpiyim", row.Cells["sniifiqiykopertextqaxwuyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykopertseextxwqzyuoerwrpiyim", row.Cells["sniifiqiykopertseextxwqzyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykopertseextqwtxzawyuoerwrpiyim", row.Cells["sniifiqiykopertseextqwtxzawyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykopeqwextxauyuoerwrpiyim", row.Cells["sniifiqiykopeqwextxauyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykopwxextqzqwwuyuoerwrpiyim", row.Cells["sniifiqiykopwxextqzqwwuyuoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykopertextqwxapowquoerwrpiyim", row.Cells["sniifiqiykopertextqwxapowquoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykopertsqzxextqwzxoerwrpiyim", row.Cells["sniifiqiykopertsqzxextqwzxoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiykopertextqazxwquoerwrpiyim", row.Cells["sniifiqiykopertextqazxwquoerwrpiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim", row.Cells["sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnazxqlkbausfouhtqejqwazzrperhwiyim", row.Cells["sniifiqiybjlvnazxqlkbausfouhtqejqwazzrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybzzzxqqzaxkbausfouhtqejrazgwrperhwiyim", row.Cells["sniifiqiybzzzxqqzaxkbausfouhtqejrazgwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyzzxqqzaqqqkbausfouhtqejrgwrperhwiyim", row.Cells["sniifiqiyzzxqqzaqqqkbausfouhtqejrgwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim", row.Cells["sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim", row.Cells["sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouhtqqqzzxzzqperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouhtqqqzzxzzqperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouhtqazxzqzqqqerhwiyim", row.Cells["sniifiqiybjlvnlkbausfouhtqazxzqzqqqerhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouhtqexxzzqqazzzperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouhtqexxzzqqazzzperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouwqxzaqqqrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouwqxzaqqqrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfozxzzqqzzgwrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfozxzzqqzzgwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouhtqazxzqqqrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouhtqazxzqqqrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouazxqawqgwrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouazxqawqgwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouhqaxwqarperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouhqaxwqarperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlxzqlkbausfouqwazjrgwrperhwiyim", row.Cells["sniifiqiybjlxzqlkbausfouqwazjrgwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouhqazxaqperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouhqazxaqperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouhqazxwqwrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouhqazxwqwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfoqzxjrgwrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfoqzxjrgwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbpolupfoqzxjqwazpperhwiyim", row.Cells["sniifiqiybjlvnlkbpolupfoqzxjqwazpperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim", row.Cells["sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfoqwazplopxpoqwrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfoqwazplopxpoqwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfoqwazploipwqqqzzxiyim", row.Cells["sniifiqiybjlvnlkbausfoqwazploipwqqqzzxiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausplopxpoqwrperhwiyim", row.Cells["sniifiqiybjlvnlkbausplopxpoqwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim", row.Cells["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbausfoqwazpoqwrperhwiyim", row.Cells["sniifiqiybjlvnlkbausfoqwazpoqwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjnlkbausfoqwazploqwrperhwiyim", row.Cells["sniifiqiybjnlkbausfoqwazploqwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniiqiybjlvnlausfoqwazplxpoqwrperhwiyim", row.Cells["sniiqiybjlvnlausfoqwazplxpoqwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjnlkbauoqwazplopxporperhwiyim", row.Cells["sniifiqiybjnlkbauoqwazplopxporperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqijlvnlausfoqwazplopxpwrperhwiyim", row.Cells["sniifiqijlvnlausfoqwazplopxpwrperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnbausfoqwplopxpoqperhwiyim", row.Cells["sniifiqiybjlvnbausfoqwplopxpoqperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqijlvnkbausfoqzplopxporperhwiyim", row.Cells["sniifiqijlvnkbausfoqzplopxporperhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqbjllkbausfoqwazppxpoqwrrhwiyim", row.Cells["sniifiqbjllkbausfoqwazppxpoqwrrhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiiyblvlkbasfoqwazppxpoqwrphwiyim", row.Cells["sniifiiyblvlkbasfoqwazppxpoqwrphwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnkbaufoqwzpoppoqwrrhwiyim", row.Cells["sniifiqiybjlvnkbaufoqwzpoppoqwrrhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim", row.Cells["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbaytredqeregwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbaytredqeregwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasliortqeregwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbasliortqeregwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbastyqeregwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbastyqeregwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfpghdfeqeregwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbasfpghdfeqeregwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasrtyiperegwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbasrtyiperegwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        command.Parameters.AddWithValue("@sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim", row.Cells["sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim"].Value ?? DBNull.Value);
+                                                        connection.Open();
+                                                        command.ExecuteNonQuery();
+                                                        connection.Close();
+                                                        QuantityBox.Text = "";
+                                                        subLedgerBox.Text = "";
+                                                        taxBox.Text = "";
+                                                        discountBox.Text = "";
+                                                        TotalLabel.Text = "0";
+                                                        ProductComboBox.Focus();
+                                                        if (clearModeCheck.Checked)
+                                                        {
+                                                            CategoryComboBox.Text.ToString();
+                                                        }
+                                                        else
+                                                        {
+                                                            CategoryComboBox.Text = "";
+                                                        }
+                                                        if (PayInstallmentCheckBox.Checked)
+                                                        {
+                                                            ProductComboBox.Text.ToString();
+                                                        }
+                                                        else
+                                                        {
+                                                            ProductComboBox.Text = "";
+                                                        }
+                                                        if (PayInFullCheckBox.Checked)
+                                                        {
+                                                            StatusComboBox.Text.ToString();
+                                                        }
+                                                        else
+                                                        {
+                                                            StatusComboBox.Text = "";
+                                                        }
+                                                    }
+                                                    MessageBox.Show("SAVED SUCCESSFULLY");
+                                                }
+                                                catch (Exception ex)
+                                                {
+                                                    MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                                }
+                                                entryTable.Rows.Clear();
+                                            }
+                                            number();
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}
