@@ -1,0 +1,144 @@
+namespace SOFT
+{
+    partial class Form11
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.entriesMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.receiptVoucherPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.paymentVoucherPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.quotationPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.purchaseOrderPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.entriesMenu,
+            this.printsMenu});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(800, 24);
+            this.menuStrip1.TabIndex = 0;
+            // 
+            // entriesMenu
+            // 
+            this.entriesMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.balanceEntryMenuItem});
+            this.entriesMenu.Name = "entriesMenu";
+            this.entriesMenu.Text = "Entries";
+            // 
+            // balanceEntryMenuItem
+            // 
+            this.balanceEntryMenuItem.Name = "balanceEntryMenuItem";
+            this.balanceEntryMenuItem.Text = "Balance Entry";
+            this.balanceEntryMenuItem.Click += new System.EventHandler(this.balanceEntryMenuItem_Click);
+            // 
+            // printsMenu
+            // 
+            this.printsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.debitNoteMenuItem,
+            this.creditNoteMenuItem,
+            this.receiptVoucherPrintMenuItem,
+            this.paymentVoucherPrintMenuItem,
+            this.quotationPrintMenuItem,
+            this.purchaseOrderPrintMenuItem});
+            this.printsMenu.Name = "printsMenu";
+            this.printsMenu.Text = "Prints";
+            // 
+            // debitNoteMenuItem
+            // 
+            this.debitNoteMenuItem.Name = "debitNoteMenuItem";
+            this.debitNoteMenuItem.Text = "Debit Note (BOS)";
+            this.debitNoteMenuItem.Click += new System.EventHandler(this.debitNoteMenuItem_Click);
+            // 
+            // creditNoteMenuItem
+            // 
+            this.creditNoteMenuItem.Name = "creditNoteMenuItem";
+            this.creditNoteMenuItem.Text = "Credit Note";
+            this.creditNoteMenuItem.Click += new System.EventHandler(this.creditNoteMenuItem_Click);
+            // 
+            // receiptVoucherPrintMenuItem
+            // 
+            this.receiptVoucherPrintMenuItem.Name = "receiptVoucherPrintMenuItem";
+            this.receiptVoucherPrintMenuItem.Text = "Receipt Voucher";
+            this.receiptVoucherPrintMenuItem.Click += new System.EventHandler(this.receiptVoucherPrintMenuItem_Click);
+            // 
+            // paymentVoucherPrintMenuItem
+            // 
+            this.paymentVoucherPrintMenuItem.Name = "paymentVoucherPrintMenuItem";
+            this.paymentVoucherPrintMenuItem.Text = "Payment Voucher";
+            this.paymentVoucherPrintMenuItem.Click += new System.EventHandler(this.paymentVoucherPrintMenuItem_Click);
+            // 
+            // quotationPrintMenuItem
+            // 
+            this.quotationPrintMenuItem.Name = "quotationPrintMenuItem";
+            this.quotationPrintMenuItem.Text = "Quotation";
+            this.quotationPrintMenuItem.Click += new System.EventHandler(this.quotationPrintMenuItem_Click);
+            // 
+            // purchaseOrderPrintMenuItem
+            // 
+            this.purchaseOrderPrintMenuItem.Name = "purchaseOrderPrintMenuItem";
+            this.purchaseOrderPrintMenuItem.Text = "Purchase Order";
+            this.purchaseOrderPrintMenuItem.Click += new System.EventHandler(this.purchaseOrderPrintMenuItem_Click);
+            // 
+            // Form11
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 450);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "Form11";
+            this.Text = "SOFT";
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem entriesMenu;
+        private System.Windows.Forms.ToolStripMenuItem balanceEntryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem printsMenu;
+        private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem receiptVoucherPrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem paymentVoucherPrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem quotationPrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem purchaseOrderPrintMenuItem;
+    }
+}

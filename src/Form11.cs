@@ -1,0 +1,51 @@
+using System;
+using System.Windows.Forms;
+
+namespace SOFT
+{
+    /// <summary>
+    /// The main window: one menu entry per form of the program, each opening that form.
+    /// </summary>
+    public partial class Form11 : Form
+    {
+        public Form11()
+        {
+            InitializeComponent();
+        }
+
+        private void balanceEntryMenuItem_Click(object sender, EventArgs e)
+        {
+            new BalanceEntryForm().Show();
+        }
+
+        private void debitNoteMenuItem_Click(object sender, EventArgs e)
+        {
+            new Debit_Note_BOS().Show();
+        }
+
+        private void creditNoteMenuItem_Click(object sender, EventArgs e)
+        {
+            new Form5().Show();
+        }
+
+        private void receiptVoucherPrintMenuItem_Click(object sender, EventArgs e)
+        {
+            new ReceiptVoucherForm().Show();
+        }
+
+        private void paymentVoucherPrintMenuItem_Click(object sender, EventArgs e)
+        {
+            new pmtvoc().Show();
+        }
+
+        private void quotationPrintMenuItem_Click(object sender, EventArgs e)
+        {
+            new Report.PrintQuotation().Show();
+        }
+
+        private void purchaseOrderPrintMenuItem_Click(object sender, EventArgs e)
+        {
+            new Report.PurchaseOrderPrint().Show();
+        }
+    }
+}
