@@ -29,6 +29,9 @@ namespace SOFT
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.mastersMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.miscMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.itemsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.entriesMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -44,12 +47,33 @@ namespace SOFT
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mastersMenu,
             this.entriesMenu,
             this.printsMenu});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(800, 24);
             this.menuStrip1.TabIndex = 0;
+            // 
+            // mastersMenu
+            // 
+            this.mastersMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.miscMenuItem,
+            this.itemsMenuItem});
+            this.mastersMenu.Name = "mastersMenu";
+            this.mastersMenu.Text = "Masters";
+            // 
+            // miscMenuItem
+            // 
+            this.miscMenuItem.Name = "miscMenuItem";
+            this.miscMenuItem.Text = "Misc.";
+            this.miscMenuItem.Click += new System.EventHandler(this.miscMenuItem_Click);
+            // 
+            // itemsMenuItem
+            // 
+            this.itemsMenuItem.Name = "itemsMenuItem";
+            this.itemsMenuItem.Text = "Items";
+            this.itemsMenuItem.Click += new System.EventHandler(this.itemsMenuItem_Click);
             // 
             // entriesMenu
             // 
@@ -131,6 +155,9 @@ namespace SOFT
         #endregion
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem mastersMenu;
+        private System.Windows.Forms.ToolStripMenuItem miscMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem itemsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem entriesMenu;
         private System.Windows.Forms.ToolStripMenuItem balanceEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;

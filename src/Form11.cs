@@ -13,6 +13,16 @@ namespace SOFT
             InitializeComponent();
         }
 
+        private void miscMenuItem_Click(object sender, EventArgs e)
+        {
+            new MiscForm().Show();
+        }
+
+        private void itemsMenuItem_Click(object sender, EventArgs e)
+        {
+            new ItemForm().Show();
+        }
+
         private void balanceEntryMenuItem_Click(object sender, EventArgs e)
         {
             new BalanceEntryForm().Show();

@@ -312,7 +312,7 @@ namespace SOFT
         }
         private void label12_Click(object sender, System.EventArgs e)
         {
-            SOFT.ProductListForm productListForm = new SOFT.ProductListForm();
+            SOFT.ItemForm productListForm = new SOFT.ItemForm();
             productListForm.Show();
         }
         private void OnCombinedTextChanged(object sender, System.EventArgs e)

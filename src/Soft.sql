@@ -238,6 +238,7 @@ create table sniifiqidfsrqeeespwesdtyrpperqhwiyim (
     sniifisrewoioqzskswetytioyzuoerwrpiyim,
     sniifiqiybjvnlksartswuyuoeqrwrpiyim,
     sniifiesreewuyuqwzaezwqzwrpiyim,
+    sniifiqiybwawafdsqzqpzpouyuoerwzrpiyim,
     sniifiqfsreqzwsapqzuyuzoqerwrpiyim,
     sniifiqiyssaswrwpoqlkkbazoerwrpiyim
 );

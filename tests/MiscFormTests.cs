@@ -1,0 +1,106 @@
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SOFT.Tests
+{
+    /// <summary>
+    /// The Misc. form saves each master into the columns its readers use. The forms that read
+    /// them are out of the build, so the tests check the rows.
+    /// </summary>
+    public class MiscFormTests : FormTest
+    {
+        static void Fill(Form form, string prefix, params string[] values)
+        {
+            string[] fields = { "Name", "Address", "City", "State", "Phone", "Email", "Gstin" };
+            for (int i = 0; i < values.Length; i++)
+            {
+                Find<TextBox>(form, prefix + fields[i] + "TextBox").Text = values[i];
+            }
+        }
+
+        static void Click(Form form, string button)
+        {
+            Find<Button>(form, button).PerformClick();
+        }
+
+        [Fact]
+        public void SavesACustomerWithItsConsignee()
+        {
+            MiscForm form = Open<MiscForm>("miscMenuItem");
+            Fill(form, "customer", "Acme", "1 Main Road", "Kolkata - 700001", "West Bengal - 19", "98300", "a@acme.in", "19AAACA1234A1Z5");
+            Fill(form, "consignee", "Acme Depot", "2 Dock Road", "Haldia - 721602", "West Bengal - 19", "98301", "d@acme.in", "19AAACA1234A2Z4");
+            Click(form, "saveCustomerButton");
+
+            DataTable rows = Query("select * from sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim");
+            Assert.Single(rows.Rows);
+            DataRow row = rows.Rows[0];
+            Assert.Equal("Acme", row["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"]);
+            Assert.Equal("1 Main Road", row["sniifiqiybjfdsrereloipqowreoezrwrpiyim"]);
+            Assert.Equal("a@acme.in", row["sniifiqiybwawafdsqzqpzpouyuoerwzrpiyim"]);
+            // The quotation's GSTIN, the invoice's search column and the invoice's stored GSTIN.
+            Assert.Equal("19AAACA1234A1Z5", row["sniifiqfsreqzwsapqzuyuzoqerwrpiyim"]);
+            Assert.Equal("19AAACA1234A1Z5", row["sniifiqiyssaswrwpoqlkkbazoerwrpiyim"]);
+            Assert.Equal("19AAACA1234A1Z5", row["sniifiqiybjlvnlkbasfou1qeregwrperqhwiyim"]);
+            Assert.Equal("Acme Depot", row["sniifiqiysdsdwedwewelopisuyuoerwrzpiyim"]);
+            Assert.Equal("19AAACA1234A2Z4", row["sniifiqfszuyuzoqwqazxioplwqerwrpiyim"]);
+            Assert.Equal("19AAACA1234A2Z4", row["sniifiqiybjlvnlkba2uhtqeregwrperqhwiyim"]);
+            Assert.Contains("Customer Saved....", Messages);
+        }
+
+        [Fact]
+        public void SavesASupplierAndTheOwnCompany()
+        {
+            MiscForm form = Open<MiscForm>("miscMenuItem");
+            Fill(form, "supplier", "Bolt Co", "3 Mill Lane", "Howrah - 711101", "West Bengal - 19", "98302", "s@bolt.in", "19AAACB1234B1Z3");
+            Click(form, "saveSupplierButton");
+            Fill(form, "company", "Own Traders", "4 Park Street", "Kolkata - 700016", "West Bengal - 19", "98303", "o@own.in", "19AAACO1234C1Z1");
+            Click(form, "saveCompanyButton");
+
+            Assert.Equal(new[] { "Supplier Saved....", "Company Saved...." }, Messages);
+            DataRow supplier = Query("select * from sniifiqidfsrqeeespwesdtyrpperqhwiyim").Rows[0];
+            Assert.Equal("Bolt Co", supplier["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"]);
+            Assert.Equal("19AAACB1234B1Z3", supplier["sniifiqfsreqzwsapqzuyuzoqerwrpiyim"]);
+            Assert.Equal("19AAACB1234B1Z3", supplier["sniifiqiyssaswrwpoqlkkbazoerwrpiyim"]);
+            DataRow company = Query("select * from sniifiqisweednsdaeopessefwersderuhtfgwesdtyrpperqhwiyim").Rows[0];
+            Assert.Equal("1", company["sniifiqfsreqzwsaslasdeerwrpiyim"]);
+            Assert.Equal("Own Traders", company["sniifiqiysdsrwlkopertsewuyuoerwrpiyim"]);
+            Assert.Equal("4 Park Street", company["sniifiqiybjvnlkkbaafsdwreoerwrpiyim"]);
+            Assert.Equal("19AAACO1234C1Z1", company["sniifiqfsrerereareawuyuoerwrpiyim"]);
+        }
+
+        [Fact]
+        public void SetsTheQuotationNumber()
+        {
+            MiscForm form = Open<MiscForm>("miscMenuItem");
+            Find<TextBox>(form, "prefixTextBox").Text = "Q";
+            Find<TextBox>(form, "numberTextBox").Text = "41";
+            Find<TextBox>(form, "suffixTextBox").Text = "24-25";
+            Click(form, "saveNumberButton");
+
+            // The query of QuotationForm's number().
+            DataRow next = Query("select max ((sniifiqiynbjlvnlkasdwoeqpeqpeqeergwrprqhwiyim)+1),sniifiqiybjlvnlqqwzxzqwqazxzqalzqxqerqhwiyim,sniifiqiybjlvnlkqwzxqwwqazxzqalsqzxiwrerqhwiyim from sniifiqiybjlvnoiqwqwdweqweqwelkbasfouhtqeregwrperqhwiyim").Rows[0];
+            Assert.Equal("42", next[0].ToString());
+            Assert.Equal("Q", next[1]);
+            Assert.Equal("24-25", next[2]);
+        }
+
+        [Fact]
+        public void RefusesARecordWithoutItsRequiredField()
+        {
+            MiscForm form = Open<MiscForm>("miscMenuItem");
+            Fill(form, "customer", "", "1 Main Road");
+            Click(form, "saveCustomerButton");
+            Fill(form, "supplier", "", "3 Mill Lane");
+            Click(form, "saveSupplierButton");
+            Find<TextBox>(form, "companyCodeTextBox").Text = "";
+            Fill(form, "company", "Own Traders");
+            Click(form, "saveCompanyButton");
+            Find<TextBox>(form, "numberTextBox").Text = "four";
+            Click(form, "saveNumberButton");
+
+            Assert.Equal(new[] { "Please insert Customer Name....", "Please insert Supplier's Name....", "Please insert Company's Code and Name....", "Please insert Number...." }, Messages);
+            Assert.Equal(0L, Query("select (select count(*) from sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim) + (select count(*) from sniifiqidfsrqeeespwesdtyrpperqhwiyim) + (select count(*) from sniifiqisweednsdaeopessefwersderuhtfgwesdtyrpperqhwiyim) + (select count(*) from sniifiqiybjlvnoiqwqwdweqweqwelkbasfouhtqeregwrperqhwiyim)").Rows[0][0]);
+        }
+    }
+}
