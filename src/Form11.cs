@@ -47,5 +47,10 @@ namespace SOFT
         {
             new Report.PurchaseOrderPrint().Show();
         }
+
+        private void stockValueMenuItem_Click(object sender, EventArgs e)
+        {
+            new StockValueForm().Show();
+        }
     }
 }

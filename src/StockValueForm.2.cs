@@ -42,8 +42,8 @@ namespace SOFT
             StockValueGrid.Columns[5].Visible = false;
             StockValueGrid.Columns[6].Visible = false;
             StockValueGrid.Columns[7].Visible = false;
-            StockValueGrid.Columns[8].Visible = false;
             StockValueGrid.Columns[9].Visible = false;
+            StockValueGrid.Columns[10].Visible = false;
 
             // RowCount - 1 leaves out the grid's trailing new-row placeholder. After RemoveAt the
             // next row shifts into index h, so h is stepped back to check that same index again.

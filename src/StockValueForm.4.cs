@@ -23,9 +23,9 @@ namespace SOFT
                 // the bar finishes skips the query and shows the catch message.
                 backgroundWorker1.RunWorkerAsync();
                 progressBar1.Show();
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Visible = false;
-                sniifiqiklklldvrwhtqqerwiyim.Visible = false;
-                sniifiquyiiuoojlvnlkbasfouhtquseregwrperqhwiyim.Visible = false;
+                AverageCostGrid.Visible = false;
+                stockValueLabel.Visible = false;
+                totalValueLabel.Visible = false;
                 label6.Visible = false;
                 SQLiteConnection connection = new SQLiteConnection(@"Data Source=Soft.db;Version=3;New=False;Compress=True;");
              // The average is a weighted one: values 20 and 45 over quantities 2 and 3 give 65 / 5
@@ -37,18 +37,18 @@ namespace SOFT
                 adapter.SelectCommand.Parameters.AddWithValue("@code", label10.Text);
                 // Zero-padded year-month-day text sorts in date order, so BETWEEN works on strings
                 // and includes both ends.
-                adapter.SelectCommand.Parameters.AddWithValue("@fromDate", sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.ToString("yyyy-MM-dd"));
-                adapter.SelectCommand.Parameters.AddWithValue("@toDate", sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value.ToString("yyyy-MM-dd"));
+                adapter.SelectCommand.Parameters.AddWithValue("@fromDate", FromDatePicker.Value.ToString("yyyy-MM-dd"));
+                adapter.SelectCommand.Parameters.AddWithValue("@toDate", ToDatePicker.Value.ToString("yyyy-MM-dd"));
                 DataTable dt = new DataTable();
                 // Fill opens the closed connection itself and closes it again when done.
                 adapter.Fill(dt);
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.DataSource = dt;
+                StockValueGrid.DataSource = dt;
                 // Headers are set by position, so they must follow the select list's column order.
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[0].HeaderText = "Item Code";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[1].HeaderText = "Item";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[2].HeaderText = "Purchase Return Quantity";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[3].HeaderText = "Average Price";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[3].DefaultCellStyle.Format = "N4";
+                StockValueGrid.Columns[0].HeaderText = "Item Code";
+                StockValueGrid.Columns[1].HeaderText = "Item";
+                StockValueGrid.Columns[2].HeaderText = "Purchase Return Quantity";
+                StockValueGrid.Columns[3].HeaderText = "Average Price";
+                StockValueGrid.Columns[3].DefaultCellStyle.Format = "N4";
                 connection.Close();
             }
             catch (Exception)
@@ -64,9 +64,9 @@ namespace SOFT
                 label12.Visible = true;
                 backgroundWorker1.RunWorkerAsync();
                 progressBar1.Show();
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Visible = false;
-                sniifiqiklklldvrwhtqqerwiyim.Visible = false;
-                sniifiquyiiuoojlvnlkbasfouhtquseregwrperqhwiyim.Visible = false;
+                AverageCostGrid.Visible = false;
+                stockValueLabel.Visible = false;
+                totalValueLabel.Visible = false;
                 label6.Visible = false;
                 SQLiteConnection connection = 
           new SQLiteConnection(@"Data Source=Soft.db;Version=3;New=False;Compress=True;"); 
@@ -75,17 +75,17 @@ namespace SOFT
                 SQLiteDataAdapter adapter = 
            new SQLiteDataAdapter("select sniifiqiybjlvnlkebasfoutqergwrpqhwiyim,sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim,ROUND(SUM (sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim),4),ROUND(SUM(sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim),4)/ROUND(SUM (sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim),4) as sniifiqybjlyufwretsuhtqerwerpewrqhwiyim from egee where sniizfiqiybjlvnlkbasfouhtqergwperhwiyim like @code and date between @fromDate and @toDate GROUP BY sniifiqiybjlvnlkebasfoutqergwrpqhwiyim ", connection);
                 adapter.SelectCommand.Parameters.AddWithValue("@code", label11.Text);
-                adapter.SelectCommand.Parameters.AddWithValue("@fromDate", sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.ToString("yyyy-MM-dd"));
-                adapter.SelectCommand.Parameters.AddWithValue("@toDate", sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value.ToString("yyyy-MM-dd"));
+                adapter.SelectCommand.Parameters.AddWithValue("@fromDate", FromDatePicker.Value.ToString("yyyy-MM-dd"));
+                adapter.SelectCommand.Parameters.AddWithValue("@toDate", ToDatePicker.Value.ToString("yyyy-MM-dd"));
                 DataTable dt = new DataTable();
                 adapter.Fill(dt);
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.DataSource = dt;
+                StockValueGrid.DataSource = dt;
                 connection.Close();
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[0].HeaderText = "Item Code";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[1].HeaderText = "Item";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[2].HeaderText = "Sales Return Quantity";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[3].HeaderText = "Average Price";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[3].DefaultCellStyle.Format = "N4";
+                StockValueGrid.Columns[0].HeaderText = "Item Code";
+                StockValueGrid.Columns[1].HeaderText = "Item";
+                StockValueGrid.Columns[2].HeaderText = "Sales Return Quantity";
+                StockValueGrid.Columns[3].HeaderText = "Average Price";
+                StockValueGrid.Columns[3].DefaultCellStyle.Format = "N4";
 
             }
             catch (Exception)

@@ -7,6 +7,11 @@ namespace SOFT
 {
     public partial class StockValueForm : Form
     {
+        public StockValueForm()
+        {
+            InitializeComponent();
+        }
+
         private void CalculateStockValue_Click(object sender, EventArgs e)
         {
             try
