@@ -57,5 +57,10 @@ namespace SOFT
         {
             new Report.PurchaseOrderPrint().Show();
         }
+
+        private void stockValueMenuItem_Click(object sender, EventArgs e)
+        {
+            new StockValueForm().Show();
+        }
     }
 }
