@@ -1,8 +1,6 @@
-using Microsoft.colibrary;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Data.SQLite;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace SOFT
@@ -396,13 +394,13 @@ namespace SOFT
                                                 currentRow["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = referenceLabel.Text;
                                             else
                                             {
-                                                currentRow["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = accountComboBox.Text;
+                                                currentRow["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = lastAccountLabel.Text;
                                                 currentRow["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = referenceLabel.Text;
                                             }
 
                                             if (useAlternateCheckBox.Checked)
                                             {
-                                                currentRow["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = accountComboBox.Text;
+                                                currentRow["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = lastAccountLabel.Text;
                                                 currentRow["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = referenceLabel.Text;
                                             }
                                             else

@@ -34,14 +34,14 @@ namespace SOFT
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
-            if (creditCheckBox.Checked == true)
+            if (categoryCheckBox.Checked == true)
             {
                 // Unchecking cash re-runs its handler, which does nothing because it acts only on
                 // checked. Unchecking credit does not check cash, so both can be unchecked.
-                cashCheckBox.Checked = false;
-                modeComboBox.Enabled = false;
-                modeComboBox.Text = "";
-                nameComboBox.Enabled = true;
+                useAlternateCheckBox.Checked = false;
+                accountComboBox.Enabled = false;
+                accountComboBox.Text = "";
+                ledgerComboBox.Enabled = true;
                 categoryComboBox.Enabled = true;
             }
 
@@ -50,22 +50,22 @@ namespace SOFT
 
         private void checkBox2_CheckedChanged(object sender, EventArgs e)
         {
-            if (cashCheckBox.Checked == true)
+            if (useAlternateCheckBox.Checked == true)
             {
-                creditCheckBox.Checked = false;
-                nameComboBox.Enabled = false;
-                nameComboBox.Text = "";
-                modeComboBox.Enabled = true;
+                categoryCheckBox.Checked = false;
+                ledgerComboBox.Enabled = false;
+                ledgerComboBox.Text = "";
+                accountComboBox.Enabled = true;
 
             }
 
             // Cash entries always carry the "Cash" mode and no category.
-            if (cashCheckBox.Checked == true)
-                modeComboBox.Text = "Cash";
+            if (useAlternateCheckBox.Checked == true)
+                accountComboBox.Text = "Cash";
 
 
 
-                if (cashCheckBox.Checked == true)
+                if (useAlternateCheckBox.Checked == true)
             {
                 categoryComboBox.Text = "";
                 categoryComboBox.Enabled = false;
@@ -155,7 +155,7 @@ namespace SOFT
                 // SQLite LIKE without wildcards matches the whole text, ignoring ASCII case. A '%'
                 // or '_' typed into the name or textBox1 acts as a wildcard.
                 SQLiteCommand cmd = new SQLiteCommand("select sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim from egee where sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim like @name or sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim like @text", con);
-                cmd.Parameters.AddWithValue("@name", nameComboBox.Text);
+                cmd.Parameters.AddWithValue("@name", ledgerComboBox.Text);
                 cmd.Parameters.AddWithValue("@text", textBox1.Text);
                 SQLiteDataReader dr;
                 dr = cmd.ExecuteReader();

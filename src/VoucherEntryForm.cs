@@ -2,20 +2,59 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
 using System.Data.SQLite;
 using Font = System.Drawing.Font;
 using Rectangle = System.Drawing.Rectangle;
 using Draw = System.Drawing;
-using PdfSharp;
-using PdfSharp.Pdf;
-using PdfSharp.Drawing;
 
 
 namespace SOFT
 {
     public partial class VoucherEntryForm : Form
     {
-         
+        /// <summary>
+        /// The rows of the voucher being entered; entryGrid shows them and Save inserts them into
+        /// egee by column name.
+        /// </summary>
+        DataTable entryTable = new DataTable();
+
+        DataRow currentRow;
+
+        public VoucherEntryForm()
+        {
+            InitializeComponent();
+            // The columns of egee, in the order whose positions the grid code hides and titles
+            // (24 Total Amount, 25 Narration, 27 Amount).
+            foreach (string column in "Date,sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim,sniifiqiyjlvnlkbasfophthqergwrperqhwiyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim,sniifiqiynbjlvnlkbrsfoudhtqergwrprqhwiyim,sniifiqiybjvnlkbasfsouhqergwrperqhwiyim,sniifqiyblvnlkbafojuhtqergwrperqhwiyim,sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim,sniifiqiybjlvnlkbasoeuhtqrgwrpmwerqhwiyim,sniifiqibjvnlkbasfoutqeyrwrerqhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim,sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim,sniifiqiyqbjlnlkbasfouhtqergwrqperwiyim,sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim,sniifiqiybjlvnkbasfouhtqergwperqhwiyim,sniifiqiybjlvnlkbwasfouhtqergwpewrqhwyim,sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim,sniifiqiybjlvnlkbasnfouhtqergwperqwiyim,sniifiqiyqbjlnjkklkbasftqergwrqperwiyim,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim,sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim,sniizfiqiybjlvnlkbasfouhtqergwperhwiyim,sniifiqiypbjlvnlkbasfoutqergwperqhwiyim,sniifiqiyjlvnlkbasfouhotqergwrperqwiyim,sniifiiybjlvnlkbasufohtqergrprqhwiyim,sniifiqiybjlvnlkebasfoutqergwrpqhwiyim,sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim,sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim,sniifiqiybjlvnlkaksfouhtqergwperqhwiyim,sniifiqiybjvnlkbasfyouhtqergrperqhwiyim,sniifiqiyblvnlkbasmfouhqergwrperqhwiyim,sniifiqiybjlvafnlkbasfouhtqergwerqhwiyim,sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim,sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim,sniifiqiybjlvnlkbasfoufhtqergwrperhwyim,sniifiqibjlvnlkbsfdouhtqergwrpeqhwiyim,sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim,sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim,sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim,sniifiqiybjvnlkkbasfoudfsfiuoerwrpiyim,sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim,sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim,sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim,sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim,sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim,sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim,sniifiqybjlyufwretsuhtqerwerpewrqhwiyim,sniifiqiybnnlkekswedgtwewrrqwerwrptysqeqhwiyim,sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim,sniifiqiybjvnlkkbalkopertsewuyuoerwrpiyim,sniifiqisweednlkbasfyuhtfgwesdtyrpperqhwiyim,sniifiqiykopertsewuyuoerwrpiyim,sniifiqikkbaafsdwreoerwrpiyim,sniifiqkkbalkswetytioyuoerwrpiyim,sniifiqiykwuyuoerwrpiyim,sniifiqiysskkbaoerwrpiyim,sniifiesrasweiooiuoerwrpiyim,sniifiqiybasduyuoereewwrpiyim,sniifiqfasdaewriopasdweruiorwrpiyim,sniifiqksadaweroyuoerwrpiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim,sniifiqiykopertseextxwqzyuoerwrpiyim,sniifiqiykopertseextqwtxzawyuoerwrpiyim,sniifiqiykopeqwextxauyuoerwrpiyim,sniifiqiykopwxextqzqwwuyuoerwrpiyim,sniifiqiykopertextqwxapowquoerwrpiyim,sniifiqiykopertsqzxextqwzxoerwrpiyim,sniifiqiykopertextqazxwquoerwrpiyim,sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim,sniifiqiybjlvnazxqlkbausfouhtqejqwazzrperhwiyim,sniifiqiybzzzxqqzaxkbausfouhtqejrazgwrperhwiyim,sniifiqiyzzxqqzaqqqkbausfouhtqejrgwrperhwiyim,sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim,sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim,sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim,sniifiqiybjlvnlkbausfouhtqqqzzxzzqperhwiyim,sniifiqiybjlvnlkbausfouhtqazxzqzqqqerhwiyim,sniifiqiybjlvnlkbausfouhtqexxzzqqazzzperhwiyim,sniifiqiybjlvnlkbausfouwqxzaqqqrperhwiyim,sniifiqiybjlvnlkbausfozxzzqqzzgwrperhwiyim,sniifiqiybjlvnlkbausfouhtqazxzqqqrperhwiyim,sniifiqiybjlvnlkbausfouazxqawqgwrperhwiyim,sniifiqiybjlvnlkbausfouhqaxwqarperhwiyim,sniifiqiybjlxzqlkbausfouqwazjrgwrperhwiyim,sniifiqiybjlvnlkbausfouhqazxaqperhwiyim,sniifiqiybjlvnlkbausfouhqazxwqwrperhwiyim,sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim,sniifiqiybjlvnlkbausfoqzxjrgwrperhwiyim,sniifiqiybjlvnlkbpolupfoqzxjqwazpperhwiyim,sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim,sniifiqiybjlvnlkbausfoqwazplopxpoqwrperhwiyim,sniifiqiybjlvnlkbausfoqwazploipwqqqzzxiyim,sniifiqiybjlvnlkbausplopxpoqwrperhwiyim,sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim,sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim,sniifiqiybjlvnlkbausfoqwazpoqwrperhwiyim,sniifiqiybjnlkbausfoqwazploqwrperhwiyim,sniiqiybjlvnlausfoqwazplxpoqwrperhwiyim,sniifiqiybjnlkbauoqwazplopxporperhwiyim,sniifiqijlvnlausfoqwazplopxpwrperhwiyim,sniifiqiybjlvnbausfoqwplopxpoqperhwiyim,sniifiqijlvnkbausfoqzplopxporperhwiyim,sniifiqbjllkbausfoqwazppxpoqwrrhwiyim,sniifiiyblvlkbasfoqwazppxpoqwrphwiyim,sniifiqiybjlvnkbaufoqwzpoppoqwrrhwiyim,sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim,sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvnlkbasliortqeregwrperqhwiyim,sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim,sniifiqiybjlvnlkbastyqeregwrperqhwiyim,sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim,sniifiqiybjlvnlkbasfpghdfeqeregwrperqhwiyim,sniifiqiybjlvnlkbasrtyiperegwrperqhwiyim,sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim,sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim,sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim".Split(','))
+                entryTable.Columns.Add(column);
+            number();
+            // The name, mode and category lists offer the values stored before.
+            SQLiteConnection con = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+            con.Open();
+            SQLiteDataReader dr = new SQLiteCommand("select distinct sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim from egee", con).ExecuteReader();
+            while (dr.Read())
+            {
+                if (!ledgerComboBox.Items.Contains(dr[0].ToString())) ledgerComboBox.Items.Add(dr[0].ToString());
+                if (!accountComboBox.Items.Contains(dr[1].ToString())) accountComboBox.Items.Add(dr[1].ToString());
+                if (!categoryComboBox.Items.Contains(dr[2].ToString())) categoryComboBox.Items.Add(dr[2].ToString());
+            }
+            con.Close();
+        }
+
+        /// <summary>
+        /// Shows the next voucher number: one more than the highest stored in egee's voucher
+        /// number column, which only this form writes, or 1.
+        /// </summary>
+        private void number()
+        {
+            SQLiteConnection con = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+            con.Open();
+            string next = new SQLiteCommand("select max((sniifiqiybnnlkekswedgtwewrrqwerwrptysqeqhwiyim)+1) from egee", con).ExecuteScalar().ToString();
+            con.Close();
+            voucherNumberTextBox.Text = next == "" ? "1" : next;
+        }
+
         private void AddEntryButton_Click(object sender, EventArgs e)
         {
             try
