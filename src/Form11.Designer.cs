@@ -38,6 +38,8 @@ namespace SOFT
             this.paymentVoucherPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.quotationPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.purchaseOrderPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.trialBalanceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -45,7 +47,8 @@ namespace SOFT
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.entriesMenu,
-            this.printsMenu});
+            this.printsMenu,
+            this.reportsMenu});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(800, 24);
@@ -112,6 +115,19 @@ namespace SOFT
             this.purchaseOrderPrintMenuItem.Text = "Purchase Order";
             this.purchaseOrderPrintMenuItem.Click += new System.EventHandler(this.purchaseOrderPrintMenuItem_Click);
             // 
+            // reportsMenu
+            // 
+            this.reportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.trialBalanceMenuItem});
+            this.reportsMenu.Name = "reportsMenu";
+            this.reportsMenu.Text = "Reports";
+            // 
+            // trialBalanceMenuItem
+            // 
+            this.trialBalanceMenuItem.Name = "trialBalanceMenuItem";
+            this.trialBalanceMenuItem.Text = "Trial Balance";
+            this.trialBalanceMenuItem.Click += new System.EventHandler(this.trialBalanceMenuItem_Click);
+            // 
             // Form11
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -140,5 +156,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem paymentVoucherPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quotationPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem purchaseOrderPrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportsMenu;
+        private System.Windows.Forms.ToolStripMenuItem trialBalanceMenuItem;
     }
 }

@@ -47,5 +47,10 @@ namespace SOFT
         {
             new Report.PurchaseOrderPrint().Show();
         }
+
+        private void trialBalanceMenuItem_Click(object sender, EventArgs e)
+        {
+            new LedgerEntryForm2().Show();
+        }
     }
 }

@@ -23,11 +23,11 @@ namespace SOFT
         /// </summary>
         private void sniiflgobhdodtppsgodredcbdtpcalbdtiyim_ValueChanged(object sender, EventArgs e)
         {
-            sniifiqiksadwerwerafqerouhtqqerwiyim.Value = sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.AddYears(-1);
-            sniifidoiolgobhdtpsgoddtpacbgwiyim.Value= sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.AddDays(-1);
+            datePicker35.Value = datePicker34.Value.AddYears(-1);
+            datePicker36.Value= datePicker34.Value.AddDays(-1);
             // This picker's own handler sets it back to one day before the first date, so it still
             // reads D minus one day after this line.
-            sniifidoiolgobhdtpsgoddtpacbgwiyim.Value = sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value.AddYears(1);
+            datePicker36.Value = datePicker37.Value.AddYears(1);
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace SOFT
         /// </summary>
         private void sniifiqiksadwerwerafqerouhtqqerwiyim_ValueChanged(object sender, EventArgs e)
         {
-            sniifiqiksadwerwerafqerouhtqqerwiyim.Value = sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.AddYears(-1);
+            datePicker35.Value = datePicker34.Value.AddYears(-1);
         }
 
         /// <summary>
@@ -44,8 +44,8 @@ namespace SOFT
         /// </summary>
         private void sniifidoiodthdopsgodrdtdcbgaldthdwiyim_ValueChanged(object sender, EventArgs e)
         {
-            sniifiqiklkllasdweerhtqqerwiyim.Value = sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value.AddYears(-1);
-            sniifidoiolgobhdtpsgoddtpacbgwiyim.Value = sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value.AddYears(1);
+            datePicker49.Value = datePicker37.Value.AddYears(-1);
+            datePicker36.Value = datePicker37.Value.AddYears(1);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace SOFT
         /// </summary>
         private void sniifiqiklkllasdweerhtqqerwiyim_ValueChanged(object sender, EventArgs e)
         {
-            sniifiqiklkllasdweerhtqqerwiyim.Value = sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value.AddYears(-1);
+            datePicker49.Value = datePicker37.Value.AddYears(-1);
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace SOFT
         /// </summary>
         private void sniifidoiolgobhdtpsgoddtpacbgwiyim_ValueChanged(object sender, EventArgs e)
         {
-            sniifidoiolgobhdtpsgoddtpacbgwiyim.Value = sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.AddDays(-1);
-            sniifidoiodthdopsgodrdtdcbgaldthdwiyim.Value = sniifidoiolgobhdtpsgoddtpacbgwiyim.Value.AddYears(1);
+            datePicker36.Value = datePicker34.Value.AddDays(-1);
+            datePicker37.Value = datePicker36.Value.AddYears(1);
         }
 
 
@@ -80,134 +80,134 @@ namespace SOFT
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {            
-            dz.Rows.Clear();
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiloipiouyioitkuykaatlikiwsbbhwiyim.Text;
-            dr["CREDIT"] = sniifiqiylvnlkbasfouhtqerrgwrperqhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;    
+            ledgerTable.Rows.Clear();
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel03.Text;
+            dataRow["CREDIT"] = captionLabel09.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;    
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = label4.Text;   
-            dr["DEBIT"] = sniifiloikhfdwedwruykaaafferdewsbhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;                             
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = label4.Text;   
+            dataRow["DEBIT"] = captionLabel10.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;                             
     
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniiopoeewrybjlvnlkbasfouhtqtheregwrperqhwiyim.Text;
-            dr["DEBIT"] = sniifiuiuiojlvnlkbasfouhtqrheregwrperqhwiyim.Text;            
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;            
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel04.Text;
+            dataRow["DEBIT"] = captionLabel11.Text;            
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;            
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiqiklkllvnlkbasfouhtqqeregwrperqhwiyim.Text;
-            dr["CREDIT"] = sniifiqjkjkliijlvnlkbasfouhtqbrhegwrperqhwiyim.Text; 
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel05.Text;
+            dataRow["CREDIT"] = captionLabel12.Text; 
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text;
-            dr["DEBIT"] = sniijkjkklybjlvnlkbasfouhtqchegwrperqhwiyim.Text;            
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel06.Text;
+            dataRow["DEBIT"] = captionLabel13.Text;            
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifilrrefopioiovnlodcopboereccopebpoiyim.Text;
-            dr["DEBIT"] = sniifiloiolobhopsoposereccbalbhwiyim.Text;            
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel07.Text;
+            dataRow["DEBIT"] = captionLabel18.Text;            
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifijkjkllvnlkbasfouhtqahchregwrperqhwiyim.Text;
-            dr["CREDIT"] = sniifiiuoioijlvnlkbasfouhtqteregwrperqhwiyim.Text;            
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel08.Text;
+            dataRow["CREDIT"] = captionLabel23.Text;            
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifqasrfgglvnlkbasfouhtqnisegwrperqhwiyim.Text;
-            dr["DEBIT"] = sniifqasjuyyjwerflkbasfouhtqesgwrperqhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel14.Text;
+            dataRow["DEBIT"] = captionLabel25.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifilkiovnlkbasfouhtqtiseregwrperqhwiyim.Text;
-            dr["CREDIT"] = sniifiquythhjnlkbasfouhtqiceeregwrperqhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel15.Text;
+            dataRow["CREDIT"] = captionLabel26.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiloisopvnlobhtbsboereccbposwiyim.Text;
-            dr["CREDIT"] = sniifiloisopobhtbposereccghybalbhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel16.Text;
+            dataRow["CREDIT"] = captionLabel27.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiloiasdferkitkuykaatlierewwsbbhwiyim.Text;
-            dr["CREDIT"] = sniifiqiylvnlkbasfouhtqerrgwrhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel17.Text;
+            dataRow["CREDIT"] = captionLabel28.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiloipoikiukkuykaatlikiererbbhwiyim.Text;
-            dr["CREDIT"] = sniifiqiybjlvnlsfouhtqeregwtrpersdfqhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel22.Text;
+            dataRow["CREDIT"] = captionLabel29.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiqiynbjlvnlkbrssdweriopiodfrprqhwiyim.Text;
-            dr["DEBIT"] = sniifiqiynbjlvnlkbrssdweriofwerqhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel24.Text;
+            dataRow["DEBIT"] = captionLabel30.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiloiposokitkuykaatlikiwererterhwiyim.Text;
-            dr["CREDIT"] = sniifiloiposokiuiiyuidgjhuyaafferswsbbhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel38.Text;
+            dataRow["CREDIT"] = captionLabel31.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
             // This row has two optional entries, each a name box with its own amount box. Each
             // entry's name and amount are cleared together, so an entry is either complete or
             // empty. A lone first entry goes to DEBIT and a lone second entry goes to CREDIT. If
             // both are filled, the row gets the first name and no amount.
-            dr = dz.NewRow();
+            dataRow = ledgerTable.NewRow();
             // Any exception from the assignments below is swallowed, and the row is still added
             // with whatever was set before it.
             try
             {
-                if (sniifiloiposokiuiiyuijfewsfghyuierdfgwwsbbhwiyim.Text == "")
+                if (captionLabel40.Text == "")
                 {
-                   snhjoiposouyfdwiiyloknbvrewsbhwiyim.Text = "";
+                   captionLabel32.Text = "";
                 }
-                if (snhjoiposouyfdwiiyloknbvrewsbhwiyim.Text == "")
+                if (captionLabel32.Text == "")
                 {
-                    sniifiloiposokiuiiyuijfewsfghyuierdfgwwsbbhwiyim.Text = "";
+                    captionLabel40.Text = "";
                 }
 
-                if (sniifiloikhfesujhkvfeeruykaaafferdewsbhwiyim.Text == "")
+                if (captionLabel44.Text == "")
                 {
-                    sniifiloiposokiuiiyiygdswweytombcswerwsbbhwiyim.Text = "";
+                    captionLabel43.Text = "";
                 }
-                if (sniifiloiposokiuiiyiygdswweytombcswerwsbbhwiyim.Text == "")
+                if (captionLabel43.Text == "")
                 {
-                    sniifiloikhfesujhkvfeeruykaaafferdewsbhwiyim.Text = "";
+                    captionLabel44.Text = "";
                 }
-                if (snhjoiposouyfdwiiyloknbvrewsbhwiyim.Text == "")
+                if (captionLabel32.Text == "")
                 {
-                    dr["PARTICULARS"] = sniifiloiposokiuiiyiygdswweytombcswerwsbbhwiyim.Text;
+                    dataRow["PARTICULARS"] = captionLabel43.Text;
                 }
                 else
                 {
-                    dr["PARTICULARS"] = snhjoiposouyfdwiiyloknbvrewsbhwiyim.Text;
+                    dataRow["PARTICULARS"] = captionLabel32.Text;
                 }
 
-                if (sniifiloiposokiuiiyuijfewsfghyuierdfgwwsbbhwiyim.Text == "")
+                if (captionLabel40.Text == "")
                 {
-                    dr["CREDIT"] = sniifiloikhfesujhkvfeeruykaaafferdewsbhwiyim.Text;
+                    dataRow["CREDIT"] = captionLabel44.Text;
                 }
 
-                if (sniifiloikhfesujhkvfeeruykaaafferdewsbhwiyim.Text == "")
+                if (captionLabel44.Text == "")
                 {
-                    dr["DEBIT"] = sniifiloiposokiuiiyuijfewsfghyuierdfgwwsbbhwiyim.Text;
+                    dataRow["DEBIT"] = captionLabel40.Text;
                 }
             }
             catch
@@ -215,119 +215,119 @@ namespace SOFT
 
             }
             
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiqiynbjlvnlkbrsfoudhtsdfasdfprqhwiyim.Text;
-            dr["CREDIT"] = sniifiqiynbjlvnlkbrssdweriopdwqwerpiopporerwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel41.Text;
+            dataRow["CREDIT"] = captionLabel45.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiloiposokjgjtiyuitkuykaaajfhrrwsbbhwiyim.Text;
-            dr["DEBIT"] = sniifiloiposokiuiiyuitkerfttfferwsbbhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel42.Text;
+            dataRow["DEBIT"] = captionLabel46.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiloiposgsftiyuitkuykaaagfheydsbbhwiyim.Text;
-            dr["DEBIT"] = sniifiloiposokiuidfrethyujiiafferwsbbhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel72.Text;
+            dataRow["DEBIT"] = captionLabel57.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiloiposokiuhdgdgdykaaafhgwsbbhwiyim.Text;
-            dr["DEBIT"] = sniifiloiphgtuurrtejhgfertrtyyssiyeraffwsberwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel76.Text;
+            dataRow["DEBIT"] = captionLabel58.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiloiposokiuijheydaafferdjfubhwiyim.Text;
-            dr["DEBIT"] = sniifiujultytoortjuuytkiurttyuiwwffiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel78.Text;
+            dataRow["DEBIT"] = captionLabel59.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = label18.Text;
-            dr["DEBIT"] = sniijhututkiuiiyuhgjtirywsbbhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = label18.Text;
+            dataRow["DEBIT"] = captionLabel60b.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiloiposfjfyrbihsirygjgwsbbhwiyim.Text;
-            dr["DEBIT"] = sniifiloipofujfykuyhhoykgjirbbhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel104.Text;
+            dataRow["DEBIT"] = captionLabel61.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = label45.Text;
-            dr["DEBIT"] = sniifiqisweeferettetoplwfgwesdtyrpperqhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = label45.Text;
+            dataRow["DEBIT"] = captionLabel62.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = label43.Text;
-            dr["CREDIT"] = sniifiqisweedwerreiopplhtfgwesdtyrpperqhwiyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = label43.Text;
+            dataRow["CREDIT"] = captionLabel63.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = snfiybjladvnlkbasfouhtqowqrqqzxqhwifgyim.Text;
-            dr["CREDIT"] = snfiybjladvnlkbasfouhtqowwqxxzzqwzerqhwifgyim.Text;
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = captionLabel105.Text;
+            dataRow["CREDIT"] = captionLabel64.Text;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
             // Uses the same two-entry scheme, without the try. A lone first entry goes to DEBIT
             // and a lone second entry goes to CREDIT. If both are filled, nothing is written and
             // the row is added blank.
-            dr = dz.NewRow();
-            if (sniifiqiklkllvsdawedfferrehtqqerwiyim.Text == "")
+            dataRow = ledgerTable.NewRow();
+            if (captionLabel88.Text == "")
             {
-                sniifiqiklklgwetwetwtwethtqqerwiyim.Text = "";
+                captionLabel89.Text = "";
             }
-            if (sniifiqiklklgwetwetwtwethtqqerwiyim.Text == "")
+            if (captionLabel89.Text == "")
             {
-                sniifiqiklkllvsdawedfferrehtqqerwiyim.Text = "";
-            }
-
-            if (sniifiqiklkllvnldfferrehtqqerwiyim.Text == "")
-            {
-                sniifiqiklfewrrfrwredeouhtqqerwiyim.Text = "";
-            }
-            if (sniifiqiklfewrrfrwredeouhtqqerwiyim.Text == "")
-            {
-                sniifiqiklkllvnldfferrehtqqerwiyim.Text = "";
+                captionLabel88.Text = "";
             }
 
-
-            if (sniifiqiklklgwetwetwtwethtqqerwiyim.Text == "")
+            if (captionLabel90.Text == "")
             {
-                dr["PARTICULARS"] = sniifiqiklkllvnldfferrehtqqerwiyim.Text;
+                captionLabel91.Text = "";
+            }
+            if (captionLabel91.Text == "")
+            {
+                captionLabel90.Text = "";
+            }
+
+
+            if (captionLabel89.Text == "")
+            {
+                dataRow["PARTICULARS"] = captionLabel90.Text;
             } 
-            if (sniifiqiklkllvnldfferrehtqqerwiyim.Text == "")
+            if (captionLabel90.Text == "")
             {
-                dr["PARTICULARS"] = sniifiqiklkllvsdawedfferrehtqqerwiyim.Text;
+                dataRow["PARTICULARS"] = captionLabel88.Text;
             } 
-            if (sniifiqiklklgwetwetwtwethtqqerwiyim.Text == "")
+            if (captionLabel89.Text == "")
             {
-                dr["CREDIT"] = sniifiqiklfewrrfrwredeouhtqqerwiyim.Text;
+                dataRow["CREDIT"] = captionLabel91.Text;
             }
-            if (sniifiqiklkllvnldfferrehtqqerwiyim.Text == "")
+            if (captionLabel90.Text == "")
             {
-                dr["DEBIT"] = sniifiqiklklgwetwetwtwethtqqerwiyim.Text;
+                dataRow["DEBIT"] = captionLabel89.Text;
             }
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
 
             // The closing row fills both columns, one from each box.
-            dr = dz.NewRow();
-            dr["PARTICULARS"] = label11.Text;
-            dr["DEBIT"] = sniifiloiposokiuiiwerouksdcvnmaswtrrwsbbhwiyim.Text;
-            dr["CREDIT"] = sniifilqwsderpdpsicyuiwedrfgafferwsbbhwiyim.Text; 
+            dataRow = ledgerTable.NewRow();
+            dataRow["PARTICULARS"] = label11.Text;
+            dataRow["DEBIT"] = captionLabel65.Text;
+            dataRow["CREDIT"] = captionLabel66.Text; 
 
-            dz.Rows.Add(dr);
-            sniifiqiklkllvsdawedffsdfefiopipqerwiyim.DataSource = dz;
+            ledgerTable.Rows.Add(dataRow);
+            dataGridView1.DataSource = ledgerTable;
             
             try
             {
@@ -346,20 +346,20 @@ namespace SOFT
                 worksheet.Name = "Trial_Balance";               
                 // Excel cells are 1-based, so grid column i-1 goes to sheet column i on header row
                 // 1.
-                for (int i = 1; i < sniifiqiklkllvsdawedffsdfefiopipqerwiyim.Columns.Count + 1; i++)
+                for (int i = 1; i < dataGridView1.Columns.Count + 1; i++)
                 {
-                    worksheet.Cells[1, i] = sniifiqiklkllvsdawedffsdfefiopipqerwiyim.Columns[i - 1].HeaderText;
+                    worksheet.Cells[1, i] = dataGridView1.Columns[i - 1].HeaderText;
                 }
                 // Grid row i goes to sheet row i+2, so the first grid row lands on row 2 under the
                 // headers. The bound Rows.Count - 1 leaves the grid's last row out of the sheet.
-                for (int i = 0; i < sniifiqiklkllvsdawedffsdfefiopipqerwiyim.Rows.Count - 1; i++)
+                for (int i = 0; i < dataGridView1.Rows.Count - 1; i++)
                 {
-                    for (int j = 0; j < sniifiqiklkllvsdawedffsdfefiopipqerwiyim.Columns.Count; j++)
+                    for (int j = 0; j < dataGridView1.Columns.Count; j++)
                     {
                         // An unset DEBIT or CREDIT cell holds DBNull, whose ToString is empty, so
                         // one-sided rows export a blank cell. Any exception during the export is
                         // shown in a message box, and the table is still cleared afterwards.
-                        worksheet.Cells[i + 2, j + 1] = sniifiqiklkllvsdawedffsdfefiopipqerwiyim.Rows[i].Cells[j].Value.ToString();
+                        worksheet.Cells[i + 2, j + 1] = dataGridView1.Rows[i].Cells[j].Value.ToString();
                     }
                 }
                 worksheet.Columns.AutoFit();
@@ -372,7 +372,7 @@ namespace SOFT
             }            
             // Emptying the table also empties the bound grid, so after this the rows remain only
             // in the exported sheet.
-            dz.Clear();
+            ledgerTable.Clear();
         }
 
         private void Trial_Balance_Load(object sender, EventArgs e)
@@ -398,7 +398,7 @@ namespace SOFT
             {
                 e.Handled = false;
             }
-            else if (!char.IsDigit(ch) && ch != 46 || !decimal.TryParse(sniifiqiklkllvnlkbasfouhtqqerwiyim.Text.ToString() + ch, out decimal m))
+            else if (!char.IsDigit(ch) && ch != 46 || !decimal.TryParse(textBox54.Text.ToString() + ch, out decimal m))
             {
                 e.Handled = true;
             }

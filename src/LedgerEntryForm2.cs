@@ -366,7 +366,7 @@ namespace SOFT
         /// anything here touches them, so InitializeComponent runs first; any line moved above it
         /// would hit a null field. After it, the form holds an empty three-column ledger table,
         /// blank summary captions, hidden optional grids and captions, and today's date as the
-        /// closing date.
+        /// financial-year date.
         /// </summary>
         public LedgerEntryForm2()
         {
@@ -520,7 +520,7 @@ namespace SOFT
             captionLabel129.Text = "";
 
           
-            // The closing date defaults to today. DateTime.Today has a zero time of day, so any
+            // The financial-year date defaults to today. DateTime.Today has a zero time of day, so any
             // comparison against a stored timestamp from that same day treats the date as starting
             // at midnight.
             datePicker34.Value = DateTime.Today;
@@ -532,6 +532,102 @@ namespace SOFT
             // no bar.
             progressBar1.Visible = false;
             label13.Visible = false;
+        }
+
+        /// <summary>
+        /// View: fills the trial balance's captions from egee. The trading and profit-and-loss
+        /// heads add up the year from datePicker34 to datePicker37, the balance-sheet heads every
+        /// entry up to datePicker37. Each head's account name is its caption's text, matched with
+        /// LIKE, and its balance stands on the head's own side. Balance Difference takes up what
+        /// the two sides differ by, so the totals agree.
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            if (textBox54.Text == "")
+            {
+                MessageBox.Show("Please insert Opening Stock Amount....");
+                return;
+            }
+            label13.Visible = true;
+            progressBar1.Visible = true;
+            if (!backgroundWorker1.IsBusy)
+            {
+                backgroundWorker1.RunWorkerAsync();
+            }
+            const string trading = "select total(sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim) from egee where sniizfiqiybjlvnlkbasfouhtqergwperhwiyim like @name and Date between @from and @to";
+            const string expense = "select total(sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim) - total(sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim) from egee where (sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim like @name or sniifiqibjlvnlkbsfdouhtqergwrpeqhwiyim like @name) and Date between @from and @to";
+            const string asset = "select total(sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim) - total(sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim) from egee where sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim like @name and Date <= @to";
+            const string mode = "select total(sniifiqiypbjlvnlkbasfoutqergwperqhwiyim) - total(sniifiqiyjlvnlkbasfouhotqergwrperqwiyim) from egee where sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim like '_%' and Date <= @to";
+            // Inputs, paid and credits less outputs and debits of IGST, SGST and CGST.
+            const string gst = "select total(sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim) + total(sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim) + total(sniifiqiybjlvnlkaksfouhtqergwperqhwiyim) + total(sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim) + total(sniifiqiybjlvnkbasfouhtqergwperqhwiyim) + total(sniifiqiybjlvnlkbasnfouhtqergwperqwiyim) + total(sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim) + total(sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim) + total(sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim) - total(sniifiqiybjvnlkbasfyouhtqergrperqhwiyim) - total(sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim) - total(sniifiqiyblvnlkbasmfouhqergwrperqhwiyim) - total(sniifiqiyqbjlnlkbasfouhtqergwrqperwiyim) - total(sniifiqiybjlvnlkbwasfouhtqergwpewrqhwyim) - total(sniifiqiyqbjlnjkklkbasftqergwrqperwiyim) from egee where Date <= @to";
+            double debit = Show(captionLabel10, double.Parse(textBox54.Text))
+                + Show(captionLabel11, Sum(trading, captionLabel04.Text))
+                + Show(captionLabel13, Sum(expense, captionLabel06.Text))
+                + Show(captionLabel18, Sum(expense, captionLabel07.Text))
+                + Show(captionLabel25, Sum(trading, captionLabel14.Text))
+                + Show(captionLabel30, Sum(asset, captionLabel24.Text))
+                + Show(captionLabel46, Sum(asset, captionLabel42.Text))
+                + Show(captionLabel57, Sum(asset, captionLabel72.Text))
+                + Show(captionLabel58, Sum(asset, captionLabel76.Text))
+                + Show(captionLabel59, Sum(asset, captionLabel78.Text))
+                + Show(captionLabel60b, Sum(mode, ""))
+                + Show(captionLabel61, Sum(asset, captionLabel104.Text))
+                + Show(captionLabel62, Sum(expense, label45.Text));
+            double credit = Show(captionLabel09, -Sum(asset, captionLabel03.Text))
+                + Show(captionLabel12, Sum(trading, captionLabel05.Text))
+                + Show(captionLabel23, Sum(trading, captionLabel08.Text))
+                + Show(captionLabel26, -Sum(expense, captionLabel15.Text))
+                + Show(captionLabel27, -Sum(expense, captionLabel16.Text))
+                + Show(captionLabel28, -Sum(asset, captionLabel17.Text))
+                + Show(captionLabel29, -Sum(asset, captionLabel22.Text))
+                + Show(captionLabel31, -Sum(asset, captionLabel38.Text))
+                + Show(captionLabel45, -Sum(asset, captionLabel41.Text))
+                + Show(captionLabel63, -Sum(expense, label43.Text))
+                + Show(captionLabel64, -Sum(asset, captionLabel105.Text));
+            double balance = Math.Round(Sum(gst, ""), 2);
+            ShowOnItsSide(captionLabel32, captionLabel40, captionLabel43, captionLabel44, "GST", balance);
+            debit = Math.Round(debit + Math.Max(balance, 0), 2);
+            credit = Math.Round(credit + Math.Max(-balance, 0), 2);
+            ShowOnItsSide(captionLabel88, captionLabel89, captionLabel90, captionLabel91, "Balance Difference", credit - debit);
+            Show(captionLabel65, Math.Max(debit, credit));
+            Show(captionLabel66, Math.Max(debit, credit));
+        }
+
+        /// <summary>
+        /// One sum over egee, with the account name, the year's first date and its last date
+        /// bound; 0 when no entry matches.
+        /// </summary>
+        private double Sum(string sql, string name)
+        {
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;"))
+            {
+                SQLiteCommand command = new SQLiteCommand(sql, connection);
+                command.Parameters.AddWithValue("@name", name);
+                command.Parameters.AddWithValue("@from", datePicker34.Value.ToString("yyyy-MM-dd"));
+                command.Parameters.AddWithValue("@to", datePicker37.Value.ToString("yyyy-MM-dd"));
+                connection.Open();
+                return Convert.ToDouble(command.ExecuteScalar());
+            }
+        }
+
+        private static double Show(Label amount, double value)
+        {
+            amount.Text = value.ToString("0.00");
+            return value;
+        }
+
+        /// <summary>
+        /// A head that may fall on either side: a debit balance shows the name and amount in the
+        /// first pair of captions, a credit balance in the second, and a nil balance in neither.
+        /// </summary>
+        private static void ShowOnItsSide(Label debitName, Label debitAmount, Label creditName, Label creditAmount, string name, double balance)
+        {
+            debitName.Text = balance > 0 ? name : "";
+            debitAmount.Text = balance > 0 ? balance.ToString("0.00") : "";
+            creditName.Text = balance < 0 ? name : "";
+            creditAmount.Text = balance < 0 ? (-balance).ToString("0.00") : "";
+            debitName.Visible = debitAmount.Visible = balance > 0;
+            creditName.Visible = creditAmount.Visible = balance < 0;
         }
     }
 }
