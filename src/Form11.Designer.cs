@@ -44,6 +44,7 @@ namespace SOFT
             this.purchaseOrderPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.stockValueMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.trialBalanceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -150,7 +151,8 @@ namespace SOFT
             // reportsMenu
             // 
             this.reportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.stockValueMenuItem});
+            this.stockValueMenuItem,
+            this.trialBalanceMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -159,6 +161,12 @@ namespace SOFT
             this.stockValueMenuItem.Name = "stockValueMenuItem";
             this.stockValueMenuItem.Text = "Stock Value";
             this.stockValueMenuItem.Click += new System.EventHandler(this.stockValueMenuItem_Click);
+            // 
+            // trialBalanceMenuItem
+            // 
+            this.trialBalanceMenuItem.Name = "trialBalanceMenuItem";
+            this.trialBalanceMenuItem.Text = "Trial Balance";
+            this.trialBalanceMenuItem.Click += new System.EventHandler(this.trialBalanceMenuItem_Click);
             // 
             // Form11
             // 
@@ -194,5 +202,6 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem purchaseOrderPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem reportsMenu;
         private System.Windows.Forms.ToolStripMenuItem stockValueMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem trialBalanceMenuItem;
     }
 }

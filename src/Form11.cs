@@ -67,5 +67,10 @@ namespace SOFT
         {
             new StockValueForm().Show();
         }
+
+        private void trialBalanceMenuItem_Click(object sender, EventArgs e)
+        {
+            new LedgerEntryForm2().Show();
+        }
     }
 }
