@@ -31,6 +31,7 @@ namespace SOFT
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.entriesMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ledgerEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -54,7 +55,8 @@ namespace SOFT
             // entriesMenu
             // 
             this.entriesMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.balanceEntryMenuItem});
+            this.balanceEntryMenuItem,
+            this.ledgerEntryMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -63,6 +65,12 @@ namespace SOFT
             this.balanceEntryMenuItem.Name = "balanceEntryMenuItem";
             this.balanceEntryMenuItem.Text = "Balance Entry";
             this.balanceEntryMenuItem.Click += new System.EventHandler(this.balanceEntryMenuItem_Click);
+            // 
+            // ledgerEntryMenuItem
+            // 
+            this.ledgerEntryMenuItem.Name = "ledgerEntryMenuItem";
+            this.ledgerEntryMenuItem.Text = "Ledger Entry";
+            this.ledgerEntryMenuItem.Click += new System.EventHandler(this.ledgerEntryMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -133,6 +141,7 @@ namespace SOFT
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem entriesMenu;
         private System.Windows.Forms.ToolStripMenuItem balanceEntryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ledgerEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;

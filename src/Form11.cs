@@ -18,6 +18,11 @@ namespace SOFT
             new BalanceEntryForm().Show();
         }
 
+        private void ledgerEntryMenuItem_Click(object sender, EventArgs e)
+        {
+            new LedgerEntryForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();

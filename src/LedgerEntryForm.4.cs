@@ -261,9 +261,6 @@ namespace SOFT
                             con.Open();
                             command.ExecuteNonQuery();
                             con.Close();
-                            // Emptying dt also empties the bound grid, so the row just written is
-                            // cleared from view along with the input boxes below.
-                            dt.Rows.Clear();
                             // Only the amount boxes and thirdTextBox are cleared. The tax type,
                             // the date and the other text boxes keep their values for the next
                             // entry.
@@ -271,7 +268,9 @@ namespace SOFT
                             firstTextBox.Text = "";
                             thirdTextBox.Text = "";
                         }
-
+                        // Emptying dt also empties the bound grid, so the rows just written are
+                        // cleared from view. It runs after the loop, which walks that grid.
+                        dt.Rows.Clear();
 
                         // This message is shown once, after the loop ends without an exception.
                         MessageBox.Show("SAVED SUCCESSFULLY");

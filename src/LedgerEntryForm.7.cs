@@ -1,4 +1,3 @@
-using PdfSharp;
 using System;
 using System.Data.SQLite;
 using System.Drawing.Imaging;

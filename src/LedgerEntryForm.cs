@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -7,10 +8,22 @@ using System.Drawing.Drawing2D;
 
 
 using System.Data.SQLite;
-using Microsoft.Reporting.WinForms;
 
+namespace SOFT
+{
 public partial class LedgerEntryForm : Form
 {
+    DataTable dt = new DataTable();
+    DataRow dr;
+
+    public LedgerEntryForm()
+    {
+        InitializeComponent();
+        // dt takes egee's columns in the table's order, which the saves' column indexes follow.
+        new SQLiteDataAdapter("select * from egee limit 0", "Data Source=Soft.db;Version=3;New=False;Compress=True;").Fill(dt);
+        LoadComboBoxes();
+    }
+
     #region Functions
     private void sniiflgobhdodtppsgodredcbdtpcalbdtiyim_ValueChanged(object sender, EventArgs e)
     {
@@ -45,7 +58,7 @@ public partial class LedgerEntryForm : Form
             // Both filters use LIKE, so a % or _ typed into the party text acts as a wildcard, and
             // plain letters match without regard to ASCII case.
             SQLiteCommand cmd = new SQLiteCommand("select sniifiqiyjlvnlasdwqepqweqgwrperqwiyim from sniifiqiybjlvnoiqwqwdweqweqwelkbasfouhtqeregwrperqhwiyim where sniifiqiybjvnlkbaasdsawpowpoqwprpperqhwiyim like @party and sniifiqiybjlvnlkwasasdeqwporgwrperqhwiyim like @code ", conn);
-            cmd.Parameters.AddWithValue("@party", sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text);
+            cmd.Parameters.AddWithValue("@party", nameComboBox.Text);
             cmd.Parameters.AddWithValue("@code", label39.Text);
 
             SQLiteDataReader dr = cmd.ExecuteReader();
@@ -56,7 +69,7 @@ public partial class LedgerEntryForm : Form
                 // one shown.
                 while (dr.Read())
                 {
-                    this.sniifiqiybjklfvnlkbasfouhtqeregwrthperqhwiyim.Text = dr[0].ToString();
+                    this.resultComboBox.Text = dr[0].ToString();
                 }
 
 
@@ -66,7 +79,7 @@ public partial class LedgerEntryForm : Form
             {
                 // No match clears the box so a flag from the previously chosen party is not left
                 // showing.
-                this.sniifiqiybjklfvnlkbasfouhtqeregwrthperqhwiyim.Text = "";
+                this.resultComboBox.Text = "";
 
             }
 
@@ -123,4 +136,5 @@ public partial class LedgerEntryForm : Form
         }
         base.Dispose(disposing);
     }
+}
 }
