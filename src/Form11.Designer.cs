@@ -35,6 +35,7 @@ namespace SOFT
             this.entriesMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.roundOffEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ledgerEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -84,7 +85,8 @@ namespace SOFT
             // 
             this.entriesMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.balanceEntryMenuItem,
-            this.roundOffEntryMenuItem});
+            this.roundOffEntryMenuItem,
+            this.ledgerEntryMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -99,6 +101,12 @@ namespace SOFT
             this.roundOffEntryMenuItem.Name = "roundOffEntryMenuItem";
             this.roundOffEntryMenuItem.Text = "Round Off Entry";
             this.roundOffEntryMenuItem.Click += new System.EventHandler(this.roundOffEntryMenuItem_Click);
+            // 
+            // ledgerEntryMenuItem
+            // 
+            this.ledgerEntryMenuItem.Name = "ledgerEntryMenuItem";
+            this.ledgerEntryMenuItem.Text = "Ledger Entry";
+            this.ledgerEntryMenuItem.Click += new System.EventHandler(this.ledgerEntryMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -193,6 +201,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem entriesMenu;
         private System.Windows.Forms.ToolStripMenuItem balanceEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem roundOffEntryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ledgerEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;
