@@ -80,10 +80,10 @@ namespace SOFT
             sdr.SelectCommand.Parameters.AddWithValue("@toDate", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
             DataTable dTable2 = new DataTable();
 
-            entryGrid.DataSource = dTable2;
 
-            // Filling after binding lets the grid pick up the result columns. The loop below reads
-            // the grid, not the table.
+            // The grid is bound once the table is filled: under Mono a grid does not show the rows
+            // filled into a table it is already bound to. The loop below reads the grid, not the
+            // table.
             sdr.Fill(dTable2);
 
             entryGrid.DataSource = dTable2;
@@ -129,7 +129,6 @@ namespace SOFT
             sqa2.SelectCommand.Parameters.AddWithValue("@toDate", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
             DataTable dTable1 = new DataTable();
 
-            reportGrid.DataSource = dTable1;
 
             sqa2.Fill(dTable1);
 
@@ -194,7 +193,6 @@ namespace SOFT
             cash.SelectCommand.Parameters.AddWithValue("@toDate", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
             DataTable cas = new DataTable();
 
-            accountGrid.DataSource = cas;
 
             cash.Fill(cas);
 
@@ -251,7 +249,6 @@ namespace SOFT
             sql.SelectCommand.Parameters.AddWithValue("@toDate", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
             DataTable dTable = new DataTable();
 
-            totalsGrid.DataSource = dTable;
 
             sql.Fill(dTable);
 
@@ -286,7 +283,6 @@ namespace SOFT
             expenseEquitas.SelectCommand.Parameters.AddWithValue("@toDate", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
             DataTable equals = new DataTable();
 
-            detailGrid.DataSource = equals;
 
             expenseEquitas.Fill(equals);
 
@@ -337,7 +333,6 @@ namespace SOFT
             kx.SelectCommand.Parameters.AddWithValue("@toDate", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
             DataTable kxx = new DataTable();
 
-            transactionGrid.DataSource = kxx;
 
             kx.Fill(kxx);
 
@@ -516,7 +511,6 @@ debitLabel.Text = (double.Parse(reference2Label.Text) +
             gen2.SelectCommand.Parameters.AddWithValue("@toDate", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
             DataTable g2 = new DataTable();
 
-            historyGrid.DataSource = g2;
 
             gen2.Fill(g2);
 
@@ -700,7 +694,6 @@ debitLabel.Text = (double.Parse(reference2Label.Text) +
             cashgen2.SelectCommand.Parameters.AddWithValue("@toDate", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
             DataTable cashgen = new DataTable();
 
-            invoiceGrid.DataSource = cashgen;
 
             cashgen2.Fill(cashgen);
 

@@ -13,7 +13,7 @@ namespace SOFT
         private DataRow currentRow;
         
         private System.Windows.Forms.DataGridView summaryGrid;
-        private System.Windows.Forms.Button refreshButton;
+        private System.Windows.Forms.Button calculateButton;
         private System.Windows.Forms.Label titleLabel;
         private System.Windows.Forms.Label amountLabel;
         private System.Windows.Forms.DataGridView detailGrid;
@@ -71,7 +71,7 @@ namespace SOFT
         private System.Windows.Forms.Label noteSixLabel;
         private System.Windows.Forms.Label noteSevenLabel;
         private System.Windows.Forms.Label noteEightLabel;
-        private System.Windows.Forms.Button clearButton;
+        private System.Windows.Forms.Button searchButton;
         private System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.DataGridView transactionGrid;
         private System.Windows.Forms.DataGridView invoiceGrid;
@@ -82,7 +82,7 @@ namespace SOFT
         private System.Windows.Forms.DataGridView ledgerGrid;
         private System.Windows.Forms.DateTimePicker dateTimePicker1;
         private System.Windows.Forms.DateTimePicker dateTimePicker2;
-        private System.Windows.Forms.Button exportButton;
+        private System.Windows.Forms.Button transferButton;
         private System.Windows.Forms.Label headerLabel;
         private System.Windows.Forms.Label subheaderLabel;
         private System.Windows.Forms.Label footnoteLabel;

@@ -31,6 +31,8 @@ namespace SOFT
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.entriesMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yearStartTransferMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.capitalAccountMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -54,7 +56,9 @@ namespace SOFT
             // entriesMenu
             // 
             this.entriesMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.balanceEntryMenuItem});
+            this.balanceEntryMenuItem,
+            this.yearStartTransferMenuItem,
+            this.capitalAccountMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -63,6 +67,18 @@ namespace SOFT
             this.balanceEntryMenuItem.Name = "balanceEntryMenuItem";
             this.balanceEntryMenuItem.Text = "Balance Entry";
             this.balanceEntryMenuItem.Click += new System.EventHandler(this.balanceEntryMenuItem_Click);
+            // 
+            // yearStartTransferMenuItem
+            // 
+            this.yearStartTransferMenuItem.Name = "yearStartTransferMenuItem";
+            this.yearStartTransferMenuItem.Text = "Year-Start Transfer";
+            this.yearStartTransferMenuItem.Click += new System.EventHandler(this.yearStartTransferMenuItem_Click);
+            // 
+            // capitalAccountMenuItem
+            // 
+            this.capitalAccountMenuItem.Name = "capitalAccountMenuItem";
+            this.capitalAccountMenuItem.Text = "Capital Account";
+            this.capitalAccountMenuItem.Click += new System.EventHandler(this.capitalAccountMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -133,6 +149,8 @@ namespace SOFT
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem entriesMenu;
         private System.Windows.Forms.ToolStripMenuItem balanceEntryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yearStartTransferMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem capitalAccountMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;

@@ -18,6 +18,16 @@ namespace SOFT
             new BalanceEntryForm().Show();
         }
 
+        private void yearStartTransferMenuItem_Click(object sender, EventArgs e)
+        {
+            new InsertRecordForm().Show();
+        }
+
+        private void capitalAccountMenuItem_Click(object sender, EventArgs e)
+        {
+            new CapitalAccountForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();

@@ -31,40 +31,42 @@ namespace SOFT
                 }
                 else
                 {
-                    // this.dr and this.dt are form fields. The new row belongs to dt and is not
+                    // this.currentRow and this.resultTable are form fields. The new row belongs to resultTable and is not
                     // part of it until Rows.Add below.
-                    this.dr = this.dt.NewRow();
+                    this.currentRow = this.resultTable.NewRow();
                     // The date goes in as yyyy-MM-dd text: zero-padded, ten characters, so plain
                     // text ordering matches calendar ordering.
-                    this.dr["Date"] = this.dateTimePicker1.Value.ToString
+                    this.currentRow["Date"] = this.dateTimePicker1.Value.ToString
                         ("yyyy-MM-dd");
                     // The from-side entry takes its description from fromDescriptionBox. The
                     // to-side entry later writes toDescriptionBox into this same column.
-                    this.dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = 
+                    this.currentRow["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = 
                         this.fromDescriptionBox.Text;
                     // The from account name lands in this column. The to-side entry puts comboBox2
                     // into a different column, so each account is stored in its own field.
-                    this.dr["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] =
+                    this.currentRow["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] =
                         this.comboBox1.Text;
                     // The amount text is stored as typed. The to-side entry writes the same
                     // textBox1 text into a different column.
-                    this.dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = 
+                    this.currentRow["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = 
                         this.textBox1.Text;
                     // label2's text is written to both entries in this same column.
-                    this.dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = 
+                    this.currentRow["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = 
                         this.label2.Text;
-                    // From this point the row is part of dt, and, through the binding below, a row
-                    // of recordsGridView.
-                    this.dt.Rows.Add(this.dr);
+                    // From this point the row is part of resultTable, and, through the binding below, a row
+                    // of entriesGrid.
+                    this.resultTable.Rows.Add(this.currentRow);
                     
-                    // The grid is bound to dt, so the save loop below walks dt's rows through the
-                    // grid rather than through dt directly.
-                    this.recordsGridView
-                    .DataSource = this.dt;
+                    // The grid is bound to a copy of resultTable, so the save loop below walks
+                    // resultTable's rows through the grid rather than through resultTable directly.
+                    // A new copy each time, because under Mono a grid does not show rows added to
+                    // a table it is already bound to.
+                    this.entriesGrid
+                    .DataSource = this.resultTable.Copy();
                     
                     // Any exception in this block, whether opening the file, building a command or
-                    // running the insert, goes to the empty catch. Then dt.Clear below is skipped
-                    // and dt keeps this entry.
+                    // running the insert, goes to the empty catch. Then resultTable.Clear below is skipped
+                    // and resultTable keeps this entry.
                     try
                     {
                         // New=False opens an existing Soft.db rather than creating one. The
@@ -72,9 +74,9 @@ namespace SOFT
                         SQLiteConnection sqliteCon = new SQLiteConnection
                             ("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                         // Every grid row is inserted, not only the one just added. Rows that
-                        // stayed in dt from an earlier click, or a failed save, are sent again.
+                        // stayed in resultTable from an earlier click, or a failed save, are sent again.
                         foreach (DataGridViewRow row in this
-                        .recordsGridView.Rows)
+                        .entriesGrid.Rows)
                         {
                             // The insert names no columns, so values bind by position. The
                             // placeholder order here must match the column order of egee and its
@@ -211,7 +213,7 @@ namespace SOFT
                             SQLiteCommand sqliteCmd = new SQLiteCommand(query, sqliteCon);
                             
                             // The grid's empty "new row" line holds no data and is skipped, so
-                            // only real dt rows reach the database.
+                            // only real resultTable rows reach the database.
                             if (!row.IsNewRow)
                             {
                                 // A row whose Date cell is null falls back to the picker's
@@ -858,7 +860,7 @@ namespace SOFT
                         }
 
                         // Clear the data table after successful save
-                        this.dt.Clear();
+                        this.resultTable.Clear();
                     }
                     catch
                     {
@@ -870,33 +872,33 @@ namespace SOFT
                     try
                     {
                         // Add the entry for the second account
-                        this.dr = this.dt.NewRow();
+                        this.currentRow = this.resultTable.NewRow();
                         // Same date text as the from-side entry, so both halves of the transfer
                         // carry an identical date.
-                        this.dr["Date"] = this.dateTimePicker1.Value.ToString
+                        this.currentRow["Date"] = this.dateTimePicker1.Value.ToString
                             ("yyyy-MM-dd");
                         // The to account goes in a different column from the one that holds the
                         // from account.
-                        this.dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = 
+                        this.currentRow["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = 
                             this.comboBox2.Text;
                         // The to-side description shares the column that held fromDescriptionBox
                         // on the first entry.
-                        this.dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = 
+                        this.currentRow["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = 
                             this.toDescriptionBox.Text;
                         // The amount is repeated here in another column. Nothing in this handler
                         // negates it or signs it per side.
-                        this.dr["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = 
+                        this.currentRow["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = 
                             this.textBox1.Text;
                         // Same label2 text and same column as the first entry.
-                        this.dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = 
+                        this.currentRow["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = 
                             this.label2.Text;
-                        // When the first save cleared dt, this entry is now its only row.
-                        // Otherwise dt holds both entries.
-                        this.dt.Rows.Add(this.dr);
-                        // Rebinding to the same dt makes the grid show its current rows before the
-                        // second loop walks them.
-                        this.recordsGridView
-                        .DataSource = this.dt;
+                        // When the first save cleared resultTable, this entry is now its only row.
+                        // Otherwise resultTable holds both entries.
+                        this.resultTable.Rows.Add(this.currentRow);
+                        // Rebinding to a copy of resultTable makes the grid show its current rows
+                        // before the second loop walks them.
+                        this.entriesGrid
+                        .DataSource = this.resultTable.Copy();
                     }
                     catch
                     {
@@ -912,10 +914,10 @@ namespace SOFT
                         SQLiteConnection sqliteCon = new SQLiteConnection
                             ("Data Source=Soft.db;Version=3;New=False;Compress=True;");
 
-                        // Walks every row dt holds now: just the to-side entry after a clean first
+                        // Walks every row resultTable holds now: just the to-side entry after a clean first
                         // save, or both entries when the first save failed.
                         foreach (DataGridViewRow row in this
-                        .recordsGridView.Rows)
+                        .entriesGrid.Rows)
                         {
                             // Same positional insert as the first save, so it must follow the same
                             // column order and count.
@@ -1693,9 +1695,9 @@ namespace SOFT
 
                         // The leading spaces in the text are part of the message as shown.
                         MessageBox.Show("     Transferred Successfully");
-                        // Emptying dt here means the next click starts with no rows from this
+                        // Emptying resultTable here means the next click starts with no rows from this
                         // transfer, so the grid does not send them again.
-                        this.dt.Rows.Clear();
+                        this.resultTable.Rows.Clear();
                     }
                     catch (Exception ex)
                     {

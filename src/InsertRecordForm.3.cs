@@ -10,11 +10,11 @@ namespace SOFT
         /// <summary>
         /// Records one transfer as two ledger rows: a row built from comboBox3 and
         /// fromDetailTextBox, then a row built from comboBox4 and toDetailTextBox. Each row is
-        /// staged in dt, shown through transferGridView and inserted into the egee table. The
+        /// staged in resultTable, shown through entriesGrid and inserted into the egee table. The
         /// confirmation appears only when both inserts finish without an exception reaching the
         /// inner catch.
         /// </summary>
-        private void transferButton_Click(System.Object sender, EventArgs e)
+        private void profitReverseButton_Click(System.Object sender, EventArgs e)
         {
 
             // The single '|' evaluates both sides, which does no harm here because reading Text
@@ -37,27 +37,29 @@ namespace SOFT
             {
                 // The first of the two rows. Its account, detail and amount go into columns
                 // different from the ones the second row uses.
-                dr = dt.NewRow();
+                currentRow = resultTable.NewRow();
                 // The zero-padded year-month-day text makes string order match date order when the
                 // stored dates are compared as text.
-                dr["Date"] = dateTimePicker1.Value.ToString("yyyy-MM-dd");
-                dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = comboBox3.Text;
-                dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = fromDetailTextBox.Text;
-                dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = textBox2.Text;
+                currentRow["Date"] = dateTimePicker1.Value.ToString("yyyy-MM-dd");
+                currentRow["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = comboBox3.Text;
+                currentRow["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = fromDetailTextBox.Text;
+                currentRow["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = textBox2.Text;
 
                 // label2.Text is copied unchanged into both rows, so both rows of one transfer
                 // share this value.
-                dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = label2.Text;
+                currentRow["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = label2.Text;
 
 
 
-                // The row has to be in dt before the grid is rebound, because the insert loop
-                // below reads the grid's rows, not dr.
-                dt.Rows.Add(dr);
+                // The row has to be in resultTable before the grid is rebound, because the insert loop
+                // below reads the grid's rows, not currentRow.
+                resultTable.Rows.Add(currentRow);
 
-                // Binding dt here lets the grid cells expose the same column names that the
-                // parameter lookups below use.
-                transferGridView.DataSource = dt;
+                // Binding a copy of resultTable here lets the grid cells expose the same column
+                // names that the parameter lookups below use. Under Mono a grid shows no row added
+                // to a table it is already bound to, and clearing a bound table inside the loop
+                // below would change the rows being walked.
+                entriesGrid.DataSource = resultTable.Copy();
 
                 try
                 {
@@ -68,7 +70,7 @@ namespace SOFT
 
                     // Every committed grid row becomes one insert. The placeholder row used for
                     // new entry is skipped below.
-                    foreach (DataGridViewRow ro in transferGridView.Rows)
+                    foreach (DataGridViewRow ro in entriesGrid.Rows)
                     {
                         // The statement has no column list, so the values are matched to the
                         // table's columns by position. The parameter order and count must follow
@@ -224,9 +226,9 @@ namespace SOFT
                             connection.Close();
 
 
-                            // Emptying dt after the write leaves the second row, staged next, as
+                            // Emptying resultTable after the write leaves the second row, staged next, as
                             // the only row the grid will show and insert.
-                            dt.Rows.Clear();
+                            resultTable.Rows.Clear();
                         }
                     }
 
@@ -239,17 +241,17 @@ namespace SOFT
                         // The second row. Its account goes into the column that the first row
                         // leaves empty, and its amount goes into a different column from the first
                         // row's amount.
-                        dr = dt.NewRow();
-                        dr["Date"] = dateTimePicker1.Value.ToString("yyyy-MM-dd");
-                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = toDetailTextBox.Text;
-                        dr["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = comboBox4.Text;
-                        dr["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = textBox2.Text;
-                        dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = label2.Text;
-                        dt.Rows.Add(dr);
+                        currentRow = resultTable.NewRow();
+                        currentRow["Date"] = dateTimePicker1.Value.ToString("yyyy-MM-dd");
+                        currentRow["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = toDetailTextBox.Text;
+                        currentRow["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = comboBox4.Text;
+                        currentRow["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = textBox2.Text;
+                        currentRow["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = label2.Text;
+                        resultTable.Rows.Add(currentRow);
 
-                        // The grid is rebound so that its rows reflect dt after the clear and the
-                        // new row.
-                        transferGridView.DataSource = dt;
+                        // The grid is rebound so that its rows reflect resultTable after the clear
+                        // and the new row.
+                        entriesGrid.DataSource = resultTable.Copy();
                     }
                     catch
                     {
@@ -263,7 +265,7 @@ namespace SOFT
                         SQLiteConnection secondConnection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
 
 
-                        foreach (DataGridViewRow ro in transferGridView.Rows)
+                        foreach (DataGridViewRow ro in entriesGrid.Rows)
                         {
                             // This must stay identical to the first query. The same positional
                             // column rule applies, and both statements must change together.
@@ -426,8 +428,8 @@ namespace SOFT
                         // This is reached only when neither insert loop threw.
                         MessageBox.Show("     Transferred Successfully");
 
-                        // Emptying dt leaves the grid blank, ready for the next transfer.
-                        dt.Rows.Clear(); //clear all the rows from the datagridview
+                        // Emptying resultTable leaves the grid blank, ready for the next transfer.
+                        resultTable.Rows.Clear(); //clear all the rows from the datagridview
                     }
                     catch (Exception ex)
                     {

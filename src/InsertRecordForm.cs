@@ -1,8 +1,6 @@
 using Microsoft.Reporting.WinForms;
-using PdfSharp.Pdf;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO.Compression;
 using System.Media;
 using System.Security.Cryptography;
