@@ -36,6 +36,8 @@ namespace SOFT
             this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.roundOffEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ledgerEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yearStartTransferMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.capitalAccountMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -86,7 +88,9 @@ namespace SOFT
             this.entriesMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.balanceEntryMenuItem,
             this.roundOffEntryMenuItem,
-            this.ledgerEntryMenuItem});
+            this.ledgerEntryMenuItem,
+            this.yearStartTransferMenuItem,
+            this.capitalAccountMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -107,6 +111,18 @@ namespace SOFT
             this.ledgerEntryMenuItem.Name = "ledgerEntryMenuItem";
             this.ledgerEntryMenuItem.Text = "Ledger Entry";
             this.ledgerEntryMenuItem.Click += new System.EventHandler(this.ledgerEntryMenuItem_Click);
+            // 
+            // yearStartTransferMenuItem
+            // 
+            this.yearStartTransferMenuItem.Name = "yearStartTransferMenuItem";
+            this.yearStartTransferMenuItem.Text = "Year-Start Transfer";
+            this.yearStartTransferMenuItem.Click += new System.EventHandler(this.yearStartTransferMenuItem_Click);
+            // 
+            // capitalAccountMenuItem
+            // 
+            this.capitalAccountMenuItem.Name = "capitalAccountMenuItem";
+            this.capitalAccountMenuItem.Text = "Capital Account";
+            this.capitalAccountMenuItem.Click += new System.EventHandler(this.capitalAccountMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -202,6 +218,8 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem balanceEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem roundOffEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ledgerEntryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem yearStartTransferMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem capitalAccountMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;

@@ -305,7 +305,7 @@ namespace SOFT
             this.captionLabel03.AutoSize = true;
             this.captionLabel03.Location = new System.Drawing.Point(20, 155);
             this.captionLabel03.Name = "captionLabel03";
-            this.captionLabel03.Text = "Capital Account";
+            this.captionLabel03.Text = "Capital_Account";
             // 
             // captionLabel09
             // 
@@ -361,7 +361,7 @@ namespace SOFT
             this.captionLabel06.AutoSize = true;
             this.captionLabel06.Location = new System.Drawing.Point(20, 239);
             this.captionLabel06.Name = "captionLabel06";
-            this.captionLabel06.Text = "Direct Expenses";
+            this.captionLabel06.Text = "Direct_Expenses";
             // 
             // captionLabel13
             // 
@@ -375,7 +375,7 @@ namespace SOFT
             this.captionLabel07.AutoSize = true;
             this.captionLabel07.Location = new System.Drawing.Point(20, 260);
             this.captionLabel07.Name = "captionLabel07";
-            this.captionLabel07.Text = "Indirect Expenses";
+            this.captionLabel07.Text = "Indirect_Expenses";
             // 
             // captionLabel18
             // 
@@ -417,7 +417,7 @@ namespace SOFT
             this.captionLabel15.AutoSize = true;
             this.captionLabel15.Location = new System.Drawing.Point(20, 323);
             this.captionLabel15.Name = "captionLabel15";
-            this.captionLabel15.Text = "Direct Incomes";
+            this.captionLabel15.Text = "Direct_Income";
             // 
             // captionLabel26
             // 
@@ -431,7 +431,7 @@ namespace SOFT
             this.captionLabel16.AutoSize = true;
             this.captionLabel16.Location = new System.Drawing.Point(20, 344);
             this.captionLabel16.Name = "captionLabel16";
-            this.captionLabel16.Text = "Indirect Incomes";
+            this.captionLabel16.Text = "Indirect_Income";
             // 
             // captionLabel27
             // 
@@ -445,7 +445,7 @@ namespace SOFT
             this.captionLabel17.AutoSize = true;
             this.captionLabel17.Location = new System.Drawing.Point(20, 365);
             this.captionLabel17.Name = "captionLabel17";
-            this.captionLabel17.Text = "Secured Loans";
+            this.captionLabel17.Text = "Secured_Loans";
             // 
             // captionLabel28
             // 
@@ -459,7 +459,7 @@ namespace SOFT
             this.captionLabel22.AutoSize = true;
             this.captionLabel22.Location = new System.Drawing.Point(20, 386);
             this.captionLabel22.Name = "captionLabel22";
-            this.captionLabel22.Text = "Unsecured Loans";
+            this.captionLabel22.Text = "Unsecured_Loans";
             // 
             // captionLabel29
             // 
@@ -473,7 +473,7 @@ namespace SOFT
             this.captionLabel24.AutoSize = true;
             this.captionLabel24.Location = new System.Drawing.Point(20, 407);
             this.captionLabel24.Name = "captionLabel24";
-            this.captionLabel24.Text = "Fixed Assets";
+            this.captionLabel24.Text = "Fixed_Assets";
             // 
             // captionLabel30
             // 
@@ -487,7 +487,7 @@ namespace SOFT
             this.captionLabel38.AutoSize = true;
             this.captionLabel38.Location = new System.Drawing.Point(20, 428);
             this.captionLabel38.Name = "captionLabel38";
-            this.captionLabel38.Text = "Sundry Creditors";
+            this.captionLabel38.Text = "Sundry_Creditors";
             // 
             // captionLabel31
             // 
@@ -555,7 +555,7 @@ namespace SOFT
             this.captionLabel72.AutoSize = true;
             this.captionLabel72.Location = new System.Drawing.Point(20, 512);
             this.captionLabel72.Name = "captionLabel72";
-            this.captionLabel72.Text = "Sundry Debtors";
+            this.captionLabel72.Text = "Sundry_Debtors";
             // 
             // captionLabel57
             // 
@@ -569,7 +569,7 @@ namespace SOFT
             this.captionLabel76.AutoSize = true;
             this.captionLabel76.Location = new System.Drawing.Point(20, 533);
             this.captionLabel76.Name = "captionLabel76";
-            this.captionLabel76.Text = "Loans and Advances";
+            this.captionLabel76.Text = "Loans_and_Advances";
             // 
             // captionLabel58
             // 
@@ -611,7 +611,7 @@ namespace SOFT
             this.captionLabel104.AutoSize = true;
             this.captionLabel104.Location = new System.Drawing.Point(20, 596);
             this.captionLabel104.Name = "captionLabel104";
-            this.captionLabel104.Text = "Current Assets";
+            this.captionLabel104.Text = "Current_Assets";
             // 
             // captionLabel61
             // 
@@ -625,7 +625,7 @@ namespace SOFT
             this.label45.AutoSize = true;
             this.label45.Location = new System.Drawing.Point(20, 617);
             this.label45.Name = "label45";
-            this.label45.Text = "Discount Allowed";
+            this.label45.Text = "Discount_Allowed";
             // 
             // captionLabel62
             // 
@@ -639,7 +639,7 @@ namespace SOFT
             this.label43.AutoSize = true;
             this.label43.Location = new System.Drawing.Point(20, 638);
             this.label43.Name = "label43";
-            this.label43.Text = "Discount Received";
+            this.label43.Text = "Discount_Received";
             // 
             // captionLabel63
             // 
@@ -653,7 +653,7 @@ namespace SOFT
             this.captionLabel105.AutoSize = true;
             this.captionLabel105.Location = new System.Drawing.Point(20, 659);
             this.captionLabel105.Name = "captionLabel105";
-            this.captionLabel105.Text = "Current Liabilities";
+            this.captionLabel105.Text = "Current_Liabilities";
             // 
             // captionLabel64
             // 

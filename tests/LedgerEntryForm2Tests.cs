@@ -121,7 +121,7 @@ namespace SOFT.Tests
             string[][] rows = Export(form);
 
             Assert.Equal(new[] { "PARTICULARS", "DEBIT", "CREDIT" }, rows[0]);
-            Assert.Equal(new[] { "Capital Account", "", "3500.00" }, rows[1]);
+            Assert.Equal(new[] { "Capital_Account", "", "3500.00" }, rows[1]);
             Assert.Equal(new[] { "Opening Stock", "500.00", "" }, rows[2]);
             Assert.Equal(new[] { "Purchase", "3000.00", "" }, rows[3]);
             Assert.Equal(new[] { "Total", "3500.00", "3500.00" }, rows.Last());
