@@ -51,4 +51,12 @@ namespace SOFT.Report
             Tables.Add("DataTable_PO");
         }
     }
+
+    public class DataSetDC : DataSet
+    {
+        public DataSetDC()
+        {
+            Tables.Add("DataTable_DC");
+        }
+    }
 }

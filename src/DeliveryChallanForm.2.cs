@@ -2,6 +2,71 @@ namespace SOFT
 {
     public partial class DeliveryChallanForm : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// ADD: puts the entered line, with the challan's number, date, consignee and company, into
+        /// dt and shows it in the grid. Those heading fields stay locked until Save unlocks them, so
+        /// every line of one challan carries the same heading.
+        /// </summary>
+        private void SearchButton_Click(object sender, System.EventArgs e)
+        {
+            dr = dt.NewRow();
+            dr["sniifoapsdoepewewzxssderegwrperqhwiyim"] = RemarkBox.Text;
+            dr["Datedate"] = DatePicker.Value.ToString("yyyy-MM-dd");
+            // Consignee: the customer columns 3 to 9 and the delivery columns 11 to 17, as the
+            // quotation and purchase order prints read them.
+            dr["sniifiqiybjlvnlkbasssderegwrperqhwiyim"] = ShiftCombo.Text;
+            dr["sniifiqiybjlvnasdweweqerlgnrperqhwiyim"] = LevelCombo.Text;
+            dr["sniifiqiybjlvnlkbasfadweopigwrperqhwiyim"] = GradeCombo.Text;
+            dr["sniifiqiybjlvnlkbajsfoasdweppiprgwrpeqhwiyim"] = TermCombo.Text;
+            dr["sniifiqiyjlvnlkbsadwewpopiirgwrperqhwiyim"] = CurrencyCombo.Text;
+            dr["sniifiqiybjlvnladwewpoiiprgwrperqhwiyim"] = UnitCombo.Text;
+            dr["sniifiqiybjlmvnlasdwewpopiprgwrperqhwiyim"] = PriorityCombo.Text;
+            dr["sniifiqiybjvnlksdweeqweqwqergwrperqhwiyim"] = RegionCombo.Text;
+            dr["sniifiqiybjlvapopaadqwoeqwhtqergwerqhwiyim"] = ChannelCombo.Text;
+            dr["sniifiqiybjlvnlppasdpwewegwrpmwerqhwiyim"] = AccountCombo.Text;
+            dr["sniifiqiybjlvnlkwasasdeqwporgwrperqhwiyim"] = ContractCombo.Text;
+            dr["sniifiqiybjlvnlkoqqqszxwwgwrerqhwiyim"] = ServiceCombo.Text;
+            dr["sniifiqiybjvnlkbasfyouhasdweqpopegrperqhwiyim"] = ProductCombo.Text;
+            dr["sniifiqiybjlvnlkasqwepopopqjrgwrperhwiyim"] = ClientCombo.Text;
+            // The number, prefix and suffix that number() reads, and the full number the print
+            // looks the challan up by.
+            dr["sniifiqiybjlvtnaqwpqpepqrwrperqhwiyim"] = NextNumberBox.Text;
+            dr["sniifiqiybjlvnlkgbwqaqqzqxqqalwrerqhwiyim"] = FirstValueBox.Text;
+            dr["sniifiqiybjlvnlkgbwqaqzqqzqzalsdeiwrerqhwiyim"] = SecondValueBox.Text;
+            dr["sniifiqiybjlvnlkgbwqazxzqalsqwqzxzqrqhwiyim"] = ResultBox.Text;
+            // Company: columns 19 to 25.
+            dr["sniifiqiybjvnlkbaasdsawpowpoqwprpperqhwiyim"] = SupplierCombo.Text;
+            dr["sniifiqiybjlvnkbasfouhtqpopwqweoqerqhwiyim"] = LocationCombo.Text;
+            dr["sniifiqiybjlvnasdqiooqoewerqhwiyim"] = DepartmentCombo.Text;
+            dr["sniifiqiyblvnlkbaasdweerperqhwiyim"] = BranchCombo.Text;
+            dr["sniifiqiybjlvnlkbasnfouhtqergwperqwiyim"] = DayCombo.Text;
+            dr["sniifiqiybjlvnlkasfouhqweqqsrprqhwiyim"] = MonthCombo.Text;
+            dr["sniifiqiybjlvlkbasfusaqweqweevrhwiyim"] = YearCombo.Text;
+            // The item line.
+            dr["sniifiqiyqbjlnjkklkbasasqweqpoogwrqperwiyim"] = GroupCombo.Text;
+            dr["sniifiqiyjlvnlasdwqepqweqgwrperqwiyim"] = FilterCombo.Text;
+            dr["sniifiiybjlvnasqweqogiwrprqhwiyim"] = ModeCombo.Text;
+            dr["sniifiiybjlvnlkbasufwqeoqeoqperqhwiyim"] = SortCombo.Text;
+            dr["sniifiqopwpqwwqeqwsfoutqeyrwrerqhwiyim"] = CodeBox.Text;
+            dr["sniifiqiybjlasdqweqpfoutqergwrpqhwiyim"] = AmountBox.Text;
+            dr["sniifiqiybjlvnliouiasdapeqpqergwpewrqhwyim"] = ReasonCombo.Text;
+            dr["sniifiqiyqbjlnlkasqwepqpergwrqperwiyim"] = TypeCombo.Text;
+            dr["sniifiqiybjlvnlkbwaqweqwpoergwpewrqhwyim"] = StatusCombo.Text;
+            dr["sniifiqiybjlvnlkgbalsdqazxqierqqzhwiyim"] = CategoryCombo.Text;
+            dr["sniifiqiyjlvnlkbaasdqwiqplwrperhwiyim"] = TaxLabel.Text;
+            dr["sniifiqiybjvnlkasdkadpowrwrpeqhwiyim"] = DiscountLabel.Text;
+            dr["sniifqiyblvnlkbaaskkqoqiperqhwiyim"] = SubtotalLabel.Text;
+            dr["sniifiqiybjlvnlkgbalsdaldoeiwrerqhwiyim"] = TotalLabel.Text;
+            dr["sniizfiqiybjleoqzaqwwepqogwperhwiyim"] = NoteBox.Text;
+            dr["sniifiqiypbjlqqwazepqeowperqhwiyim"] = comboBox1.Text;
+            dt.Rows.Add(dr);
+            ItemsGrid.DataSource = dt;
+            foreach (System.Windows.Forms.Control heading in new System.Windows.Forms.Control[] { ShiftCombo, LevelCombo, GradeCombo, TermCombo, CurrencyCombo, UnitCombo, PriorityCombo, RegionCombo, ChannelCombo, AccountCombo, ContractCombo, ServiceCombo, ProductCombo, ClientCombo, SupplierCombo, LocationCombo, DepartmentCombo, BranchCombo, DayCombo, MonthCombo, YearCombo, RemarkBox, FilterBox, NoteBox, ResultBox, AlternateOptionCheck, DefaultOptionCheck })
+            {
+                heading.Enabled = false;
+            }
+        }
+
         private void SaveButton_Click(object sender, System.EventArgs e)
         {
             if (ItemsGrid.RowCount == 0)

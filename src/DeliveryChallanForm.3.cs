@@ -179,16 +179,19 @@ namespace SOFT
             {
                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            // Mono raises no TextChanged when a combo's text is set back to its selected item, so
+            // the amounts are recalculated here once the rates are in.
+            CodeBox_TextChanged(sender, e);
         }
 
         private void DefaultOptionCheck_CheckedChanged(object sender, EventArgs e)
         {
-            // Zeroing TypeCombo first means the rate from the other option no longer counts once
-            // this option is chosen.
-            if (DefaultOptionCheck.Checked) 
-                TypeCombo.Text = "0";
+            // Clearing the other box reloads TypeCombo, so TypeCombo is zeroed after it: the rate
+            // from the other option no longer counts once this option is chosen.
             if(DefaultOptionCheck.Checked) 
                 AlternateOptionCheck.Checked = false;
+            if (DefaultOptionCheck.Checked) 
+                TypeCombo.Text = "0";
             if (DefaultOptionCheck.Checked)
             {
                 StatusCombo.Enabled = true;
@@ -221,6 +224,7 @@ namespace SOFT
             {
                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            CodeBox_TextChanged(sender, e);
         }
 
         private void CloseButton_Click(object sender, EventArgs e)

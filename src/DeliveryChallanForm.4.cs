@@ -3,7 +3,6 @@ using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
 using SOFT.Report;
-using System.Data.OleDb;
 
 namespace SOFT
 {
@@ -14,7 +13,7 @@ namespace SOFT
         /// Every matching row overwrites the fields in turn, so the last row read wins. With no
         /// match, the fields keep their earlier values.
         /// </summary>
-        private void sniifibjlvndelkbasfouhtqerngwnrperqhwiyim_SelectedIndexChanged(object sender, EventArgs e)
+        private void ShiftCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The relative path resolves against the process working directory, not the
             // executable's folder.
@@ -23,7 +22,7 @@ namespace SOFT
             SQLiteCommand command = new SQLiteCommand(selectQuery, sqlConn);
             // The text goes in as a parameter, so quotes cannot alter the query. LIKE still treats
             // % and _ in it as wildcards and ignores ASCII case, so "abc" also matches "ABC".
-            command.Parameters.AddWithValue("@value", this.sniifibjlvndelkbasfouhtqerngwnrperqhwiyim.Text);
+            command.Parameters.AddWithValue("@value", this.ShiftCombo.Text);
             try
             {
                 sqlConn.Open();
@@ -31,45 +30,45 @@ namespace SOFT
                 while (dr.Read())
                 {
                     string name = dr["sniifiqiybjfdsrereloipqowreoezrwrpiyim"].ToString();
-                    this.sniifiqiylvnlkbasfouhtqerrgwrperqhwiyim.Text = name;
+                    this.LevelCombo.Text = name;
 
                     string name1 = dr["sniifisrewoioqzskswetytioyzuoerwrpiyim"].ToString();
-                    this.sniifiqiybjjkjknlkbasfouhtqeregwahrperqhwiyim.Text = name1;
+                    this.GradeCombo.Text = name1;
 
                     string name2 = dr["sniifiqiybjvnlksartswuyuoeqrwrpiyim"].ToString();
-                    this.sniifiqiyertrtlvnlkbasfouhtqeregwtperqhwiyim.Text = name2;
+                    this.TermCombo.Text = name2;
 
                     string name3 = dr["sniifiesreewuyuqwzaezwqzwrpiyim"].ToString();
-                    this.sniifiqiybjklfvnlkbasfouhtqeregwrthperqhwiyim.Text = name3;
+                    this.CurrencyCombo.Text = name3;
 
                     string name4 = dr["sniifiqiybwawafdsqzqpzpouyuoerwzrpiyim"].ToString();
-                    this.sniifiqiffgybjllkbasfouhtqeregwnorperqhwiyim.Text = name4;
+                    this.UnitCombo.Text = name4;
 
                     string name5 = dr["sniifiqfsreqzwsapqzuyuzoqerwrpiyim"].ToString();
-                    this.sniifiqiysdfeebjlvnbasfouhtqeregwrdahperqhwiyim.Text = name5;
+                    this.PriorityCombo.Text = name5;
 
                     string name6 = dr["sniifiqiysdsdwedwewelopisuyuoerwrzpiyim"].ToString();
                     // This writes to a different combo box from the one that raised the event,
                     // which may raise that control's own change events.
-                    this.sniifibjlvndelkbasqerngwnrperqhwiyim.Text = name6;
+                    this.RegionCombo.Text = name6;
 
                     string name7 = dr["sniifiqiybjfdssdweioiopewweeoezrwrpiyim"].ToString();
-                    this.sniifiqiylvnlkbasforgwrperqhwiyim.Text = name7;
+                    this.ChannelCombo.Text = name7;
 
                     string name8 = dr["sniifisrewoioasdweiuoiolyzuoerwrpiyim"].ToString();
-                    this.sniifiqiybjjkjknlkbasforegwahrperqhwiyim.Text = name8;
+                    this.AccountCombo.Text = name8;
 
                     string name9 = dr["sniifiqsadwerweruiolwzaqyuoeqrwrpiyim"].ToString();
-                    this.sniifiqiyertrtlvnlkbasfoeregwtperqhwiyim.Text = name9;
+                    this.ContractCombo.Text = name9;
 
                     string name10 = dr["sniifiesreewuyuqwzaezwwewioplqzqaqzwrpiyim"].ToString();
-                    this.sniifiqiybjklfvnlkbasferegwrthperqhwiyim.Text = name10;
+                    this.ServiceCombo.Text = name10;
 
                     string name11 = dr["sniifiqiybwaasdeweriopiplzaqwouyuoerwzrpiyim"].ToString();
-                    this.sniifiqiffgybjllkbasforegwnorperqhwiyim.Text = name11;
+                    this.ProductCombo.Text = name11;
 
                     string name12 = dr["sniifiqfszuyuzoqwqazxioplwqerwrpiyim"].ToString();
-                    this.sniifiqiysdfeebjlvnbasferegwrdahperqhwiyim.Text = name12;
+                    this.ClientCombo.Text = name12;
 
 
                 }
@@ -89,12 +88,12 @@ namespace SOFT
         /// The first value read is written back into this same combo box, inside its own
         /// SelectedIndexChanged handler.
         /// </summary>
-        private void sniifibjlvndelasdqwwgwnrperqeqhwiyim_SelectedIndexChanged(object sender, EventArgs e)
+        private void SupplierCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
             SQLiteConnection sqlConn = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
             string selectQuery = "SELECT * FROM sniifiqisweednsdaeopessefwersderuhtfgwesdtyrpperqhwiyim where sniifiqiysdsrwlkopertsewuyuoerwrpiyim like @value";
             SQLiteCommand command = new SQLiteCommand(selectQuery, sqlConn);
-            command.Parameters.AddWithValue("@value", this.sniifibjlvndelasdqwwgwnrperqeqhwiyim.Text);
+            command.Parameters.AddWithValue("@value", this.SupplierCombo.Text);
             try
             {
                 sqlConn.Open();
@@ -102,25 +101,25 @@ namespace SOFT
                 while (dr.Read())
                 {
                     string name = dr["sniifiqiysdsrwlkopertsewuyuoerwrpiyim"].ToString();
-                    this.sniifibjlvndelasdqwwgwnrperqeqhwiyim.Text = name;
+                    this.SupplierCombo.Text = name;
 
                     string name1 = dr["sniifiqiybjvnlkkbaafsdwreoerwrpiyim"].ToString();
-                    this.sniifiqiylvnadqwqwuioioorperqhwiyim.Text = name1;
+                    this.LocationCombo.Text = name1;
 
                     string name2 = dr["sniifiqiybjvnlkkbalkswetytioyuoerwrpiyim"].ToString();
-                    this.sniifiqiybsaopaipaposeregwahrperqhwiyim.Text = name2;
+                    this.DepartmentCombo.Text = name2;
 
                     string name3 = dr["sniifiqiybjvnlkwuyuoerwrpiyim"].ToString();
-                    this.sniifiqiasosppqweiwzxqwewtperqhwiyim.Text = name3;
+                    this.BranchCombo.Text = name3;
 
                     string name4 = dr["sniifiesreewuyuoerwrpiyim"].ToString();
-                    this.sniifiqiybasdepoeaweqwpqwpqwpwrthperqhwiyim.Text = name4;
+                    this.DayCombo.Text = name4;
 
                     string name5 = dr["sniifiqiybwawaraoipouyuoerwrpiyim"].ToString();
-                    this.sniifiqiffgybjllksqiiqweqwpeiqwpeiperqhwiyim.Text = name5;
+                    this.MonthCombo.Text = name5;
 
                     string name6 = dr["sniifiqfsrerereareawuyuoerwrpiyim"].ToString();
-                    this.sniifiqiysdfeebjqweqwpspaiqwpeirdahperqhwiyim.Text = name6; }
+                    this.YearCombo.Text = name6; }
                 sqlConn.Close();
             }
             catch (Exception EX)
@@ -133,12 +132,12 @@ namespace SOFT
         /// Looks up the selected code in oneegee and fills the item fields. The same body also runs
         /// from TextChanged, so the lookup runs on every keystroke as well as on selection.
         /// </summary>
-        private void sniifiqiyqbjldwedweweoogwrqperwiyim_SelectedIndexChanged(object sender, EventArgs e)
+        private void GroupCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
             SQLiteConnection sqlConn = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
             string selectQuery = "SELECT * FROM oneegee where sniifiqiybjlvnlkebasfoutqergwrpqhwiyim like @value";
             SQLiteCommand command = new SQLiteCommand(selectQuery, sqlConn);
-            command.Parameters.AddWithValue("@value", this.sniifiqiyqbjldwedweweoogwrqperwiyim.Text);
+            command.Parameters.AddWithValue("@value", this.GroupCombo.Text);
             try
             {
                 sqlConn.Open();
@@ -146,19 +145,19 @@ namespace SOFT
                 while (dr.Read())
                 {
                     string name = dr["sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim"].ToString();
-                    this.sniifiqiyjlvnlasdwqepqweqgwrperqwiyim.Text = name;
+                    this.FilterCombo.Text = name;
                     string name1 = dr["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"].ToString();
-                    this.sniifiqknlkbasfouhtqeregwahrperqhwiyim.Text = name1;
+                    this.ModeCombo.Text = name1;
                     string name2 = dr["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"].ToString();
-                    this.sniifiqnlkbasfouhtqeregwrthperqhwiyim.Text = name2;
+                    this.SortCombo.Text = name2;
                     string name3 = dr["sniifaqyjliknkaafsouhqferwrgperqhjwiyim"].ToString();
-                    this.sniifiqiybjlvnliouiasdapeqpqergwwyim.Text = name3;
+                    this.ReasonCombo.Text = name3;
                     string name4 = dr["sniifiqybjlkiknlkaasfourervfrwrperqhwiyim"].ToString();
-                    this.sniifiqiyertrtlvnlkbasfouhtqeregwtperwhqhwiyim.Text = name4;
+                    this.TypeCombo.Text = name4;
                     string name5 = dr["snifiybjkiknlkashrswfouhtqerwperqhwiyim"].ToString();
-                    this.sniifiqiybjklfvnlkbasfouhtqeregwrththperqhwiyim.Text = name5;
+                    this.StatusCombo.Text = name5;
                     string name6 = dr["sniiffqybjkinlkasfuhtqherwrtperwqhwiyim"].ToString();
-                    this.sniifiqiffgybjllkbasfouhtqeregwnorperqhqhwiyim.Text = name6;
+                    this.CategoryCombo.Text = name6;
                 }
                 sqlConn.Close();
             }
@@ -168,16 +167,15 @@ namespace SOFT
             }
             // The zeroing must come after the fill so it overrides the values just loaded. It runs
             // even when the lookup failed or matched nothing.
-            if (sniilgruidflvnlkbasfouhtqcnegwrperqhwiyim.Checked) sniifiqiybjklfvnlkbasfouhtqeregwrththperqhwiyim.Text = "0";
-            if (sniilgruidflvnlkbasfouhtqcnegwrperqhwiyim.Checked) sniifiqiffgybjllkbasfouhtqeregwnorperqhqhwiyim.Text = "0";
-            // The second checkbox matters only while the first is checked. With only the second
-            // one checked, nothing here is zeroed.
-            if (sniilgruidflvnlkbasfouhtqcnegwrperqhwiyim.Checked) if (sniifqarpokuflvnlkbasfouhtqcrregwrperqhwiyim.Checked) sniifiqiyertrtlvnlkbasfouhtqeregwtperwhqhwiyim.Text = "0";
+            if (AlternateOptionCheck.Checked) StatusCombo.Text = "0";
+            if (AlternateOptionCheck.Checked) CategoryCombo.Text = "0";
+            // A state challan takes no IGST.
+            if (DefaultOptionCheck.Checked) TypeCombo.Text = "0";
         }
 
        
 
-        private void sniifglodioglodhgeqweqwedyim_Click(object sender, EventArgs e)
+        private void PrintButton_Click(object sender, EventArgs e)
         {
             // Each click opens another modeless print window, so several can be open at once.
             Report.PrintDelChallan PCA = new Report.PrintDelChallan();
@@ -188,12 +186,12 @@ namespace SOFT
         /// Repeats the selection lookup and zeroing for typed text. Because KeyPress limits this
         /// box to digits and one point, a partly typed value such as "1." is queried as it stands.
         /// </summary>
-        private void sniifiqiyqbjldwedweweoogwrqperwiyim_TextChanged(object sender, EventArgs e)
+        private void GroupCombo_TextChanged(object sender, EventArgs e)
         {
             SQLiteConnection sqlConn = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
             string selectQuery = "SELECT * FROM oneegee where sniifiqiybjlvnlkebasfoutqergwrpqhwiyim like @value";
             SQLiteCommand command = new SQLiteCommand(selectQuery, sqlConn);
-            command.Parameters.AddWithValue("@value", this.sniifiqiyqbjldwedweweoogwrqperwiyim.Text);
+            command.Parameters.AddWithValue("@value", this.GroupCombo.Text);
             try
             {
                 sqlConn.Open();
@@ -201,19 +199,19 @@ namespace SOFT
                 while (dr.Read())
                 {
                     string name = dr["sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim"].ToString();
-                    this.sniifiqiyjlvnlasdwqepqweqgwrperqwiyim.Text = name;
+                    this.FilterCombo.Text = name;
                     string name1 = dr["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"].ToString();
-                    this.sniifiqknlkbasfouhtqeregwahrperqhwiyim.Text = name1;
+                    this.ModeCombo.Text = name1;
                     string name2 = dr["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"].ToString();
-                    this.sniifiqnlkbasfouhtqeregwrthperqhwiyim.Text = name2;
+                    this.SortCombo.Text = name2;
                     string name3 = dr["sniifaqyjliknkaafsouhqferwrgperqhjwiyim"].ToString();
-                    this.sniifiqiybjlvnliouiasdapeqpqergwwyim.Text = name3;
+                    this.ReasonCombo.Text = name3;
                     string name4 = dr["sniifiqybjlkiknlkaasfourervfrwrperqhwiyim"].ToString();
-                    this.sniifiqiyertrtlvnlkbasfouhtqeregwtperwhqhwiyim.Text = name4;
+                    this.TypeCombo.Text = name4;
                     string name5 = dr["snifiybjkiknlkashrswfouhtqerwperqhwiyim"].ToString();
-                    this.sniifiqiybjklfvnlkbasfouhtqeregwrththperqhwiyim.Text = name5;
+                    this.StatusCombo.Text = name5;
                     string name6 = dr["sniiffqybjkinlkasfuhtqherwrtperwqhwiyim"].ToString();
-                    this.sniifiqiffgybjllkbasfouhtqeregwnorperqhqhwiyim.Text = name6;
+                    this.CategoryCombo.Text = name6;
                 }
                 sqlConn.Close();
             }
@@ -221,105 +219,105 @@ namespace SOFT
             {
                 MessageBox.Show(EX.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            if (sniilgruidflvnlkbasfouhtqcnegwrperqhwiyim.Checked) sniifiqiybjklfvnlkbasfouhtqeregwrththperqhwiyim.Text = "0";
-            if (sniilgruidflvnlkbasfouhtqcnegwrperqhwiyim.Checked) sniifiqiffgybjllkbasfouhtqeregwnorperqhqhwiyim.Text = "0";
-            if (sniilgruidflvnlkbasfouhtqcnegwrperqhwiyim.Checked) if (sniifqarpokuflvnlkbasfouhtqcrregwrperqhwiyim.Checked) sniifiqiyertrtlvnlkbasfouhtqeregwtperwhqhwiyim.Text = "0";
+            if (AlternateOptionCheck.Checked) StatusCombo.Text = "0";
+            if (AlternateOptionCheck.Checked) CategoryCombo.Text = "0";
+            if (DefaultOptionCheck.Checked) TypeCombo.Text = "0";
         }
 
         /// <summary>
         /// Enter clicks one button. The Ctrl or Alt handling clicks another. The handlers below
         /// repeat this mapping for the other entry fields.
         /// </summary>
-        private void sniifibjlvndelkbasfouhtqerngwnrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void ShiftCombo_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             // KeyDown for the Ctrl key itself arrives before the second key of any Ctrl
             // combination, so Ctrl+C here also clicks the button.
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
-        private void sniifiqiyqbjldwedweweoogwrqperwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void GroupCombo_KeyDown(object sender, KeyEventArgs e)
         {
             // In the item code box, Enter moves focus to the next field instead of clicking the
             // button, so the user can keep typing.
-            if (e.KeyCode == Keys.Enter) this.sniifiqnlkbasfouhtqeregwtperqhwiyim.Focus();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.CodeBox.Focus();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
 
-        private void sniifiqnlkbasfouhtqeregwrthperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void SortCombo_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
-        private void sniifiqiyertrtlvnlkbasfouhtqeregwtperwhqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void TypeCombo_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-        }
-
-
-
-        private void sniifiqiybjklfvnlkbasfouhtqeregwrththperqhwiyim_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
 
 
-        private void sniifiqiffgybjllkbasfouhtqeregwnorperqhqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void StatusCombo_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
-        private void sniifqarpokuflvnlkbasfouhtqcrregwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+
+
+        private void CategoryCombo_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
-        private void sniilgruidflvnlkbasfouhtqcnegwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void DefaultOptionCheck_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+        }
+
+        private void AlternateOptionCheck_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
         private void sniifiqilvnlkbasfouwedweeehweriyim_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
         private void sniifiqiybjsdfertbasfouhtqseregwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
         private void sniifiqibasfouhtgwnorperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
         /// <summary>
         /// Only typed characters pass through KeyPress. Pasted text or text set from code bypasses
         /// both checks.
         /// </summary>
-        private void sniifiqiyqbjldwedweweoogwrqperwiyim_KeyPress(object sender, KeyPressEventArgs e)
+        private void GroupCombo_KeyPress(object sender, KeyPressEventArgs e)
         {
             //Accept Decimal
             if ((!char.IsDigit(e.KeyChar)) && (e.KeyChar != 8) && (e.KeyChar != '.'))
@@ -327,7 +325,7 @@ namespace SOFT
                 e.Handled = true;
             }
             // only allow one decimal point
-            if ((e.KeyChar == '.') && this.sniifiqiyqbjldwedweweoogwrqperwiyim.Text.Contains("."))
+            if ((e.KeyChar == '.') && this.GroupCombo.Text.Contains("."))
             {
                 e.Handled = true;
             }
@@ -335,7 +333,7 @@ namespace SOFT
         /// <summary>
         /// Same decimal rule as above, applied to a different field.
         /// </summary>
-        private void sniifiqiybjlvnliouiasdapeqpqergwwyim_KeyPress(object sender, KeyPressEventArgs e)
+        private void ReasonCombo_KeyPress(object sender, KeyPressEventArgs e)
         {
             //Accept Decimal
             if ((!char.IsDigit(e.KeyChar)) && (e.KeyChar != 8) && (e.KeyChar != '.'))
@@ -343,7 +341,7 @@ namespace SOFT
                 e.Handled = true;
             }
             // only allow one decimal point
-            if ((e.KeyChar == '.') && this.sniifiqiybjlvnliouiasdapeqpqergwwyim.Text.Contains("."))
+            if ((e.KeyChar == '.') && this.ReasonCombo.Text.Contains("."))
             {
                 e.Handled = true;
             }
@@ -351,18 +349,18 @@ namespace SOFT
         /// <summary>
         /// The button itself maps only Ctrl and Alt. Enter has no mapping here.
         /// </summary>
-        private void sniifiqiybjsdfertbasfouhtqsesdwertioowiyim_KeyDown(object sender, KeyEventArgs e)
+        private void SearchButton_KeyDown(object sender, KeyEventArgs e)
         {
 
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
-        private void sniifiqnlkbasfouhtqeregwtperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void CodeBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter) this.sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
-            if (e.KeyCode == Keys.ControlKey) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+            if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
+            if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
         }
 
         private void label25_Click(object sender, EventArgs e)

@@ -34,6 +34,7 @@ namespace SOFT
             this.itemsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.entriesMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.deliveryChallanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -41,6 +42,7 @@ namespace SOFT
             this.paymentVoucherPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.quotationPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.purchaseOrderPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.deliveryChallanPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -78,7 +80,8 @@ namespace SOFT
             // entriesMenu
             // 
             this.entriesMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.balanceEntryMenuItem});
+            this.balanceEntryMenuItem,
+            this.deliveryChallanMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -88,6 +91,12 @@ namespace SOFT
             this.balanceEntryMenuItem.Text = "Balance Entry";
             this.balanceEntryMenuItem.Click += new System.EventHandler(this.balanceEntryMenuItem_Click);
             // 
+            // deliveryChallanMenuItem
+            // 
+            this.deliveryChallanMenuItem.Name = "deliveryChallanMenuItem";
+            this.deliveryChallanMenuItem.Text = "Delivery Challan";
+            this.deliveryChallanMenuItem.Click += new System.EventHandler(this.deliveryChallanMenuItem_Click);
+            // 
             // printsMenu
             // 
             this.printsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -96,7 +105,8 @@ namespace SOFT
             this.receiptVoucherPrintMenuItem,
             this.paymentVoucherPrintMenuItem,
             this.quotationPrintMenuItem,
-            this.purchaseOrderPrintMenuItem});
+            this.purchaseOrderPrintMenuItem,
+            this.deliveryChallanPrintMenuItem});
             this.printsMenu.Name = "printsMenu";
             this.printsMenu.Text = "Prints";
             // 
@@ -136,6 +146,12 @@ namespace SOFT
             this.purchaseOrderPrintMenuItem.Text = "Purchase Order";
             this.purchaseOrderPrintMenuItem.Click += new System.EventHandler(this.purchaseOrderPrintMenuItem_Click);
             // 
+            // deliveryChallanPrintMenuItem
+            // 
+            this.deliveryChallanPrintMenuItem.Name = "deliveryChallanPrintMenuItem";
+            this.deliveryChallanPrintMenuItem.Text = "Delivery Challan";
+            this.deliveryChallanPrintMenuItem.Click += new System.EventHandler(this.deliveryChallanPrintMenuItem_Click);
+            // 
             // Form11
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -167,5 +183,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem paymentVoucherPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quotationPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem purchaseOrderPrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem deliveryChallanMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem deliveryChallanPrintMenuItem;
     }
 }

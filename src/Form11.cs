@@ -28,6 +28,11 @@ namespace SOFT
             new BalanceEntryForm().Show();
         }
 
+        private void deliveryChallanMenuItem_Click(object sender, EventArgs e)
+        {
+            new DeliveryChallanForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();
@@ -56,6 +61,11 @@ namespace SOFT
         private void purchaseOrderPrintMenuItem_Click(object sender, EventArgs e)
         {
             new Report.PurchaseOrderPrint().Show();
+        }
+
+        private void deliveryChallanPrintMenuItem_Click(object sender, EventArgs e)
+        {
+            new Report.PrintDelChallan().Show();
         }
     }
 }
