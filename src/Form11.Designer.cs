@@ -38,6 +38,7 @@ namespace SOFT
             this.ledgerEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.yearStartTransferMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.capitalAccountMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.deliveryChallanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -48,6 +49,7 @@ namespace SOFT
             this.reportsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.stockValueMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.trialBalanceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.deliveryChallanPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -90,7 +92,8 @@ namespace SOFT
             this.roundOffEntryMenuItem,
             this.ledgerEntryMenuItem,
             this.yearStartTransferMenuItem,
-            this.capitalAccountMenuItem});
+            this.capitalAccountMenuItem,
+            this.deliveryChallanMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -124,6 +127,12 @@ namespace SOFT
             this.capitalAccountMenuItem.Text = "Capital Account";
             this.capitalAccountMenuItem.Click += new System.EventHandler(this.capitalAccountMenuItem_Click);
             // 
+            // deliveryChallanMenuItem
+            // 
+            this.deliveryChallanMenuItem.Name = "deliveryChallanMenuItem";
+            this.deliveryChallanMenuItem.Text = "Delivery Challan";
+            this.deliveryChallanMenuItem.Click += new System.EventHandler(this.deliveryChallanMenuItem_Click);
+            // 
             // printsMenu
             // 
             this.printsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -132,7 +141,8 @@ namespace SOFT
             this.receiptVoucherPrintMenuItem,
             this.paymentVoucherPrintMenuItem,
             this.quotationPrintMenuItem,
-            this.purchaseOrderPrintMenuItem});
+            this.purchaseOrderPrintMenuItem,
+            this.deliveryChallanPrintMenuItem});
             this.printsMenu.Name = "printsMenu";
             this.printsMenu.Text = "Prints";
             // 
@@ -192,6 +202,12 @@ namespace SOFT
             this.trialBalanceMenuItem.Text = "Trial Balance";
             this.trialBalanceMenuItem.Click += new System.EventHandler(this.trialBalanceMenuItem_Click);
             // 
+            // deliveryChallanPrintMenuItem
+            // 
+            this.deliveryChallanPrintMenuItem.Name = "deliveryChallanPrintMenuItem";
+            this.deliveryChallanPrintMenuItem.Text = "Delivery Challan";
+            this.deliveryChallanPrintMenuItem.Click += new System.EventHandler(this.deliveryChallanPrintMenuItem_Click);
+            // 
             // Form11
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -230,5 +246,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem reportsMenu;
         private System.Windows.Forms.ToolStripMenuItem stockValueMenuItem;
         private System.Windows.Forms.ToolStripMenuItem trialBalanceMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem deliveryChallanMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem deliveryChallanPrintMenuItem;
     }
 }

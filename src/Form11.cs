@@ -48,6 +48,11 @@ namespace SOFT
             new CapitalAccountForm().Show();
         }
 
+        private void deliveryChallanMenuItem_Click(object sender, EventArgs e)
+        {
+            new DeliveryChallanForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();
@@ -86,6 +91,11 @@ namespace SOFT
         private void trialBalanceMenuItem_Click(object sender, EventArgs e)
         {
             new LedgerEntryForm2().Show();
+        }
+
+        private void deliveryChallanPrintMenuItem_Click(object sender, EventArgs e)
+        {
+            new Report.PrintDelChallan().Show();
         }
     }
 }
