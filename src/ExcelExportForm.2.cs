@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using Microsoft.colibrary;
 using System.Data;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Reflection;
@@ -88,116 +87,116 @@ namespace SOFT
             dz.Rows.Clear();
             dr = dz.NewRow();
             dr["To"] = label23.Text;
-            dr["PARTICULARS"] = sniifiqiklklgwsddfgsgrtqerwiyim.Text;
-            dr["AMOUNT"] = sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text;
+            dr["PARTICULARS"] = openingStockCaptionLabel.Text;
+            dr["AMOUNT"] = stockValueLabel.Text;
             dr["By"] = label24.Text;
-            dr["PARTICULAR"] = sniifiqikgedasdcafwwerwiyim.Text;
-            dr["AMOUNTS"] = sniifiqiybjsdfertbasfouhtqseregwrperqhwiyim.Text;
+            dr["PARTICULAR"] = salesAccountsCaptionLabel.Text;
+            dr["AMOUNTS"] = groupNetLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
             DataRow drnew = dt.NewRow();
             dr = dz.NewRow();
             dr["To"] = label23.Text;
-            dr["PARTICULARS"] = sniifiqiklklgfdfsfasfhtqqerwiyim.Text;
-            dr["AMOUNT"] = sniifiqivfghhlvnlkbasfouhtqtrhgwrperqhwiyim.Text;
-            dr["PARTICULAR"] = sniifiqiklklgwetwetdaferererwiyim.Text;
-            dr["AMOUNT2"] = sniifiiuoioijlvnlkbasfouhtqteregwrperqhwiyim.Text;
+            dr["PARTICULARS"] = purchaseAccountsCaptionLabel.Text;
+            dr["AMOUNT"] = particularsNetLabel.Text;
+            dr["PARTICULAR"] = salesCaptionLabel.Text;
+            dr["AMOUNT2"] = groupTotalLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
             DataRow drnvjv = dt.NewRow();
             dr = dz.NewRow();
             dr["PARTICULARS"] = label2.Text;
-            dr["AMOUNT1"] = sniifiuiuiojlvnlkbasfouhtqrheregwrperqhwiyim.Text;
-            dr["PARTICULAR"] = sniifiqiklklgwedfwrfhtqqerwiyim.Text;
-            dr["AMOUNT2"] = sniifqasjuyyjwerflkbasfouhtqesgwrperqhwiyim.Text;
+            dr["AMOUNT1"] = particularsTotalLabel.Text;
+            dr["PARTICULAR"] = salesReturnCaptionLabel.Text;
+            dr["AMOUNT2"] = referenceTotalLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
 
             DataRow dRnvbr = dt.NewRow();
             dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiqiklklgwesdweqwthtqqerwiyim.Text;
-            dr["AMOUNT1"] = sniifiqjkjkliijlvnlkbasfouhtqbrhegwrperqhwiyim.Text;
+            dr["PARTICULARS"] = purchaseReturnCaptionLabel.Text;
+            dr["AMOUNT1"] = ledgerTotalLabel.Text;
             dr["By"] = label24.Text;
-            dr["PARTICULAR"] = sniifiqikcfsfvdsffasfaqerwiyim.Text;
-            dr["AMOUNTS"] = sniifqdresggrerflvnlkbasfouhtqtsrperqhwiyim.Text;
+            dr["PARTICULAR"] = closingStockCaptionLabel.Text;
+            dr["AMOUNTS"] = amountLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
             DataRow dRbbez = dt.NewRow();
             dr = dz.NewRow();
             dr["To"] = label23.Text;
-            dr["PARTICULARS"] = sniifiqiklklgwetwehtqqerwiyim.Text;
-            dr["AMOUNT"] = sniijkjkklybjlvnlkbasfouhtqchegwrperqhwiyim.Text;
+            dr["PARTICULARS"] = directExpensesCaptionLabel.Text;
+            dr["AMOUNT"] = categoryNetLabel.Text;
             dr["By"] = label24.Text;
-            dr["PARTICULAR"] = sniifiqiklklgwedfwefewfwffwiyim.Text;
-            dr["AMOUNTS"] = sniifiquythhjnlkbasfouhtqiceeregwrperqhwiyim.Text;
+            dr["PARTICULAR"] = directIncomesCaptionLabel.Text;
+            dr["AMOUNTS"] = titleNetLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
             DataRow dRbbazxx = dt.NewRow();
             dr = dz.NewRow();
             // This one-cell row appears three times in this method, between groups of rows.
-            dr["PARTICULARS"] = sniifiqiybjlvdsdbasfouhtsdwererqhwiyim.Text;
+            dr["PARTICULARS"] = separatorLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
             DataRow dRnvs = dt.NewRow();
             dr = dz.NewRow();
             // A side gets its To or By prefix only when the other side's particular is empty. When
             // both particulars have text, neither prefix is written.
-            if (sniifqaythtyhyflvnlkbasfouhtqatserqhwiyim.Text == "")
+            if (grossLossCarriedCaptionLabel.Text == "")
                 dr["To"] = label23.Text;
-            dr["PARTICULARS"] = sniifilkiovnlcouhtbserecpecbbhwiyim.Text;
-            dr["AMOUNT"] = sniifiqiybyhntgbbasfouhtqdaheregwrperqhwiyim.Text;
-            if (sniifilkiovnlcouhtbserecpecbbhwiyim.Text == "")
+            dr["PARTICULARS"] = grossProfitCarriedCaptionLabel.Text;
+            dr["AMOUNT"] = grossProfitLabel.Text;
+            if (grossProfitCarriedCaptionLabel.Text == "")
                 dr["By"] = label24.Text;
-            dr["PARTICULAR"] = sniifqaythtyhyflvnlkbasfouhtqatserqhwiyim.Text;
-            dr["AMOUNTS"] = sniifqasdderflvkbasfouhtqatisgwrperqhwiyim.Text;
+            dr["PARTICULAR"] = grossLossCarriedCaptionLabel.Text;
+            dr["AMOUNTS"] = grossLossLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
             DataRow dRnnkj = dt.NewRow();
             dr = dz.NewRow();
             dr["AMOUNT1"] = label10.Text;
-            dr["AMOUNT"] = sniifqasdkbasfouhtqtaistisgwrperqhwiyim.Text;
+            dr["AMOUNT"] = figureLabel.Text;
             dr["AMOUNT2"] = label32.Text;
-            dr["AMOUNTS"] = sniifqaswerttrflvnlkbasfouhtqntssperqhwiyim.Text;
+            dr["AMOUNTS"] = creditSideTotalLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
             DataRow dRnnvffgg = dt.NewRow();
             dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiqiybjlvdsdbasfouhtsdwererqhwiyim.Text;
+            dr["PARTICULARS"] = separatorLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
 
             DataRow dRnnvffggg = dt.NewRow();
             dr = dz.NewRow();
-            if (sniifilkiovnlobdbcrkhohkecbbhwiyim.Text == "")
+            if (grossProfitBroughtCaptionLabel.Text == "")
                 dr["To"] = label23.Text;
-            dr["PARTICULARS"] = sniifiloioiovnlobhtbsboereccbalbhwiyim.Text;
-            dr["AMOUNT"] = sniifertrtyrovnlobhtbsboerecpedbalwiyim.Text;
-            if (sniifiloioiovnlobhtbsboereccbalbhwiyim.Text == "")
+            dr["PARTICULARS"] = grossLossBroughtCaptionLabel.Text;
+            dr["AMOUNT"] = grossLossBroughtDownLabel.Text;
+            if (grossLossBroughtCaptionLabel.Text == "")
                 dr["By"] = label24.Text;
-            dr["PARTICULAR"] = sniifilkiovnlobdbcrkhohkecbbhwiyim.Text;
-            dr["AMOUNTS"] = sniifilkiovnlobhtbsboerecpeobbhwiyim.Text;
+            dr["PARTICULAR"] = grossProfitBroughtCaptionLabel.Text;
+            dr["AMOUNTS"] = grossProfitBroughtDownLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
             DataRow abc = dt.NewRow();
             dr = dz.NewRow();
             dr["To"] = label23.Text;
-            dr["PARTICULARS"] = sniifiqiklklgwetasdawedaweqqerwiyim.Text;
-            dr["AMOUNT"] = sniifiloiolobhopsoposereccbalbhwiyim.Text;
+            dr["PARTICULARS"] = indirectExpensesCaptionLabel.Text;
+            dr["AMOUNT"] = fromNetLabel.Text;
             dr["By"] = label24.Text;
-            dr["PARTICULAR"] = sniifiqiklklgwssdfafaewtqqerwiyim.Text;
-            dr["AMOUNTS"] = sniifiloisopobhtbposereccghybalbhwiyim.Text;
+            dr["PARTICULAR"] = indirectIncomesCaptionLabel.Text;
+            dr["AMOUNTS"] = toNetLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
             DataRow wer = dt.NewRow();
             dr = dz.NewRow();
             // Between this check and the next, the left side is filled when label47 is hidden or
@@ -207,60 +206,60 @@ namespace SOFT
             {
                 dr["To"] = label23.Text;
                 dr["PARTICULARS"] = label46.Text;
-                dr["AMOUNT"] = sniifiqiswesdertrytyyuiyuiqwesdtyrpperqhwiyim.Text;
+                dr["AMOUNT"] = pairDebitBalanceLabel.Text;
             }
             else
             {
                 dr["By"] = label24.Text;
                 dr["PARTICULAR"] = label47.Text;
-                dr["AMOUNTS"] = sniifiqiswssferrtyuyuiuiwesdtyrpperqhwiyim.Text;
+                dr["AMOUNTS"] = pairCreditBalanceLabel.Text;
             }
             if (label46.Text == "")
             {
                 dr["By"] = label24.Text;
                 dr["PARTICULAR"] = label47.Text;
-                dr["AMOUNTS"] = sniifiqiswssferrtyuyuiuiwesdtyrpperqhwiyim.Text;
+                dr["AMOUNTS"] = pairCreditBalanceLabel.Text;
             }
 
             else
             {
                 dr["To"] = label23.Text;
                 dr["PARTICULARS"] = label46.Text;
-                dr["AMOUNT"] = sniifiqiswesdertrytyyuiyuiqwesdtyrpperqhwiyim.Text;
+                dr["AMOUNT"] = pairDebitBalanceLabel.Text;
             }
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
             DataRow wew = dt.NewRow();
             dr = dz.NewRow();
-            dr["PARTICULARS"] = sniifiqiybjlvdsdbasfouhtsdwererqhwiyim.Text;
+            dr["PARTICULARS"] = separatorLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
 
             DataRow dRnnvffggghh = dt.NewRow();
             dr = dz.NewRow();
-            if (sniifiqiybjlvndrtyasfouhtqeregwtrhperqhwiyim.Text == "")
+            if (netLossCaptionLabel.Text == "")
                 dr["To"] = label23.Text;
-            dr["PARTICULARS"] = sniifiqiybjlhjghkbasfouhtqeregwrahperqhwiyim.Text;
-            dr["AMOUNT"] = sniifiqiybnlkbasfouhtqefgregwchrperqhwiyim.Text;
-            if (sniifiqiybjlhjghkbasfouhtqeregwrahperqhwiyim.Text == "")
+            dr["PARTICULARS"] = netProfitCaptionLabel.Text;
+            dr["AMOUNT"] = netProfitLabel.Text;
+            if (netProfitCaptionLabel.Text == "")
                 dr["By"] = label24.Text;
-            dr["PARTICULAR"] = sniifiqiybjlvndrtyasfouhtqeregwtrhperqhwiyim.Text;
-            dr["AMOUNTS"] = sniifibjlvnlkbasfouhtttyqeregwrperqhwiyim.Text;
+            dr["PARTICULAR"] = netLossCaptionLabel.Text;
+            dr["AMOUNTS"] = netLossLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
 
 
             DataRow XXXXXXX = dt.NewRow();
             dr = dz.NewRow();
             dr["AMOUNT1"] = label9.Text;
-            dr["AMOUNT"] = sniifiljnmhgylvnlsfouhtqeregtrpersdfqhwiyim.Text;
+            dr["AMOUNT"] = profitLossDebitTotalLabel.Text;
             dr["AMOUNT2"] = label33.Text;
-            dr["AMOUNTS"] = sniifyuiodcfrlsfouhtqeregwthrpersdfqhwiyim.Text;
+            dr["AMOUNTS"] = profitLossCreditTotalLabel.Text;
             dz.Rows.Add(dr);
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.DataSource = dz;
+            statementGrid.DataSource = dz;
 
 
 
@@ -268,13 +267,13 @@ namespace SOFT
             // These indexes follow the column order of dz and only exist once DataSource is set,
             // so this must stay after binding. The blank headers also become blank cells in row 1
             // of the exported sheet.
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Columns[0].HeaderText = "";
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Columns[2].HeaderText = "";
+            statementGrid.Columns[0].HeaderText = "";
+            statementGrid.Columns[2].HeaderText = "";
 
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Columns[4].HeaderText = "";
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Columns[5].HeaderText = "PARTICULARS";
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Columns[6].HeaderText = "";
-            sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Columns[7].HeaderText = "AMOUNT";
+            statementGrid.Columns[4].HeaderText = "";
+            statementGrid.Columns[5].HeaderText = "PARTICULARS";
+            statementGrid.Columns[6].HeaderText = "";
+            statementGrid.Columns[7].HeaderText = "AMOUNT";
 
             try
             {
@@ -286,17 +285,17 @@ namespace SOFT
                 worksheet = workbook.ActiveSheet;
                 worksheet.Name = "Trading and Profit_Loss_Account";
 
-                for (int z = 1; z < sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Columns.Count + 1; z++)
+                for (int z = 1; z < statementGrid.Columns.Count + 1; z++)
                 {
-                    worksheet.Cells[1, z] = sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Columns[z - 1].HeaderText;
+                    worksheet.Cells[1, z] = statementGrid.Columns[z - 1].HeaderText;
                 }
                 // As in the detail export, the grid's last row is skipped.
-                for (int z = 0; z < sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Rows.Count - 1; z++)
+                for (int z = 0; z < statementGrid.Rows.Count - 1; z++)
                 {
-                    for (int v = 0; v < sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Columns.Count; v++)
+                    for (int v = 0; v < statementGrid.Columns.Count; v++)
                     {
                         // An empty cell throws here and ends the export through the catch below.
-                        worksheet.Cells[z + 2, v + 1] = sniifiqiynbjlvnlkbrssdwuiouiosdwerererwiyim.Rows[z].Cells[v].Value.ToString();
+                        worksheet.Cells[z + 2, v + 1] = statementGrid.Rows[z].Cells[v].Value.ToString();
                     }
                 }
                 worksheet.Columns.AutoFit();

@@ -168,9 +168,9 @@ namespace SOFT
                     particularsAdapter.SelectCommand.Parameters.AddWithValue("@startDate", startDatePicker.Value.ToString("yyyy-MM-dd"));
                     particularsAdapter.SelectCommand.Parameters.AddWithValue("@endDate", endDatePicker.Value.ToString("yyyy-MM-dd"));
                     var particularsTable = new DataTable();
-                    particularsGrid.DataSource = particularsTable;
-                    // The grid is bound before and after Fill, and the totals below are read from
-                    // grid rows rather than from the DataTable.
+                    // The grid is bound once the table is filled (Mono's grid does not pick up the
+                    // columns a fill adds to a table it is already bound to), and the totals below
+                    // are read from grid rows rather than from the DataTable.
                     particularsAdapter.Fill(particularsTable);
                     particularsGrid.DataSource = particularsTable;
                     double particularsTotal = 0.0;
@@ -434,7 +434,6 @@ namespace SOFT
                     ledgerAdapter.SelectCommand.Parameters.AddWithValue("@startDate", startDatePicker.Value.ToString("yyyy-MM-dd"));
                     ledgerAdapter.SelectCommand.Parameters.AddWithValue("@endDate", endDatePicker.Value.ToString("yyyy-MM-dd"));
                     var ledgerTable = new DataTable();
-                    ledgerGrid.DataSource = ledgerTable;
                     ledgerAdapter.Fill(ledgerTable);
                     ledgerGrid.DataSource = ledgerTable;
                     double ledgerTotal = 0.0;
@@ -468,7 +467,6 @@ namespace SOFT
                     categoryAdapter.SelectCommand.Parameters.AddWithValue("@startDate", startDatePicker.Value.ToString("yyyy-MM-dd"));
                     categoryAdapter.SelectCommand.Parameters.AddWithValue("@endDate", endDatePicker.Value.ToString("yyyy-MM-dd"));
                     var categoryTable = new DataTable();
-                    categoryGrid.DataSource = categoryTable;
                     categoryAdapter.Fill(categoryTable);
                     categoryGrid.DataSource = categoryTable;
                     double categoryDebit = 0.0;
@@ -513,7 +511,6 @@ namespace SOFT
                     groupAdapter.SelectCommand.Parameters.AddWithValue("@startDate", startDatePicker.Value.ToString("yyyy-MM-dd"));
                     groupAdapter.SelectCommand.Parameters.AddWithValue("@endDate", endDatePicker.Value.ToString("yyyy-MM-dd"));
                     var groupTable = new DataTable();
-                    groupGrid.DataSource = groupTable;
                     groupAdapter.Fill(groupTable);
                     groupGrid.DataSource = groupTable;
                     double groupTotal = 0.0;
@@ -534,7 +531,6 @@ namespace SOFT
                     referenceAdapter.SelectCommand.Parameters.AddWithValue("@startDate", startDatePicker.Value.ToString("yyyy-MM-dd"));
                     referenceAdapter.SelectCommand.Parameters.AddWithValue("@endDate", endDatePicker.Value.ToString("yyyy-MM-dd"));
                     var referenceTable = new DataTable();
-                    referenceGrid.DataSource = referenceTable;
                     referenceAdapter.Fill(referenceTable);
                     referenceGrid.DataSource = referenceTable;
                     double referenceTotal = 0.0;
@@ -864,7 +860,6 @@ namespace SOFT
                     titleAdapter.SelectCommand.Parameters.AddWithValue("@startDate", startDatePicker.Value.ToString("yyyy-MM-dd"));
                     titleAdapter.SelectCommand.Parameters.AddWithValue("@endDate", endDatePicker.Value.ToString("yyyy-MM-dd"));
                     var titleTable = new DataTable();
-                    titleGrid.DataSource = titleTable;
                     titleAdapter.Fill(titleTable);
                     titleGrid.DataSource = titleTable;
                     double titleDebit = 0.0;
@@ -903,7 +898,9 @@ namespace SOFT
                         titleGrid.DataSource = null;
                         try
                         {
-                            amountLabel.Text = Convert.ToDouble(secondAmountLabel.Text).ToString("00.00");
+                            // The closing stock in stockValueLabel is shown on the credit side
+                            // and added to it, before stockValueLabel takes the opening stock.
+                            amountLabel.Text = Convert.ToDouble(stockValueLabel.Text).ToString("00.00");
                             creditSideTotalLabel.Text = (Convert.ToDouble(titleNetLabel.Text + Convert.ToDouble(offsetLabel.Text)) + Convert.ToDouble(groupNetLabel.Text + Convert.ToDouble(offsetLabel.Text)) + Convert.ToDouble(amountLabel.Text + Convert.ToDouble(offsetLabel.Text))).ToString("00.00");
                         }
                         catch
@@ -912,8 +909,8 @@ namespace SOFT
                         try
                         {
                             // The opening stock value in label37 is copied to stockValueLabel,
-                            // replacing the closing figure, before the debit side of trading is
-                            // added up.
+                            // whose closing figure amountLabel now holds, before the debit side
+                            // of trading is added up.
                             stockValueLabel.Text = Convert.ToDouble(label37.Text).ToString("00.00");
                             figureLabel.Text = (Convert.ToDouble(stockValueLabel.Text + Convert.ToDouble(offsetLabel.Text)) + Convert.ToDouble(particularsNetLabel.Text + Convert.ToDouble(offsetLabel.Text)) + Convert.ToDouble(categoryNetLabel.Text + Convert.ToDouble(offsetLabel.Text))).ToString("00.00");
                         }
@@ -1017,7 +1014,6 @@ namespace SOFT
                     fromAdapter.SelectCommand.Parameters.AddWithValue("@startDate", startDatePicker.Value.ToString("yyyy-MM-dd"));
                     fromAdapter.SelectCommand.Parameters.AddWithValue("@endDate", endDatePicker.Value.ToString("yyyy-MM-dd"));
                     var fromTable = new DataTable();
-                    fromGrid.DataSource = fromTable;
                     fromAdapter.Fill(fromTable);
                     fromGrid.DataSource = fromTable;
                     double fromDebit = 0.0;
@@ -1057,7 +1053,6 @@ namespace SOFT
                     firstPairAdapter.SelectCommand.Parameters.AddWithValue("@startDate", startDatePicker.Value.ToString("yyyy-MM-dd"));
                     firstPairAdapter.SelectCommand.Parameters.AddWithValue("@endDate", endDatePicker.Value.ToString("yyyy-MM-dd"));
                     var firstPairTable = new DataTable();
-                    firstPairGrid.DataSource = firstPairTable;
                     firstPairAdapter.Fill(firstPairTable);
                     firstPairGrid.DataSource = firstPairTable;
                     double firstPairDebit = 0.0;
@@ -1097,7 +1092,6 @@ namespace SOFT
                     secondPairAdapter.SelectCommand.Parameters.AddWithValue("@startDate", startDatePicker.Value.ToString("yyyy-MM-dd"));
                     secondPairAdapter.SelectCommand.Parameters.AddWithValue("@endDate", endDatePicker.Value.ToString("yyyy-MM-dd"));
                     var secondPairTable = new DataTable();
-                    secondPairGrid.DataSource = secondPairTable;
                     secondPairAdapter.Fill(secondPairTable);
                     secondPairGrid.DataSource = secondPairTable;
                     double secondPairDebit = 0.0;
@@ -1170,7 +1164,6 @@ namespace SOFT
                     toAdapter.SelectCommand.Parameters.AddWithValue("@startDate", startDatePicker.Value.ToString("yyyy-MM-dd"));
                     toAdapter.SelectCommand.Parameters.AddWithValue("@endDate", endDatePicker.Value.ToString("yyyy-MM-dd"));
                     var toTable = new DataTable();
-                    toGrid.DataSource = toTable;
                     toAdapter.Fill(toTable);
                     toGrid.DataSource = toTable;
                     double toDebit = 0.0;

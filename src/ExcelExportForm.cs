@@ -4,13 +4,30 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
-using Microsoft.SqlServer.Server;
 using System.Data.Common;
 using Color = System.Drawing.Color;
 
+namespace SOFT
+{
 public partial class ExcelExportForm : System.Windows.Forms.Form
 {
+    private DataTable dt = new DataTable();
+    private DataRow dr;
+    // The statement as the Excel export writes it: the debit side's To, particulars, inner and
+    // outer amount, then the credit side's By, particulars, inner and outer amount.
+    private DataTable dz = new DataTable();
+    private DataTable dat = new DataTable();
+    private DataTable dqat = new DataTable();
+
+    public ExcelExportForm()
+    {
+        InitializeComponent();
+        foreach (string column in new[] { "To", "PARTICULARS", "AMOUNT1", "AMOUNT", "By", "PARTICULAR", "AMOUNT2", "AMOUNTS" })
+        {
+            dz.Columns.Add(column);
+        }
+    }
+
     private void PlaceholderClick(object sender, EventArgs e)
     {
 
@@ -335,8 +352,8 @@ public partial class ExcelExportForm : System.Windows.Forms.Form
                 cmd.SelectCommand.Parameters.AddWithValue("@end", endDatePicker.Value.ToString("yyyy-MM-dd"));
 
                 System.Data.DataTable dt = new System.Data.DataTable();
-                // The grid is bound to the empty table before the fill and bound again after it.
-                dataGridView4.DataSource = dt;
+                // The grid is bound once the table is filled (Mono's grid does not pick up the
+                // columns a fill adds to a table it is already bound to).
 
                 cmd.Fill(dt);
                 dataGridView4.DataSource = dt;
@@ -378,7 +395,6 @@ public partial class ExcelExportForm : System.Windows.Forms.Form
                 cmd.SelectCommand.Parameters.AddWithValue("@end", endDatePicker.Value.ToString("yyyy-MM-dd"));
 
                 System.Data.DataTable dt = new System.Data.DataTable();
-                dataGridView4.DataSource = dt;
 
                 cmd.Fill(dt);
                 dataGridView4.DataSource = dt;
@@ -419,7 +435,6 @@ public partial class ExcelExportForm : System.Windows.Forms.Form
                 cmd.SelectCommand.Parameters.AddWithValue("@end", endDatePicker.Value.ToString("yyyy-MM-dd"));
 
                 System.Data.DataTable dt = new System.Data.DataTable();
-                dataGridView4.DataSource = dt;
 
                 cmd.Fill(dt);
                 dataGridView4.DataSource = dt;
@@ -456,7 +471,6 @@ public partial class ExcelExportForm : System.Windows.Forms.Form
                 cmd.SelectCommand.Parameters.AddWithValue("@end", endDatePicker.Value.ToString("yyyy-MM-dd"));
 
                 System.Data.DataTable dt = new System.Data.DataTable();
-                dataGridView4.DataSource = dt;
 
                 cmd.Fill(dt);
                 dataGridView4.DataSource = dt;
@@ -572,10 +586,9 @@ public partial class ExcelExportForm : System.Windows.Forms.Form
 
 
             System.Data.SQLite.SQLiteDataAdapter cmd = new System.Data.SQLite.SQLiteDataAdapter("SELECT sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim,ROUND(SUM (sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim),2),ROUND(SUM (sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim),2),sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim,sniifiqybjlyufwretsuhtqerwerpewrqhwiyim FROM egee where sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim like @first and date between @start and @end or sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim like @second  and date between @start and @end GROUP BY sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim Order by Date ", con);
-            // Unlike the other grouped reports, the two LIKE parameters take different labels: the
-            // first from the from-filter, the second from the to-filter.
+            // Both LIKE parameters take the from-filter label, as the statement's figure does.
             cmd.SelectCommand.Parameters.AddWithValue("@first", fromFilterLabel.Text);
-            cmd.SelectCommand.Parameters.AddWithValue("@second", toFilterLabel.Text);
+            cmd.SelectCommand.Parameters.AddWithValue("@second", fromFilterLabel.Text);
             cmd.SelectCommand.Parameters.AddWithValue("@start", startDatePicker.Value.ToString("yyyy-MM-dd"));
             cmd.SelectCommand.Parameters.AddWithValue("@end", endDatePicker.Value.ToString("yyyy-MM-dd"));
 
@@ -735,4 +748,5 @@ public partial class ExcelExportForm : System.Windows.Forms.Form
     {
 
     }
+}
 }

@@ -45,6 +45,7 @@ namespace SOFT
             this.reportsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.stockValueMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.trialBalanceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tradingProfitLossMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -152,7 +153,8 @@ namespace SOFT
             // 
             this.reportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.stockValueMenuItem,
-            this.trialBalanceMenuItem});
+            this.trialBalanceMenuItem,
+            this.tradingProfitLossMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -167,6 +169,12 @@ namespace SOFT
             this.trialBalanceMenuItem.Name = "trialBalanceMenuItem";
             this.trialBalanceMenuItem.Text = "Trial Balance";
             this.trialBalanceMenuItem.Click += new System.EventHandler(this.trialBalanceMenuItem_Click);
+            // 
+            // tradingProfitLossMenuItem
+            // 
+            this.tradingProfitLossMenuItem.Name = "tradingProfitLossMenuItem";
+            this.tradingProfitLossMenuItem.Text = "Trading and Profit && Loss";
+            this.tradingProfitLossMenuItem.Click += new System.EventHandler(this.tradingProfitLossMenuItem_Click);
             // 
             // Form11
             // 
@@ -203,5 +211,6 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem reportsMenu;
         private System.Windows.Forms.ToolStripMenuItem stockValueMenuItem;
         private System.Windows.Forms.ToolStripMenuItem trialBalanceMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tradingProfitLossMenuItem;
     }
 }

@@ -72,5 +72,10 @@ namespace SOFT
         {
             new LedgerEntryForm2().Show();
         }
+
+        private void tradingProfitLossMenuItem_Click(object sender, EventArgs e)
+        {
+            new ExcelExportForm().Show();
+        }
     }
 }
