@@ -50,6 +50,7 @@ namespace SOFT
             this.stockValueMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.trialBalanceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deliveryChallanPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tradingProfitLossMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -186,7 +187,8 @@ namespace SOFT
             // 
             this.reportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.stockValueMenuItem,
-            this.trialBalanceMenuItem});
+            this.trialBalanceMenuItem,
+            this.tradingProfitLossMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -207,6 +209,12 @@ namespace SOFT
             this.deliveryChallanPrintMenuItem.Name = "deliveryChallanPrintMenuItem";
             this.deliveryChallanPrintMenuItem.Text = "Delivery Challan";
             this.deliveryChallanPrintMenuItem.Click += new System.EventHandler(this.deliveryChallanPrintMenuItem_Click);
+            // 
+            // tradingProfitLossMenuItem
+            // 
+            this.tradingProfitLossMenuItem.Name = "tradingProfitLossMenuItem";
+            this.tradingProfitLossMenuItem.Text = "Trading and Profit && Loss";
+            this.tradingProfitLossMenuItem.Click += new System.EventHandler(this.tradingProfitLossMenuItem_Click);
             // 
             // Form11
             // 
@@ -248,5 +256,6 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem trialBalanceMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanPrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tradingProfitLossMenuItem;
     }
 }

@@ -97,5 +97,10 @@ namespace SOFT
         {
             new Report.PrintDelChallan().Show();
         }
+
+        private void tradingProfitLossMenuItem_Click(object sender, EventArgs e)
+        {
+            new ExcelExportForm().Show();
+        }
     }
 }
