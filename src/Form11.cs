@@ -33,6 +33,11 @@ namespace SOFT
             new VoucherEntryForm().Show();
         }
 
+        private void receiptVoucherMenuItem_Click(object sender, EventArgs e)
+        {
+            new VoucherEntryForm2().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SQLite;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace SOFT
@@ -213,7 +212,7 @@ namespace SOFT
                                 // row. The end state is the same as running them once. Count-like
                                 // fields go back to "0", while free-text fields go back to an
                                 // empty string.
-                                quantityBox.Text = "0";
+                                balanceAmountBox.Text = "0";
 
                                 amountBox.Text = "";
 
@@ -223,7 +222,7 @@ namespace SOFT
 
                                 totalLabel.Text = "0";
 
-                                entryCheckBox.Checked = false;
+                                negatedCheckBox.Checked = false;
 
                                 // Reset together with totalLabel so both displayed figures start
                                 // from zero for the next entry.

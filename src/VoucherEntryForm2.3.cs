@@ -123,7 +123,7 @@ namespace SOFT
                 // Label text is copied exactly as shown, so any formatting the label carries is
                 // stored with it.
                 this.entryRow["sniifiqiybjnlkbausfoqwazploqwrperhwiyim"] = this.balanceLabel.Text;
-                this.entryRow["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = this.discountBox.Text;
+                this.entryRow["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = this.allItemsComboBox.Text;
                 this.entryRow["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = this.taxLabel.Text;
                 this.entryRow["sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim"] = this.notesBox.Text;
                 this.entryRow["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = this.filteredComboBox.Text;

@@ -1,5 +1,4 @@
 using System;
-using System.Data.OleDb;
 using System.Data.SQLite;
 using System.Windows.Forms;
 namespace SOFT
