@@ -39,6 +39,7 @@ namespace SOFT
             this.yearStartTransferMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.capitalAccountMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deliveryChallanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.receiptVoucherMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -94,7 +95,8 @@ namespace SOFT
             this.ledgerEntryMenuItem,
             this.yearStartTransferMenuItem,
             this.capitalAccountMenuItem,
-            this.deliveryChallanMenuItem});
+            this.deliveryChallanMenuItem,
+            this.receiptVoucherMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -133,6 +135,12 @@ namespace SOFT
             this.deliveryChallanMenuItem.Name = "deliveryChallanMenuItem";
             this.deliveryChallanMenuItem.Text = "Delivery Challan";
             this.deliveryChallanMenuItem.Click += new System.EventHandler(this.deliveryChallanMenuItem_Click);
+            // 
+            // receiptVoucherMenuItem
+            // 
+            this.receiptVoucherMenuItem.Name = "receiptVoucherMenuItem";
+            this.receiptVoucherMenuItem.Text = "Receipt Voucher";
+            this.receiptVoucherMenuItem.Click += new System.EventHandler(this.receiptVoucherMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -244,6 +252,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem ledgerEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem yearStartTransferMenuItem;
         private System.Windows.Forms.ToolStripMenuItem capitalAccountMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem receiptVoucherMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;

@@ -53,6 +53,11 @@ namespace SOFT
             new DeliveryChallanForm().Show();
         }
 
+        private void receiptVoucherMenuItem_Click(object sender, EventArgs e)
+        {
+            new VoucherEntryForm2().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();
