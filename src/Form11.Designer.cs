@@ -34,6 +34,7 @@ namespace SOFT
             this.itemsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.entriesMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.quotationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -78,7 +79,8 @@ namespace SOFT
             // entriesMenu
             // 
             this.entriesMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.balanceEntryMenuItem});
+            this.balanceEntryMenuItem,
+            this.quotationMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -87,6 +89,12 @@ namespace SOFT
             this.balanceEntryMenuItem.Name = "balanceEntryMenuItem";
             this.balanceEntryMenuItem.Text = "Balance Entry";
             this.balanceEntryMenuItem.Click += new System.EventHandler(this.balanceEntryMenuItem_Click);
+            // 
+            // quotationMenuItem
+            // 
+            this.quotationMenuItem.Name = "quotationMenuItem";
+            this.quotationMenuItem.Text = "Quotation";
+            this.quotationMenuItem.Click += new System.EventHandler(this.quotationMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -160,6 +168,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem itemsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem entriesMenu;
         private System.Windows.Forms.ToolStripMenuItem balanceEntryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem quotationMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;

@@ -28,6 +28,11 @@ namespace SOFT
             new BalanceEntryForm().Show();
         }
 
+        private void quotationMenuItem_Click(object sender, EventArgs e)
+        {
+            new QuotationForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();

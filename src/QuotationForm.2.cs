@@ -6,38 +6,6 @@ namespace SOFT
 {
     public partial class QuotationForm : Form
     {
-        private ComboBox QuantityComboBox;
-        private ComboBox PriceComboBox;
-        private ComboBox RateComboBox;
-        private ComboBox SelectList04;
-        private ComboBox SelectList05;
-        private ComboBox SelectList06;
-        private ComboBox LengthComboBox;
-        private ComboBox SearchComboBox;
-        private ComboBox SelectList09;
-        private ComboBox SelectList10;
-        private ComboBox SelectList11;
-        private ComboBox SelectList12;
-        private ComboBox SelectList13;
-        private ComboBox SelectList14;
-        private ComboBox ItemComboBox;
-        private ComboBox SelectList16;
-        private ComboBox SelectList17;
-        private ComboBox SelectList18;
-        private ComboBox SelectList19;
-        private ComboBox SelectList20;
-        private ComboBox SelectList21;
-        private ComboBox SelectList22;
-        private ComboBox SelectList23;
-        private ComboBox SelectList24;
-        private ComboBox SelectList25;
-        private ComboBox SelectList26;
-        private ComboBox SelectList27;
-        private ComboBox SelectList28;
-        private ComboBox SelectList29;
-        private ComboBox SelectList30;
-        private ComboBox SelectList31;
-        private ComboBox FactorComboBox;
 
         /// <summary>
         /// Fills each drop-down from four queries run one after another on a single connection.

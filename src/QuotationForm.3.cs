@@ -6,6 +6,93 @@ namespace SOFT
 {
     public partial class QuotationForm : Form
     {
+        /// <summary>
+        /// Puts the entered line into records and the grid. Each row carries the whole quotation,
+        /// in the columns PrintQuotation reads back by the composite number: the customer,
+        /// delivery and company blocks (columns 2-8, 10-16 and 18-24), the line with its taxes,
+        /// the terms and the number. The grid shows the line's columns under their headings. The
+        /// quotation's own fields stay locked until Save unlocks them.
+        /// </summary>
+        private void AddButton_Click(object sender, EventArgs e)
+        {
+            if (SelectList29.Text == "" || SearchComboBox.Text == "" || WidthTextBox.Text == "")
+            {
+                MessageBox.Show("Please Select Customer and Item Code then insert Quantity....");
+                return;
+            }
+            string[,] line =
+            {
+                { "Datedate", datePicker.Value.ToString("yyyy-MM-dd"), "" },
+                { "sniifiqiybjlvnlkbasssderegwrperqhwiyim", SelectList29.Text, "" },
+                { "sniifiqiybjlvnasdweweqerlgnrperqhwiyim", SelectList28.Text, "" },
+                { "sniifiqiybjlvnlkbasfadweopigwrperqhwiyim", SelectList27.Text, "" },
+                { "sniifiqiybjlvnlkbajsfoasdweppiprgwrpeqhwiyim", SelectList26.Text, "" },
+                { "sniifiqiyjlvnlkbsadwewpopiirgwrperqhwiyim", SelectList25.Text, "" },
+                { "sniifiqiybjlvnladwewpoiiprgwrperqhwiyim", SelectList24.Text, "" },
+                { "sniifiqiybjlmvnlasdwewpopiprgwrperqhwiyim", SelectList23.Text, "" },
+                { "sniifiqiynbjlvnlkasdwoeqpeqpeqeergwrprqhwiyim", idTextBox.Text, "" },
+                { "sniifiqiybjvnlksdweeqweqwqergwrperqhwiyim", SelectList22.Text, "" },
+                { "sniifiqiybjlvapopaadqwoeqwhtqergwerqhwiyim", SelectList21.Text, "" },
+                { "sniifiqiybjlvnlppasdpwewegwrpmwerqhwiyim", SelectList20.Text, "" },
+                { "sniifiqiybjlvnlkwasasdeqwporgwrperqhwiyim", SelectList19.Text, "" },
+                { "sniifiqiybjlvnlkoqqqszxwwgwrerqhwiyim", SelectList18.Text, "" },
+                { "sniifiqiybjvnlkbasfyouhasdweqpopegrperqhwiyim", SelectList17.Text, "" },
+                { "sniifiqiybjlvnlkasqwepopopqjrgwrperhwiyim", SelectList16.Text, "" },
+                { "sniifiqiybjvnlkbaasdsawpowpoqwprpperqhwiyim", ItemComboBox.Text, "" },
+                { "sniifiqiybjlvnkbasfouhtqpopwqweoqerqhwiyim", SelectList14.Text, "" },
+                { "sniifiqiybjlvnasdqiooqoewerqhwiyim", SelectList13.Text, "" },
+                { "sniifiqiyblvnlkbaasdweerperqhwiyim", SelectList12.Text, "" },
+                { "sniifiqiybjlvnlkbasnfouhtqergwperqwiyim", SelectList11.Text, "" },
+                { "sniifiqiybjlvnlkasfouhqweqqsrprqhwiyim", SelectList10.Text, "" },
+                { "sniifiqiybjlvlkbasfusaqweqweevrhwiyim", SelectList09.Text, "" },
+                { "sniifiqiyjlvnlasdwqepqweqgwrperqwiyim", SearchComboBox.Text, "ITEM CODE" },
+                { "sniifiiybjlvnasqweqogiwrprqhwiyim", SelectList05.Text, "ITEM" },
+                { "sniifiiybjlvnlkbasufwqeoqeoqperqhwiyim", SelectList04.Text, "HSN CODE" },
+                { "sniifiqopwpqwwqeqwsfoutqeyrwrerqhwiyim", SelectList06.Text, "UNIT" },
+                { "sniifiqiybjlasdqweqpfoutqergwrpqhwiyim", LengthComboBox.Text, "RATE" },
+                { "sniifiqiybjlvnkbasadwqqpoqpowrprqhwiyim", WidthTextBox.Text, "QUANTITY" },
+                { "sniifiqiyqbjlnlkasqwepqpergwrqperwiyim", CodeTextBox.Text, "AMOUNT" },
+                { "sniifiqiybjlvnlkbwaqweqwpoergwpewrqhwyim", FactorComboBox.Text, "DISCOUNT %" },
+                { "sniifiqiyqbjlnjkklkbasasqweqpoogwrqperwiyim", ResultLabel.Text, "DISCOUNT" },
+                { "sniifiqiybjlvnliouiasdapeqpqergwpewrqhwyim", RateComboBox.Text, "" },
+                { "sniifiqiyjlvnlkbaasdqwiqplwrperhwiyim", DiscountLabel.Text, "IGST" },
+                { "sniifiqiybjvnlkasdkadpowrwrpeqhwiyim", ShippingLabel.Text, "CGST" },
+                { "sniifqiyblvnlkbaaskkqoqiperqhwiyim", TaxLabel.Text, "SGST" },
+                { "sniifiqiybjlvnlkgbalsdaldoeiwrerqhwiyim", TotalLabel.Text, "TOTAL AMOUNT" },
+                { "sniifiqiybjlvnlkgbalsdqazxqierqqzhwiyim", PriceComboBox.Text, "" },
+                { "sniifiqiybjlvnlkgbalsdaldoeiwrqxerqhwiyim", QuantityComboBox.Text, "" },
+                { "sniifiqiypbjlvasqweqepqeowperqhwiyim", textBox1.Text, "" },
+                { "sniifiqiybjlvnlqqwzxzqwqazxzqalzqxqerqhwiyim", firstPartTextBox.Text, "" },
+                { "sniifiqiybjlvnlkqwzxqwwqazxzqalsqzxiwrerqhwiyim", secondPartTextBox.Text, "" },
+                { "sniifiqiybjlvnlkgbwqxxzzqqwqzxlsdzxrerqhwiyim", HeightTextBox.Text, "" },
+                { "sniizfiqiybjleoqwepqogwperhwiyim", SelectList30.Text, "" },
+                { "sniifiqiypbjlqepqeowperqhwiyim", SelectList31.Text, "" },
+            };
+            currentRow = records.NewRow();
+            for (int i = 0; i < line.GetLength(0); i++)
+            {
+                currentRow[line[i, 0]] = line[i, 1];
+            }
+            records.Rows.Add(currentRow);
+            dataGrid.DataSource = records;
+            foreach (DataGridViewColumn column in dataGrid.Columns)
+            {
+                column.Visible = false;
+            }
+            for (int i = 0; i < line.GetLength(0); i++)
+            {
+                if (line[i, 2] != "")
+                {
+                    dataGrid.Columns[line[i, 0]].HeaderText = line[i, 2];
+                    dataGrid.Columns[line[i, 0]].Visible = true;
+                }
+            }
+            foreach (Control field in new Control[] { SelectList29, SelectList28, SelectList27, SelectList26, SelectList25, SelectList24, SelectList23, SelectList22, SelectList21, SelectList20, SelectList19, SelectList18, SelectList17, SelectList16, ItemComboBox, SelectList14, SelectList13, SelectList12, SelectList11, SelectList10, SelectList09, SelectList30, SelectList31, textBox1, HeightTextBox, AutoModeCheckBox, ManualModeCheckBox })
+            {
+                field.Enabled = false;
+            }
+        }
+
         private void SaveRecords_Click(object sender, EventArgs e)
         {
 

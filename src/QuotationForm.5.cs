@@ -181,11 +181,10 @@ namespace SOFT
             if (AutoModeCheckBox.Checked == true)
                 QuantityComboBox.Text = "0";
 
-            // The third rate is zeroed only when both check boxes are ticked. With auto mode
-            // alone, it keeps the value loaded from the database.
-            if (AutoModeCheckBox.Checked == true)
-                if (ManualModeCheckBox.Checked == true)
-                    RateComboBox.Text = "0";
+            // In State mode the IGST rate is zeroed, as Inter State zeroes the other two. With
+            // Inter State, it keeps the value loaded from the database.
+            if (ManualModeCheckBox.Checked == true)
+                RateComboBox.Text = "0";
         }
 
         /// <summary>
@@ -270,7 +269,7 @@ namespace SOFT
                     string unit = dr["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"].ToString();
                     SelectList06.Text = unit;
 
-                    string rate = dr["sniifiqiybjlvnlkbasoeuhtqrgwrpmwerqhwiyim"].ToString();
+                    string rate = dr["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"].ToString();
                     LengthComboBox.Text = rate;
 
                     string hsnCode = dr["sniifaqyjliknkaafsouhqferwrgperqhjwiyim"].ToString();
@@ -302,9 +301,8 @@ namespace SOFT
             if (AutoModeCheckBox.Checked == true)
                 QuantityComboBox.Text = "0";
 
-            if (AutoModeCheckBox.Checked == true)
-                if (ManualModeCheckBox.Checked == true)
-                    RateComboBox.Text = "0";
+            if (ManualModeCheckBox.Checked == true)
+                RateComboBox.Text = "0";
         }
 
         /// <summary>

@@ -1,16 +1,19 @@
+using System;
 using System.Data;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace SOFT.Tests
 {
     /// <summary>
-    /// The Misc. form saves each master into the columns its readers use. The forms that read
+    /// The Misc. form saves each master into the columns its readers use. Most forms that read
     /// them are out of the build, so the tests check the rows.
     /// </summary>
     public class MiscFormTests : FormTest
     {
-        static void Fill(Form form, string prefix, params string[] values)
+        internal static void Fill(Form form, string prefix, params string[] values)
         {
             string[] fields = { "Name", "Address", "City", "State", "Phone", "Email", "Gstin" };
             for (int i = 0; i < values.Length; i++)
@@ -72,17 +75,17 @@ namespace SOFT.Tests
         [Fact]
         public void SetsTheQuotationNumber()
         {
-            MiscForm form = Open<MiscForm>("miscMenuItem");
+            // The quotation form's "QUOTATION No." label opens the Misc. form.
+            Label quotationNumber = Find<Label>(Open<QuotationForm>("quotationMenuItem"), "label25");
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(quotationNumber, new object[] { EventArgs.Empty });
+            MiscForm form = Application.OpenForms.OfType<MiscForm>().Single();
             Find<TextBox>(form, "prefixTextBox").Text = "Q";
             Find<TextBox>(form, "numberTextBox").Text = "41";
             Find<TextBox>(form, "suffixTextBox").Text = "24-25";
             Click(form, "saveNumberButton");
 
-            // The query of QuotationForm's number().
-            DataRow next = Query("select max ((sniifiqiynbjlvnlkasdwoeqpeqpeqeergwrprqhwiyim)+1),sniifiqiybjlvnlqqwzxzqwqazxzqalzqxqerqhwiyim,sniifiqiybjlvnlkqwzxqwwqazxzqalsqzxiwrerqhwiyim from sniifiqiybjlvnoiqwqwdweqweqwelkbasfouhtqeregwrperqhwiyim").Rows[0];
-            Assert.Equal("42", next[0].ToString());
-            Assert.Equal("Q", next[1]);
-            Assert.Equal("24-25", next[2]);
+            QuotationForm reopened = Open<QuotationForm>("quotationMenuItem");
+            Assert.Equal("Q/42/24-25", Find<TextBox>(reopened, "HeightTextBox").Text);
         }
 
         [Fact]
