@@ -40,6 +40,7 @@ namespace SOFT
             this.capitalAccountMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deliveryChallanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.receiptVoucherMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.quotationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -96,7 +97,8 @@ namespace SOFT
             this.yearStartTransferMenuItem,
             this.capitalAccountMenuItem,
             this.deliveryChallanMenuItem,
-            this.receiptVoucherMenuItem});
+            this.receiptVoucherMenuItem,
+            this.quotationMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -141,6 +143,12 @@ namespace SOFT
             this.receiptVoucherMenuItem.Name = "receiptVoucherMenuItem";
             this.receiptVoucherMenuItem.Text = "Receipt Voucher";
             this.receiptVoucherMenuItem.Click += new System.EventHandler(this.receiptVoucherMenuItem_Click);
+            // 
+            // quotationMenuItem
+            // 
+            this.quotationMenuItem.Name = "quotationMenuItem";
+            this.quotationMenuItem.Text = "Quotation";
+            this.quotationMenuItem.Click += new System.EventHandler(this.quotationMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -253,6 +261,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem yearStartTransferMenuItem;
         private System.Windows.Forms.ToolStripMenuItem capitalAccountMenuItem;
         private System.Windows.Forms.ToolStripMenuItem receiptVoucherMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem quotationMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;

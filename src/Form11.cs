@@ -58,6 +58,11 @@ namespace SOFT
             new VoucherEntryForm2().Show();
         }
 
+        private void quotationMenuItem_Click(object sender, EventArgs e)
+        {
+            new QuotationForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();
