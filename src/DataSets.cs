@@ -44,6 +44,15 @@ namespace SOFT
 
 namespace SOFT.Report
 {
+    /// <summary>The lines of one sales invoice or Bill of Supply with their customer, for the invoice prints.</summary>
+    public class InvoiceDataSet : DataSet
+    {
+        public InvoiceDataSet()
+        {
+            Tables.Add("DataTable_Invoice");
+        }
+    }
+
     public class DataSet4 : DataSet
     {
         public DataSet4()

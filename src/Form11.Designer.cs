@@ -34,6 +34,7 @@ namespace SOFT
             this.itemsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.entriesMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.salesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -41,6 +42,9 @@ namespace SOFT
             this.paymentVoucherPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.quotationPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.purchaseOrderPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.salesInvoicePrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.salesInvoice2PrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.billOfSupplyPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -78,7 +82,8 @@ namespace SOFT
             // entriesMenu
             // 
             this.entriesMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.balanceEntryMenuItem});
+            this.balanceEntryMenuItem,
+            this.salesMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -88,6 +93,12 @@ namespace SOFT
             this.balanceEntryMenuItem.Text = "Balance Entry";
             this.balanceEntryMenuItem.Click += new System.EventHandler(this.balanceEntryMenuItem_Click);
             // 
+            // salesMenuItem
+            // 
+            this.salesMenuItem.Name = "salesMenuItem";
+            this.salesMenuItem.Text = "Sales";
+            this.salesMenuItem.Click += new System.EventHandler(this.salesMenuItem_Click);
+            // 
             // printsMenu
             // 
             this.printsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -96,7 +107,10 @@ namespace SOFT
             this.receiptVoucherPrintMenuItem,
             this.paymentVoucherPrintMenuItem,
             this.quotationPrintMenuItem,
-            this.purchaseOrderPrintMenuItem});
+            this.purchaseOrderPrintMenuItem,
+            this.salesInvoicePrintMenuItem,
+            this.salesInvoice2PrintMenuItem,
+            this.billOfSupplyPrintMenuItem});
             this.printsMenu.Name = "printsMenu";
             this.printsMenu.Text = "Prints";
             // 
@@ -136,6 +150,24 @@ namespace SOFT
             this.purchaseOrderPrintMenuItem.Text = "Purchase Order";
             this.purchaseOrderPrintMenuItem.Click += new System.EventHandler(this.purchaseOrderPrintMenuItem_Click);
             // 
+            // salesInvoicePrintMenuItem
+            // 
+            this.salesInvoicePrintMenuItem.Name = "salesInvoicePrintMenuItem";
+            this.salesInvoicePrintMenuItem.Text = "Sales Invoice";
+            this.salesInvoicePrintMenuItem.Click += new System.EventHandler(this.salesInvoicePrintMenuItem_Click);
+            // 
+            // salesInvoice2PrintMenuItem
+            // 
+            this.salesInvoice2PrintMenuItem.Name = "salesInvoice2PrintMenuItem";
+            this.salesInvoice2PrintMenuItem.Text = "Sales Invoice 2";
+            this.salesInvoice2PrintMenuItem.Click += new System.EventHandler(this.salesInvoice2PrintMenuItem_Click);
+            // 
+            // billOfSupplyPrintMenuItem
+            // 
+            this.billOfSupplyPrintMenuItem.Name = "billOfSupplyPrintMenuItem";
+            this.billOfSupplyPrintMenuItem.Text = "Bill of Supply";
+            this.billOfSupplyPrintMenuItem.Click += new System.EventHandler(this.billOfSupplyPrintMenuItem_Click);
+            // 
             // Form11
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -167,5 +199,9 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem paymentVoucherPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quotationPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem purchaseOrderPrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem salesMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem salesInvoicePrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem salesInvoice2PrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem billOfSupplyPrintMenuItem;
     }
 }

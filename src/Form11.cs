@@ -28,6 +28,26 @@ namespace SOFT
             new BalanceEntryForm().Show();
         }
 
+        private void salesMenuItem_Click(object sender, EventArgs e)
+        {
+            new InvoiceForm().Show();
+        }
+
+        private void salesInvoicePrintMenuItem_Click(object sender, EventArgs e)
+        {
+            new Report.PrintInvoiceForm().Show();
+        }
+
+        private void salesInvoice2PrintMenuItem_Click(object sender, EventArgs e)
+        {
+            new Report.PrintInvoiceForm2().Show();
+        }
+
+        private void billOfSupplyPrintMenuItem_Click(object sender, EventArgs e)
+        {
+            new Report.PrintInvoiceFormB3().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using Microsoft.Reporting.WinForms;
 using System.Data.Common;
 using System.CodeDom.Compiler;
 using System.Drawing.Imaging;

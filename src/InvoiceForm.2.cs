@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using System.Data.SqlClient;
-using PdfSharp;
 
 namespace SOFT
 {
@@ -32,7 +30,7 @@ namespace SOFT
                         // These assignments go to dr, the current data row, not to the grid. They
                         // take the values from the form's fields as they are before the reset
                         // below clears them.
-                        dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = sniifiqiybjlvbausfoqwazplwrperhwiyim.Text;
+                        dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = extraFieldTextBox.Text;
                         dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = sumLabel.Text;
                         dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = sumLabel.Text;
                         // These two overrides blank a stored value when the matching entry field
@@ -46,7 +44,7 @@ namespace SOFT
                                 dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = "";
                             // A non-empty payment box blanks the other column that took sumLabel's
                             // text.
-                            if (sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text.Length > 0)
+                            if (ledgerTextBox.Text.Length > 0)
                                 dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = "";
                         }
                         catch
@@ -76,7 +74,7 @@ namespace SOFT
                                     // date picker. Every saved line therefore gets a date even if
                                     // the grid never set one.
                                     cmd.Parameters.AddWithValue("@Date", (row.Cells["Date"].Value == null)
-                                        ? sniifolgobhdtpdopsgodredtpbgaliyim.Value
+                                        ? invoiceDatePicker.Value
                                         : row.Cells["Date"].Value);
                                     // A null cell is sent as DBNull so the column is stored as
                                     // NULL. The (Object) cast gives both branches of the
@@ -608,17 +606,17 @@ namespace SOFT
                             codeCombo.Text = "";
                             categoryComboBox.Text = "";
                             codeCombo.Text = "";
-                            sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text = "";
+                            ledgerTextBox.Text = "";
                             egeeFirstCombo.Text = "";
-                            sniifiqiybjlvnlkbuhtqeteregwnrperqhwiyim.Text = "";
+                            totalAmountTextBox.Text = "";
                             // Numeric displays are reset to "0", not to blank, so later code that
                             // reads them as numbers still gets a value.
-                            sniifqasdderflvkbasfouhtqtaisegwrperqhwiyim.Text = "0";
+                            extraCounterTextBox.Text = "0";
                             customerComboBox.Focus();
                             oneeGeeCombo.Text = "";
                             searchCombo.Text = "";
-                            sniifiqiybjlvnlkbouherttqeregworperqhwiyim.Text = "";
-                            sniifibjlvnlkbasfouhtttyqeregwrperqhwiyim.Text = "";
+                            detailTextBox.Text = "";
+                            referenceTextBox.Text = "";
                             searchTextBox.Text = "";
                             // The focus counter starts again at 1 for the next invoice.
                             focusCombo.Text = "1";
@@ -629,22 +627,22 @@ namespace SOFT
                                 resetCheckBox.Checked = false;
                             if (resetCheckBox.Checked)
                                 lockCheckBox.Checked = false;
-                            sniifiqfswaewawewaewqerwrpiyim.Text = "";
+                            dueDateTextBox.Text = "";
                             amountLabel.Text = "0";
                             formattedAmountLabel.Text = "0";
-                            sniifiqidfsrqeeesiouiyteateahwiyim.Text = "0";
-                            sniifiqiyqbjlnjkklwqerrertswdwedpopzxaswqaswqopzxperwiyim.Text = "0";
+                            differenceLabel.Text = "0";
+                            negatedFractionLabel.Text = "0";
                             fractionLabel.Text = "0";
                             roundedLabel.Text = "0";
                             codeCombo.Text = "";
-                            sniifiqiytxtzxqawzxwrpiyim.Text = "";
-                            sniifiqfswaewawewaewqerwrpiyim.Text = "";
+                            noteTextBox.Text = "";
+                            dueDateTextBox.Text = "";
                             // These labels are hidden until the next amount is entered.
-                            sniifiqiybjlvwerdqeqzxhwiyim.Visible = false;
+                            warningLabel.Visible = false;
                             formattedAmountLabel.Visible = false;
                             egeeSecondCombo.Text = "";
                             egeeSecondCombo.Enabled = true;
-                            sniifiqfswaewawewaewqerwrpiyim.Enabled = true;
+                            dueDateTextBox.Enabled = true;
                             // The running total is zeroed after its value has already been copied
                             // into dr at 33 and 34.
                             sumLabel.Text = "0";
@@ -675,7 +673,7 @@ namespace SOFT
                             // blanked at 573, so this value is the one that remains.
                             if (clearCodeCheck.Checked)
                             {
-                                sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text = "Debtors";
+                                ledgerTextBox.Text = "Debtors";
                                 codeCombo.Text = "";
                                 codeCombo.Enabled = false;
                             }

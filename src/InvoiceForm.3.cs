@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using Microsoft.Reporting.WinForms;
 namespace SOFT
 {
     public partial class InvoiceForm : Form
@@ -12,7 +11,7 @@ namespace SOFT
             // Once a main account is typed, the debtor account cannot also be chosen. An empty
             // text leaves the enabled state unchanged.
             if (egeeMainCombo.Text.Length > 0)
-                debtorAccountCombo.Enabled = false;
+                ledgerTextBox.Enabled = false;
 
             // In cash mode the main combo stays editable even after the debtor box has disabled
             // it.
@@ -113,7 +112,7 @@ namespace SOFT
         {
             // This mirrors the main combo handler, so only one of the two account boxes can be
             // edited once either holds text.
-            if (debtorAccountCombo.Text.Length > 0)
+            if (ledgerTextBox.Text.Length > 0)
                 egeeMainCombo.Enabled = false;
 
         }
@@ -125,7 +124,7 @@ namespace SOFT
             if (clearCodeCheck.Checked)
                 clearCategoryCheckBox.Checked = false;
             if (clearCodeCheck.Checked)
-                debtorAccountCombo.Text = "Debtors";
+                ledgerTextBox.Text = "Debtors";
             if (clearCodeCheck.Checked)
                 categoryComboBox.Text = "";
             if (clearCodeCheck.Checked)
@@ -186,9 +185,9 @@ namespace SOFT
             if (clearCategoryCheckBox.Checked)
                 clearCodeCheck.Checked = false;
             if (clearCategoryCheckBox.Checked)
-                debtorAccountCombo.Text = "";
+                ledgerTextBox.Text = "";
             if (clearCategoryCheckBox.Checked)
-                debtorAccountCombo.Enabled = false;
+                ledgerTextBox.Enabled = false;
             if (clearCategoryCheckBox.Checked)
                 categoryComboBox.Enabled = false;
 

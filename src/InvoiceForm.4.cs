@@ -38,7 +38,7 @@ namespace SOFT
 				// existing database rather than creating one.
 				SQLiteConnection conn = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
 				conn.Open();
-				SQLiteCommand cmd = new SQLiteCommand("select sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim from egee WHERE sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim LIKE @bosNo", conn);
+				SQLiteCommand cmd = new SQLiteCommand("select sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim from egee WHERE sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim LIKE @bosNo", conn);
 				// The text is bound as a parameter, so it is used as a LIKE pattern. % or _ typed
 				// by the user act as wildcards, and the exact comparison below is what rejects
 				// loose matches.
@@ -62,7 +62,7 @@ namespace SOFT
 					MessageBox.Show("Please insert correct BOS No. ....");
 					return;
 				}
-				SQLiteCommand cmd1= new SQLiteCommand("select sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim from egee WHERE sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim LIKE @invoiceNo", conn);
+				SQLiteCommand cmd1= new SQLiteCommand("select sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim from egee WHERE sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim LIKE @invoiceNo", conn);
 				cmd1.Parameters.AddWithValue("@invoiceNo", textBox5.Text);
 				SQLiteDataReader read1 = cmd1.ExecuteReader();
 				if (read1.HasRows)
@@ -165,12 +165,12 @@ namespace SOFT
 				dr = dt.NewRow();
 // The date is stored as text in yyyy-MM-dd form. The save loop falls back to the picker's DateTime
 // only when the cell is null.
-dr["Date"]=saleDatePicker.Value.ToString("yyyy-MM-dd");
+dr["Date"]=invoiceDatePicker.Value.ToString("yyyy-MM-dd");
 				dr["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"]=categoryComboBox.Text;
 				dr["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"]=egeeMainCombo.Text;
-				dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"]=lineTotalTextBox.Text;
+				dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"]=totalAmountTextBox.Text;
 				dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"]=referenceTextBox.Text;
-					dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"]=ledgerComboBox.Text;
+					dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"]=ledgerTextBox.Text;
 					dr["sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim"]=oneeGeeValueCombo.Text;
 				dr["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"]=oneeGeeKeyCombo.Text;
 				dr["sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim"]=focusCombo.Text;
@@ -180,13 +180,13 @@ dr["Date"]=saleDatePicker.Value.ToString("yyyy-MM-dd");
 				dr["sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim"]=secondTaxTextBox.Text;
 				dr["sniifiqiyblvnlkbasmfouhqergwrperqhwiyim"]=thirdTaxTextBox.Text;
 				dr["sniifiqiybjlvnlkbasrtyiperegwrperqhwiyim"]=textBox8.Text;
-				dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"]=lineTotalTextBox.Text;
-				dr["sniizfiqiybjlvnlkbasfouhtqergwperhwiyim"]=detailTextBox.Text;
-				dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"]=lineTotalTextBox.Text;
-				dr["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"]=remarkTextBox.Text;
+				dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"]=totalAmountTextBox.Text;
+				dr["sniizfiqiybjlvnlkbasfouhtqergwperhwiyim"]=narrationTextBox.Text;
+				dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"]=totalAmountTextBox.Text;
+				dr["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"]=detailTextBox.Text;
 				dr["sniifiiybjlvnlkbasufohtqergrprqhwiyim"]=oneeGeeExtraCombo.Text;
 				dr["sniifiqiybjlvnlkebasfoutqergwrpqhwiyim"]=customerComboBox.Text;
-				dr["sniifiqibjvnlkbasfoutqeyrwrerqhwiyim"]=additionalTaxTextBox.Text;
+				dr["sniifiqibjvnlkbasfoutqeyrwrerqhwiyim"]=extraRateTextBox.Text;
 		// Both document numbers are stored in their own columns, whichever was entered.
 		dr["sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim"]=textBox5.Text;
 		dr["sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim"]=textBox4.Text;
@@ -279,7 +279,7 @@ dr["Date"]=saleDatePicker.Value.ToString("yyyy-MM-dd");
 		dr["sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim"]=codeCombo.Text;
 					// The text box is set before the grand-total step below, which adds this value
 					// to amountLabel. It has to stay ahead of the field reset that blanks the box.
-					lineTotalTextBox.Text=lineTotal.ToString("00.00");
+					totalAmountTextBox.Text=lineTotal.ToString("00.00");
 					// Same sum as above, stored in a second total column.
 					lineTotal=Double.Parse(netAmountTextBox.Text)+
 					Double.Parse(firstTaxTextBox.Text)+
@@ -299,7 +299,7 @@ dr["Date"]=saleDatePicker.Value.ToString("yyyy-MM-dd");
 if (egeeMainCombo.Text.Length>0)
 dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"]="";
 // A filled ledger blanks the other total column.
-if (ledgerComboBox.Text.Length>0)
+if (ledgerTextBox.Text.Length>0)
 {
 	dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"]="";
 }
@@ -479,12 +479,12 @@ if (ledgerComboBox.Text.Length>0)
 				// ignored silently and the total is left unchanged.
 				amountLabel.Text=
 					(Double.Parse(amountLabel.Text)+
-					Double.Parse(lineTotalTextBox.Text)).ToString("0.00");
+					Double.Parse(totalAmountTextBox.Text)).ToString("0.00");
 			} catch {
 
 			}
 					// Entry fields are reset for the next item. This must run after the
-					// grand-total step, which reads lineTotalTextBox before it is cleared below.
+					// grand-total step, which reads totalAmountTextBox before it is cleared below.
 					focusCombo.Text="1";
 					oneeGeeExtraCombo.Text="";
 					oneeGeeValueCombo.Text="";
@@ -498,12 +498,12 @@ if (ledgerComboBox.Text.Length>0)
 					discountComboBox.Text ="0";
 					customerComboBox.Focus();
 					thirdTaxTextBox.Text="0.00";
-					taxRateTextBox.Text="0";
+					extraCounterTextBox.Text="0";
 					oneeGeeAltCombo.Text="0";
-					additionalTaxTextBox.Text="0";
-					otherRateTextBox.Text="0";
+					extraRateTextBox.Text="0";
+					extraValueTextBox.Text="0";
 					customerComboBox.Text="";
-			itemInfoTextBox.Text="";
+			extraNoteTextBox.Text="";
 				// If both sale-type boxes are ticked, lockCheckBox wins here and resetCheckBox is
 				// cleared.
 				if (lockCheckBox.Checked)
@@ -512,7 +512,7 @@ if (ledgerComboBox.Text.Length>0)
 					lockCheckBox.Checked=false;
 				// customerComboBox was just set to "", so both of these always apply.
 				if (customerComboBox.Text=="")
-						lineTotalTextBox.Text="0";
+						totalAmountTextBox.Text="0";
 				if (customerComboBox.Text=="")
 						netAmountTextBox.Text="0";
 				try{
@@ -536,7 +536,7 @@ if (ledgerComboBox.Text.Length>0)
 						if (row.IsNewRow) continue;
 						// A null date cell falls back to the picker's value. Every other null cell
 						// below is written as SQL NULL.
-						cmd2.Parameters.AddWithValue("@Date", (row.Cells["Date"].Value ?? saleDatePicker.Value));
+						cmd2.Parameters.AddWithValue("@Date", (row.Cells["Date"].Value ?? invoiceDatePicker.Value));
 						cmd2.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim", (row.Cells["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"].Value ?? DBNull.Value));
 						cmd2.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim", (row.Cells["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"].Value ?? DBNull.Value));
 						cmd2.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim", (row.Cells["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"].Value ?? DBNull.Value));
@@ -669,15 +669,15 @@ if (ledgerComboBox.Text.Length>0)
 						// iterations only repeat the reset, since the rows were built earlier.
 						codeCombo.Text = string.Empty;
 						categoryComboBox.Text = string.Empty;
-						ledgerComboBox.Text = string.Empty;
+						ledgerTextBox.Text = string.Empty;
 						egeeFirstCombo.Text = string.Empty;
-						lineTotalTextBox.Text = string.Empty;
-						taxRateTextBox.Text = "0";
+						totalAmountTextBox.Text = string.Empty;
+						extraCounterTextBox.Text = "0";
 						customerComboBox.Focus();
 						oneeGeeCombo.Text = string.Empty;
 						codeCombo.Text = string.Empty;
 						searchTextBox.Text=string.Empty;
-						remarkTextBox.Text=string.Empty;
+						detailTextBox.Text=string.Empty;
 						referenceTextBox.Text=string.Empty;
 						searchCombo.Text=string.Empty;
 						focusCombo.Text="1";
@@ -688,8 +688,8 @@ if (ledgerComboBox.Text.Length>0)
 						dueDateTextBox.Text=string.Empty;
 						amountLabel.Text="0";
 						egeeSecondCombo.Text=string.Empty;
-						discountTotalLabel.Text="0";
-						taxTotalLabel.Text="0";
+						differenceLabel.Text="0";
+						negatedFractionLabel.Text="0";
 						fractionLabel.Text="0";
 						roundedLabel.Text="0";
 						codeCombo.Text=string.Empty;
@@ -719,7 +719,7 @@ if (ledgerComboBox.Text.Length>0)
 						}
 						// Credit sales default the ledger to Debtors for the next entry.
 						if (clearCodeCheck.Checked) {
-						ledgerComboBox.Text="Debtors";
+						ledgerTextBox.Text="Debtors";
 						}
 						statusLabel2.Text="Credit";
 						combinedTextBox.Enabled=true;

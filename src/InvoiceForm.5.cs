@@ -2,13 +2,10 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using System.Data.OleDb;
 using System.Security.Cryptography;
 using System.Net.Mail;
 using System.Drawing.Printing;
-using System.Data.Odbc;
 using System.Xml.Serialization;
-using Microsoft.Reporting.WinForms;
 
 namespace SOFT
 {
@@ -22,7 +19,7 @@ namespace SOFT
                 e.Handled = true;
             // Allows one decimal point at most, so "12.5" can be typed but a second '.' is
             // rejected.
-            if (e.KeyChar == '.' && AmountTextBox.Text.Contains('.'))
+            if (e.KeyChar == '.' && oneeGeeAltCombo.Text.Contains('.'))
                 e.Handled = true;
         }
         private void label6_Click(object sender, EventArgs e)

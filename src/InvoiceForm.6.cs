@@ -69,15 +69,15 @@ namespace SOFT
 					dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = totalAmountTextBox.Text;
 					dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = referenceTextBox.Text;
 					dr["sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim"] = combinedTextBox.Text;
-					dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = accountGroupTextBox.Text;
+					dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = ledgerTextBox.Text;
 					dr["sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim"] = oneeGeeValueCombo.Text;
 					dr["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"] = oneeGeeKeyCombo.Text;
 					dr["sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim"] = focusCombo.Text;
 					dr["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"] = oneeGeeLabelCombo.Text;
-					dr["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"] = baseAmountTextBox.Text;
-					dr["sniifiqiybjvnlkbasfyouhtqergrperqhwiyim"] = taxAmount1TextBox.Text;
-					dr["sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim"] = taxAmount2TextBox.Text;
-					dr["sniifiqiyblvnlkbasmfouhqergwrperqhwiyim"] = taxAmount3TextBox.Text;
+					dr["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"] = netAmountTextBox.Text;
+					dr["sniifiqiybjvnlkbasfyouhtqergrperqhwiyim"] = firstTaxTextBox.Text;
+					dr["sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim"] = secondTaxTextBox.Text;
+					dr["sniifiqiyblvnlkbasmfouhqergwrperqhwiyim"] = thirdTaxTextBox.Text;
 					try
 					{
 						// The status stored with the line depends only on whether the
@@ -114,7 +114,7 @@ namespace SOFT
 					dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = totalAmountTextBox.Text;
 					dr["sniizfiqiybjlvnlkbasfouhtqergwperhwiyim"] = narrationTextBox.Text;
 					dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = totalAmountTextBox.Text;
-					dr["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = billTypeTextBox.Text;
+					dr["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = detailTextBox.Text;
 					dr["sniifiiybjlvnlkbasufohtqergrprqhwiyim"] = oneeGeeExtraCombo.Text;
 					dr["sniifiqiybjlvnlkebasfoutqergwrpqhwiyim"] = customerComboBox.Text;
 					dr["sniifiqibjvnlkbasfoutqeyrwrerqhwiyim"] = extraRateTextBox.Text;
@@ -127,7 +127,7 @@ namespace SOFT
 					// on the next line is kept.
 					dr["sniifiqiysskkbaoerwrpiyim"] = quantityComboBox.Text;
 					// This value replaces the one from quantityComboBox on the line above.
-					dr["sniifiqiysskkbaoerwrpiyim"] = quantityOverrideTextBox.Text;
+					dr["sniifiqiysskkbaoerwrpiyim"] = dueDateTextBox.Text;
 					dr["sniifiesrasweiooiuoerwrpiyim"] = idComboBox.Text;
 					dr["sniifiqiybasduyuoereewwrpiyim"] = dateComboBox.Text;
 					dr["sniifiqfasdaewriopasdweruiorwrpiyim"] = totalComboBox.Text;
@@ -139,7 +139,7 @@ namespace SOFT
 					// throws on an empty or non-numeric box, such as text that was cleared by
 					// hand. The exception goes to the catch below, so no row is added, but the
 					// field resets after the catch still run.
-					totalValue = double.Parse(baseAmountTextBox.Text) + double.Parse(taxAmount1TextBox.Text) + double.Parse(taxAmount2TextBox.Text) + double.Parse(taxAmount3TextBox.Text);
+					totalValue = double.Parse(netAmountTextBox.Text) + double.Parse(firstTaxTextBox.Text) + double.Parse(secondTaxTextBox.Text) + double.Parse(thirdTaxTextBox.Text);
 					// The "00.00" format pads to at least two integer digits and rounds to two
 					// decimals. For example, 5.5 becomes "05.50", 1234.567 becomes "1234.57", and
 					// 0 becomes "00.00". This replaces the raw total text written to the same
@@ -147,11 +147,11 @@ namespace SOFT
 					dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = totalValue.ToString("00.00");
 					// The box shows the computed total, so it no longer holds what was typed.
 					totalAmountTextBox.Text = totalValue.ToString("00.00");
-					totalValue = double.Parse(baseAmountTextBox.Text) + double.Parse(taxAmount1TextBox.Text) + double.Parse(taxAmount2TextBox.Text) + double.Parse(taxAmount3TextBox.Text);
+					totalValue = double.Parse(netAmountTextBox.Text) + double.Parse(firstTaxTextBox.Text) + double.Parse(secondTaxTextBox.Text) + double.Parse(thirdTaxTextBox.Text);
 					// This column was first filled from the total box text above. Here it is
 					// overwritten with the same formatted sum.
 					dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = totalValue.ToString("00.00");
-					totalValue = double.Parse(baseAmountTextBox.Text) + double.Parse(taxAmount1TextBox.Text) + double.Parse(taxAmount2TextBox.Text) + double.Parse(taxAmount3TextBox.Text);
+					totalValue = double.Parse(netAmountTextBox.Text) + double.Parse(firstTaxTextBox.Text) + double.Parse(secondTaxTextBox.Text) + double.Parse(thirdTaxTextBox.Text);
 					// This column was also written earlier from the total box text. This formatted
 					// sum replaces it.
 					dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = totalValue.ToString("00.00");
@@ -164,7 +164,7 @@ namespace SOFT
 					}
 					// With an account group entered, this column is stored empty instead of
 					// holding the total.
-					if (accountGroupTextBox.Text.Length > 0)
+					if (ledgerTextBox.Text.Length > 0)
 					{
 						dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = "";
 					}
@@ -323,14 +323,14 @@ namespace SOFT
 				// The quantity defaults to 1 for the next line.
 				focusCombo.Text = "1";
 				oneeGeeLabelCombo.Text = "";
-				baseAmountTextBox.Text = "0.00";
+				netAmountTextBox.Text = "0.00";
 				amountComboBox.Text = "0";
-				taxAmount1TextBox.Text = "0.00";
+				firstTaxTextBox.Text = "0.00";
 				oneeGeeCodeCombo.Text = "0";
-				taxAmount2TextBox.Text = "0.00";
+				secondTaxTextBox.Text = "0.00";
 				discountComboBox.Text = "0";
 				customerComboBox.Focus();
-				taxAmount3TextBox.Text = "0.00";
+				thirdTaxTextBox.Text = "0.00";
 				extraCounterTextBox.Text = "0";
 				oneeGeeAltCombo.Text = "0";
 				extraRateTextBox.Text = "0";
@@ -493,7 +493,7 @@ namespace SOFT
 						// they repeat once per row.
 						categoryComboBox.Text = "";
 						egeeMainCombo.Text = "";
-						accountGroupTextBox.Text = "";
+						ledgerTextBox.Text = "";
 						egeeFirstCombo.Text = "";
 						totalAmountTextBox.Text = "";
 						extraCounterTextBox.Text = "0";
@@ -505,7 +505,7 @@ namespace SOFT
 						// The mode box is cleared above and then set to "Cash" here. The last
 						// write wins.
 						egeeMainCombo.Text = "Cash";
-						quantityOverrideTextBox.Text = "";
+						dueDateTextBox.Text = "";
 						statusLabel2.Text = "Credit";
 						amountLabel.Text = "0";
 						differenceLabel.Text = "0";
@@ -513,11 +513,11 @@ namespace SOFT
 						negatedFractionLabel.Text = "0";
 						fractionLabel.Text = "0";
 						codeCombo.Text = "";
-						secondaryTextBox.Text = "";
-						quantityOverrideTextBox.Text = "";
+						noteTextBox.Text = "";
+						dueDateTextBox.Text = "";
 						egeeSecondCombo.Text = "";
 						egeeSecondCombo.Enabled = true;
-						baseAmountTextBox.Text = "0";
+						netAmountTextBox.Text = "0";
 						formattedAmountLabel.Text = "0";
 						warningLabel.Visible = false;
 						if (clearCategoryCheckBox.Checked)
@@ -543,7 +543,7 @@ namespace SOFT
 						// "Debtors" after being cleared above.
 						if (clearCodeCheck.Checked)
 						{
-							accountGroupTextBox.Text = "Debtors";
+							ledgerTextBox.Text = "Debtors";
 						}
 						if (lockCheckBox.Checked)
 						{

@@ -14,363 +14,8 @@ namespace SOFT
         /// </summary>
         void SaveInvoice_Click(object sender, System.EventArgs e)
         {
-            // The comparison is exact, so only "Cash" and "CASH" are stopped here and other
-            // casings pass through.
-            if (categoryComboBox.Text == "Cash" || categoryComboBox.Text == "CASH")
+            if (AddItem())
             {
-                System.Windows.Forms.MessageBox.Show("Please insert Customer (Credit) Name....");
-            }
-            else
-                if (clearCodeCheck.Checked && categoryComboBox.Text == "")
-            {
-                System.Windows.Forms.MessageBox.Show("Please insert Customer (Credit) Name....");
-            }
-            else
-                if (oneeGeeValueCombo.Text == "")
-            {
-                System.Windows.Forms.MessageBox.Show("Please insert Item....");
-            }
-            else
-                if (customerComboBox.Text == "")
-            {
-                System.Windows.Forms.MessageBox.Show("Please insert Item Code....");
-            }
-            else
-                if (focusCombo.Text == "")
-            {
-                System.Windows.Forms.MessageBox.Show("Please insert quantity....");
-            }
-            else
-                if (oneeGeeLabelCombo.Text == "")
-            {
-                System.Windows.Forms.MessageBox.Show("Please insert rate....");
-            }
-            else
-                if (autoCombineCheck.Checked && !lockCheckBox.Checked && !resetCheckBox.Checked)
-            {
-                System.Windows.Forms.MessageBox.Show("Please Select State or InterState Sale....");
-            }
-            else
-                if (codeCombo.Text == "" && categoryComboBox.Text == "")
-            {
-                System.Windows.Forms.MessageBox.Show("Please Select either Customer (Credit) Name or Customer Name");
-            }
-            else
-                    if (combinedTextBox.Text == "" && resultTextBox.Text
-                    == "")
-            {
-                System.Windows.Forms.MessageBox.Show(
-                 "    Please Check Bill of Supply/Invoice  Sale.");
-            }
-            else
-                        if (!autoCombineCheck.Checked && !creditCheckBox.Checked)
-            {
-                System.Windows.Forms.MessageBox.Show("    Please Check Bill of Supply/Invoice  Sale.");
-            }
-            else
-                            if (clearCategoryCheckBox.Checked && egeeMainCombo.Text == "")
-            {
-                System.Windows.Forms.MessageBox.Show("    Please insert Mode of Transacion.");
-            }
-
-
-            else
-            {
-                // A parse or column-index failure in this block only shows the exception text. The
-                // method still goes on to update the total, add the round-off rows and save, so
-                // the grid may be saved without the new item line.
-                try
-                {
-                    dr = dt.NewRow();
-                    dr["Date"] = invoiceDatePicker.Value.ToString("yyyy-MM-dd");
-                    dr["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = categoryComboBox.Text;
-                    dr["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = egeeMainCombo.Text;
-                    dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = lineAmountTextBox.Text;
-                    dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = referenceTextBox.Text;
-                    dr["sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim"] = combinedTextBox.Text;
-                    dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = ledgerTextBox.Text;
-                    dr["sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim"] = oneeGeeValueCombo.Text;
-                    dr["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"] = oneeGeeKeyCombo.Text; ;
-                    dr["sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim"] = focusCombo.Text;
-                    dr["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"] = oneeGeeLabelCombo.Text;
-                    dr["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"] = baseAmountTextBox.Text;
-                    dr["sniifiqiybjvnlkbasfyouhtqergrperqhwiyim"] = firstTaxTextBox.Text;
-                    dr["sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim"] = secondTaxTextBox.Text;
-                    dr["sniifiqiyblvnlkbasmfouhqergwrperqhwiyim"] = thirdTaxTextBox.Text;
-                    dr["sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim"] = mirrorLabel.Text;
-                    dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = lineAmountTextBox.Text;
-                    dr["sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim"] = resultTextBox.Text;
-                    dr["sniizfiqiybjlvnlkbasfouhtqergwperhwiyim"] = remarkTextBox.Text; ;
-                    dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = lineAmountTextBox.Text;
-                    dr["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = detailTextBox.Text;
-                    dr["sniifiiybjlvnlkbasufohtqergrprqhwiyim"] = oneeGeeExtraCombo.Text;
-                    dr["sniifiqiybjlvnlkebasfoutqergwrpqhwiyim"] = customerComboBox.Text;
-                    dr["sniifiqibjvnlkbasfoutqeyrwrerqhwiyim"] = taxRateTextBox.Text;
-                    try
-                    {
-                        // statusLabel2 follows whether the credit customer box is enabled, and its
-                        // text is stored in the row just below.
-                        if (categoryComboBox.Enabled == true)
-                            statusLabel2.Text = "Credit";
-                        else
-                            statusLabel2.Text = "";
-                    }
-                    catch { }
-                    dr["sniifiqksadaweroyuoerwrpiyim"] = statusLabel2.Text;
-                    try
-                    {
-                        // This overwrites the value stored in the same column earlier. When the
-                        // credit customer box is disabled, the row takes the cash customer name
-                        // instead.
-                        if (categoryComboBox.Enabled == true)
-                            dr["sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim"] = mirrorLabel.Text;
-                        else
-                            dr["sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim"] = codeCombo.Text;
-                    }
-                    catch { }
-                    dr["sniifiqiykopertsewuyuoerwrpiyim"] = searchLabel.Text;
-                    dr["sniifiqikkbaafsdwreoerwrpiyim"] = codeComboBox.Text;
-                    dr["sniifiqkkbalkswetytioyuoerwrpiyim"] = nameComboBox.Text;
-                    dr["sniifiqiykwuyuoerwrpiyim"] = priceComboBox.Text;
-                    dr["sniifiqiysskkbaoerwrpiyim"] = quantityComboBox.Text;
-                    dr["sniifiqiysskkbaoerwrpiyim"] = noteTextBox.Text;
-                    dr["sniifiesrasweiooiuoerwrpiyim"] = idComboBox.Text;
-                    dr["sniifiqiybasduyuoereewwrpiyim"] = dateComboBox.Text;
-                    dr["sniifiqfasdaewriopasdweruiorwrpiyim"] = totalComboBox.Text;
-                    dr["sniifiqiyextertsewuyuoerwrpiyim"] = amountComboBox.Text;
-                    dr["sniifiqiykextjqzrtsewuyuoerwrpiyim"] = oneeGeeCodeCombo.Text;
-                    dr["sniifiqiykopertextqaxwuyuoerwrpiyim"] = discountComboBox.Text;
-                    dr["sniifiqiykopertseextxwqzyuoerwrpiyim"] = egeeSecondCombo.Text;
-                    // Line total is the base amount plus the three tax boxes. For example, 100.00
-                    // + 9.00 + 9.00 + 0.00 = 118.00. Any box that is empty or not a number throws
-                    // here and the line is not added. The "00.00" format pads to at least two
-                    // integer digits, so 5.5 is stored as "05.50".
-                    lineTotal = double.Parse(baseAmountTextBox.Text) +
-                    double.Parse(firstTaxTextBox.Text) + double.Parse(secondTaxTextBox.Text) +
-                    double.Parse(thirdTaxTextBox.Text);
-                    // This replaces the raw box text stored in the same column earlier, so the
-                    // computed total is what gets saved.
-                    dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = lineTotal.ToString("00.00");
-                    // The formatted total is written back to the box because the running invoice
-                    // total below reads it from there.
-                    lineAmountTextBox.Text = lineTotal.ToString("00.00");
-
-                    // The same sum is recomputed for each of the next two columns. All three
-                    // columns therefore hold the same total unless the checks below blank them.
-                    lineTotal = double.Parse(baseAmountTextBox.Text) +
-                    double.Parse(firstTaxTextBox.Text) + double.Parse(secondTaxTextBox.Text) +
-                    double.Parse(thirdTaxTextBox.Text);
-                    dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = lineTotal.ToString("00.00");
-                    lineTotal = double.Parse(baseAmountTextBox.Text) +
-                    double.Parse(firstTaxTextBox.Text) + double.Parse(secondTaxTextBox.Text) +
-                    double.Parse(thirdTaxTextBox.Text);
-                    dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = lineTotal.ToString("00.00");
-                    // When a mode of transaction is entered, this total column is left empty for
-                    // the item row.
-                    if (egeeMainCombo.Text.Length > 0)
-                        dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = "";
-
-                    // When a ledger is entered, this total column is left empty for the item row.
-                    if (ledgerTextBox.Text.Length > 0)
-                        dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = "";
-
-                    // The grid shows this table directly. Every index below follows the table's
-                    // column order, and the table needs at least 125 columns or the indexing
-                    // throws into the catch above.
-                    dt.Rows.Add(dr);
-                    // Rebinding to the same table keeps all rows added earlier for this invoice,
-                    // so the grid accumulates lines until the table is cleared after saving.
-                    itemsGrid.DataSource = dt;
-                    itemsGrid.Columns[3].Visible = false;
-                    itemsGrid.Columns[4].Visible = false;
-                    itemsGrid.Columns[5].Visible = false;
-                    itemsGrid.Columns[8].Visible = false;
-                    itemsGrid.Columns[11].Visible = false;
-                    itemsGrid.Columns[15].Visible = false;
-                    itemsGrid.Columns[17].Visible = false;
-                    itemsGrid.Columns[18].Visible = false;
-                    itemsGrid.Columns[20].Visible = false;
-                    itemsGrid.Columns[21].Visible = false;
-                    itemsGrid.Columns[23].Visible = false;
-                    itemsGrid.Columns[26].Visible = false;
-                    itemsGrid.Columns[27].Visible = false;
-                    itemsGrid.Columns[28].Visible = false;
-                    itemsGrid.Columns[29].Visible = false;
-                    itemsGrid.Columns[30].Visible = false;
-                    itemsGrid.Columns[33].Visible = false;
-                    itemsGrid.Columns[34].Visible = false;
-                    itemsGrid.Columns[35].Visible = false;
-                    itemsGrid.Columns[36].Visible = false;
-                    itemsGrid.Columns[37].Visible = false;
-                    itemsGrid.Columns[38].Visible = false;
-                    itemsGrid.Columns[39].Visible = false;
-                    itemsGrid.Columns[40].Visible = false;
-                    itemsGrid.Columns[41].Visible = false;
-                    itemsGrid.Columns[42].Visible = false;
-                    itemsGrid.Columns[43].Visible = false;
-                    itemsGrid.Columns[44].Visible = false;
-                    itemsGrid.Columns[45].Visible = false;
-                    itemsGrid.Columns[46].Visible = false;
-                    itemsGrid.Columns[47].Visible = false;
-                    itemsGrid.Columns[48].Visible = false;
-                    itemsGrid.Columns[49].Visible = false;
-                    itemsGrid.Columns[50].Visible = false;
-                    itemsGrid.Columns[51].Visible = false;
-                    itemsGrid.Columns[52].Visible = false;
-                    itemsGrid.Columns[53].Visible = false;
-                    itemsGrid.Columns[54].Visible = false;
-                    itemsGrid.Columns[55].Visible = false;
-                    itemsGrid.Columns[56].Visible = false;
-                    itemsGrid.Columns[57].Visible = false;
-                    itemsGrid.Columns[58].Visible = false;
-                    itemsGrid.Columns[59].Visible = false;
-                    itemsGrid.Columns[60].Visible = false;
-                    itemsGrid.Columns[61].Visible = false;
-                    itemsGrid.Columns[62].Visible = false;
-                    itemsGrid.Columns[63].Visible = false;
-                    itemsGrid.Columns[64].Visible = false;
-                    itemsGrid.Columns[65].Visible = false;
-                    itemsGrid.Columns[66].Visible = false;
-                    itemsGrid.Columns[67].Visible = false;
-                    itemsGrid.Columns[68].Visible = false;
-                    itemsGrid.Columns[69].Visible = false;
-                    itemsGrid.Columns[70].Visible = false;
-                    itemsGrid.Columns[71].Visible = false;
-                    itemsGrid.Columns[72].Visible = false;
-                    itemsGrid.Columns[73].Visible = false;
-                    itemsGrid.Columns[74].Visible = false;
-                    itemsGrid.Columns[75].Visible = false;
-                    itemsGrid.Columns[76].Visible = false;
-
-                    // Headers are set by position, so adding or reordering table columns shifts
-                    // these labels onto the wrong data.
-                    itemsGrid.Columns[1].HeaderText = "Customer (Credit)";
-                    itemsGrid.Columns[2].HeaderText = "Mode";
-                    itemsGrid.Columns[4].HeaderText = "Invoice";
-                    itemsGrid.Columns[6].HeaderText = "Category";
-                    itemsGrid.Columns[7].HeaderText = "Item";
-                    itemsGrid.Columns[9].HeaderText = "Unit";
-                    itemsGrid.Columns[10].HeaderText = "Quantity";
-                    itemsGrid.Columns[12].HeaderText = "Rate";
-                    itemsGrid.Columns[13].HeaderText = "Discount";
-                    itemsGrid.Columns[14].HeaderText = "Amount";
-                    itemsGrid.Columns[16].HeaderText = "IGST";
-                    itemsGrid.Columns[19].HeaderText = "SGST";
-                    itemsGrid.Columns[22].HeaderText = "CGST";
-                    itemsGrid.Columns[25].HeaderText = "Narration";
-                    itemsGrid.Columns[24].HeaderText = "Total Amount";
-                    itemsGrid.Columns[31].HeaderText = "HSN Code";
-                    itemsGrid.Columns[32].HeaderText = "Item Code";
-
-                    itemsGrid.Columns[77].Visible = false;
-                    itemsGrid.Columns[78].Visible = false;
-                    itemsGrid.Columns[79].Visible = false;
-                    itemsGrid.Columns[80].Visible = false;
-                    itemsGrid.Columns[81].Visible = false;
-                    itemsGrid.Columns[82].Visible = false;
-                    itemsGrid.Columns[83].Visible = false;
-                    itemsGrid.Columns[84].Visible = false;
-                    itemsGrid.Columns[85].Visible = false;
-                    itemsGrid.Columns[86].Visible = false;
-                    itemsGrid.Columns[87].Visible = false;
-                    itemsGrid.Columns[88].Visible = false;
-                    itemsGrid.Columns[89].Visible = false;
-                    itemsGrid.Columns[90].Visible = false;
-                    itemsGrid.Columns[91].Visible = false;
-                    itemsGrid.Columns[92].Visible = false;
-                    itemsGrid.Columns[93].Visible = false;
-                    itemsGrid.Columns[94].Visible = false;
-                    itemsGrid.Columns[95].Visible = false;
-                    itemsGrid.Columns[96].Visible = false;
-                    itemsGrid.Columns[97].Visible = false;
-                    itemsGrid.Columns[98].Visible = false;
-                    itemsGrid.Columns[99].Visible = false;
-                    itemsGrid.Columns[100].Visible = false;
-                    itemsGrid.Columns[101].Visible = false;
-                    itemsGrid.Columns[102].Visible = false;
-                    itemsGrid.Columns[103].Visible = false;
-                    itemsGrid.Columns[104].Visible = false;
-                    itemsGrid.Columns[105].Visible = false;
-                    itemsGrid.Columns[106].Visible = false;
-                    itemsGrid.Columns[107].Visible = false;
-                    itemsGrid.Columns[108].Visible = false;
-                    itemsGrid.Columns[109].Visible = false;
-                    itemsGrid.Columns[110].Visible = false;
-                    itemsGrid.Columns[111].Visible = false;
-                    itemsGrid.Columns[112].Visible = false;
-                    itemsGrid.Columns[113].Visible = false;
-                    itemsGrid.Columns[114].Visible = false;
-                    // Columns 1, 2, 6, 25 and 31 got headers above but are hidden here, so those
-                    // headers never show.
-                    itemsGrid.Columns[0].Visible = false;
-                    itemsGrid.Columns[1].Visible = false;
-                    itemsGrid.Columns[2].Visible = false;
-                    itemsGrid.Columns[6].Visible = false;
-                    itemsGrid.Columns[25].Visible = false;
-                    itemsGrid.Columns[31].Visible = false;
-
-                    itemsGrid.Columns[115].Visible = false;
-                    itemsGrid.Columns[116].Visible = false;
-                    itemsGrid.Columns[117].Visible = false;
-                    itemsGrid.Columns[118].Visible = false;
-                    itemsGrid.Columns[119].Visible = false;
-                    itemsGrid.Columns[120].Visible = false;
-                    itemsGrid.Columns[121].Visible = false;
-                    itemsGrid.Columns[122].Visible = false;
-                    itemsGrid.Columns[123].Visible = false;
-                    itemsGrid.Columns[124].Visible = false;
-                }
-                catch (System.Exception ex)
-                {
-                    System.Windows.Forms.MessageBox.Show(ex.Message, "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
-
-                }
-                // Adds this line to the running invoice total shown in amountLabel, kept to two
-                // decimals. If either value fails to parse, the total is left unchanged without
-                // any message.
-                try
-                {
-                    amountLabel.Text = (double.Parse(amountLabel.Text) + double.Parse(lineAmountTextBox.Text)).ToString("0.00");
-                }
-                catch
-                {
-                }
-                // Resets the item fields to their defaults so the next line starts with quantity 1
-                // and zero amounts.
-                focusCombo.Text = "1";
-                oneeGeeExtraCombo.Text = "";
-                oneeGeeValueCombo.Text = "";
-                oneeGeeKeyCombo.Text = "";
-                oneeGeeLabelCombo.Text = "";
-                baseAmountTextBox.Text = "0.00";
-                amountComboBox.Text = "0";
-                firstTaxTextBox.Text = "0.00";
-                oneeGeeCodeCombo.Text = "0";
-                secondTaxTextBox.Text = "0.00";
-
-                discountComboBox.Text = "0";
-                customerComboBox.Focus();
-                thirdTaxTextBox.Text = "0.00";
-                balanceTextBox.Text = "0";
-                oneeGeeAltCombo.Text = "0";
-                taxRateTextBox.Text = "0";
-                stockQtyTextBox.Text = "0";
-                customerComboBox.Text = "";
-                unitInfoTextBox.Text = "";
-
-                // If both state options are checked, this clears resetCheckBox first, so the next
-                // check sees it unchecked and lockCheckBox stays set.
-                if (lockCheckBox.Checked) resetCheckBox.Checked = false;
-
-                if (resetCheckBox.Checked) lockCheckBox.Checked = false;
-
-                // customerComboBox was emptied just above, so both of these resets always run.
-                if (customerComboBox.Text == "") lineAmountTextBox.Text = "0";
-                if (customerComboBox.Text == "") baseAmountTextBox.Text = "0";
-
-
-
-
                 // The round-off amount is derived from the invoice total. fractionLabel holds
                 // total minus the total rounded to a whole number, and negatedFractionLabel holds
                 // the amount needed to reach that whole number. For a total of 118.40 the fraction
@@ -668,12 +313,12 @@ namespace SOFT
                 categoryComboBox.Text = "";
                 ledgerTextBox.Text = "";
                 egeeFirstCombo.Text = "";
-                lineAmountTextBox.Text = "";
-                balanceTextBox.Text = "0";
+                totalAmountTextBox.Text = "";
+                extraCounterTextBox.Text = "0";
                 customerComboBox.Focus();
                 oneeGeeCombo.Text = "";
 
-                noteTextBox.Text = "";
+                dueDateTextBox.Text = "";
                 detailTextBox.Text = "";
                 referenceTextBox.Text = "";
 
@@ -690,19 +335,19 @@ namespace SOFT
                 if (clearCodeCheck.Checked) ledgerTextBox.Text = "Debtors";
 
                 amountLabel.Text = "0";
-                balanceLabel.Text = "0";
+                differenceLabel.Text = "0";
                 roundedLabel.Text = "0";
                 negatedFractionLabel.Text = "0";
                 fractionLabel.Text = "0";
                 codeCombo.Text = "";
-                extraTextBox.Text = "";
                 noteTextBox.Text = "";
+                dueDateTextBox.Text = "";
 
                 // statusLabel2 and codeCombo get defaults here, which the checkbox-specific
                 // settings below may override.
                 statusLabel2.Text = "Credit";
                 codeCombo.Text = "Cash";
-                baseAmountTextBox.Text = "0";
+                netAmountTextBox.Text = "0";
                 warningLabel.Visible = false;
                 formattedAmountLabel.Text = "0";
                 // If both checkboxes are checked, the later assignment wins and codeCombo ends up
@@ -724,6 +369,371 @@ namespace SOFT
                 combinedTextBox.Enabled = true;
                 resultTextBox.Enabled = true;
             }
+        }
+
+        /// <summary>
+        /// ADD: checks the entered line, appends it to the grid's table and its total to the
+        /// invoice total, then clears the item fields for the next line. The checks run in order
+        /// and only the first failing one shows a message; false means nothing was added.
+        /// </summary>
+        bool AddItem()
+        {
+            // The comparison is exact, so only "Cash" and "CASH" are stopped here and other
+            // casings pass through.
+            if (categoryComboBox.Text == "Cash" || categoryComboBox.Text == "CASH")
+            {
+                System.Windows.Forms.MessageBox.Show("Please insert Customer (Credit) Name....");
+            }
+            else
+                if (clearCodeCheck.Checked && categoryComboBox.Text == "")
+            {
+                System.Windows.Forms.MessageBox.Show("Please insert Customer (Credit) Name....");
+            }
+            else
+                if (oneeGeeValueCombo.Text == "")
+            {
+                System.Windows.Forms.MessageBox.Show("Please insert Item....");
+            }
+            else
+                if (customerComboBox.Text == "")
+            {
+                System.Windows.Forms.MessageBox.Show("Please insert Item Code....");
+            }
+            else
+                if (focusCombo.Text == "")
+            {
+                System.Windows.Forms.MessageBox.Show("Please insert quantity....");
+            }
+            else
+                if (oneeGeeLabelCombo.Text == "")
+            {
+                System.Windows.Forms.MessageBox.Show("Please insert rate....");
+            }
+            else
+                if (autoCombineCheck.Checked && !lockCheckBox.Checked && !resetCheckBox.Checked)
+            {
+                System.Windows.Forms.MessageBox.Show("Please Select State or InterState Sale....");
+            }
+            else
+                if (codeCombo.Text == "" && categoryComboBox.Text == "")
+            {
+                System.Windows.Forms.MessageBox.Show("Please Select either Customer (Credit) Name or Customer Name");
+            }
+            else
+                    if (combinedTextBox.Text == "" && resultTextBox.Text
+                    == "")
+            {
+                System.Windows.Forms.MessageBox.Show(
+                 "    Please Check Bill of Supply/Invoice  Sale.");
+            }
+            else
+                        if (!autoCombineCheck.Checked && !creditCheckBox.Checked)
+            {
+                System.Windows.Forms.MessageBox.Show("    Please Check Bill of Supply/Invoice  Sale.");
+            }
+            else
+                            if (clearCategoryCheckBox.Checked && egeeMainCombo.Text == "")
+            {
+                System.Windows.Forms.MessageBox.Show("    Please insert Mode of Transacion.");
+            }
+
+
+            else
+            {
+                // A parse or column-index failure in this block only shows the exception text. The
+                // method still goes on to update the total, add the round-off rows and save, so
+                // the grid may be saved without the new item line.
+                try
+                {
+                    dr = dt.NewRow();
+                    dr["Date"] = invoiceDatePicker.Value.ToString("yyyy-MM-dd");
+                    dr["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = categoryComboBox.Text;
+                    dr["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = egeeMainCombo.Text;
+                    dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = totalAmountTextBox.Text;
+                    dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = referenceTextBox.Text;
+                    dr["sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim"] = combinedTextBox.Text;
+                    dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = ledgerTextBox.Text;
+                    dr["sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim"] = oneeGeeValueCombo.Text;
+                    dr["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"] = oneeGeeKeyCombo.Text; ;
+                    dr["sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim"] = focusCombo.Text;
+                    dr["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"] = oneeGeeLabelCombo.Text;
+                    dr["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"] = netAmountTextBox.Text;
+                    dr["sniifiqiybjvnlkbasfyouhtqergrperqhwiyim"] = firstTaxTextBox.Text;
+                    dr["sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim"] = secondTaxTextBox.Text;
+                    dr["sniifiqiyblvnlkbasmfouhqergwrperqhwiyim"] = thirdTaxTextBox.Text;
+                    dr["sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim"] = mirrorLabel.Text;
+                    dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = totalAmountTextBox.Text;
+                    dr["sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim"] = resultTextBox.Text;
+                    dr["sniizfiqiybjlvnlkbasfouhtqergwperhwiyim"] = narrationTextBox.Text; ;
+                    dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = totalAmountTextBox.Text;
+                    dr["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = detailTextBox.Text;
+                    dr["sniifiiybjlvnlkbasufohtqergrprqhwiyim"] = oneeGeeExtraCombo.Text;
+                    dr["sniifiqiybjlvnlkebasfoutqergwrpqhwiyim"] = customerComboBox.Text;
+                    dr["sniifiqibjvnlkbasfoutqeyrwrerqhwiyim"] = extraRateTextBox.Text;
+                    try
+                    {
+                        // statusLabel2 follows whether the credit customer box is enabled, and its
+                        // text is stored in the row just below.
+                        if (categoryComboBox.Enabled == true)
+                            statusLabel2.Text = "Credit";
+                        else
+                            statusLabel2.Text = "";
+                    }
+                    catch { }
+                    dr["sniifiqksadaweroyuoerwrpiyim"] = statusLabel2.Text;
+                    try
+                    {
+                        // This overwrites the value stored in the same column earlier. When the
+                        // credit customer box is disabled, the row takes the cash customer name
+                        // instead.
+                        if (categoryComboBox.Enabled == true)
+                            dr["sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim"] = mirrorLabel.Text;
+                        else
+                            dr["sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim"] = codeCombo.Text;
+                    }
+                    catch { }
+                    dr["sniifiqiykopertsewuyuoerwrpiyim"] = searchLabel.Text;
+                    dr["sniifiqikkbaafsdwreoerwrpiyim"] = codeComboBox.Text;
+                    dr["sniifiqkkbalkswetytioyuoerwrpiyim"] = nameComboBox.Text;
+                    dr["sniifiqiykwuyuoerwrpiyim"] = priceComboBox.Text;
+                    dr["sniifiqiysskkbaoerwrpiyim"] = quantityComboBox.Text;
+                    dr["sniifiqiysskkbaoerwrpiyim"] = dueDateTextBox.Text;
+                    dr["sniifiesrasweiooiuoerwrpiyim"] = idComboBox.Text;
+                    dr["sniifiqiybasduyuoereewwrpiyim"] = dateComboBox.Text;
+                    dr["sniifiqfasdaewriopasdweruiorwrpiyim"] = totalComboBox.Text;
+                    dr["sniifiqiyextertsewuyuoerwrpiyim"] = amountComboBox.Text;
+                    dr["sniifiqiykextjqzrtsewuyuoerwrpiyim"] = oneeGeeCodeCombo.Text;
+                    dr["sniifiqiykopertextqaxwuyuoerwrpiyim"] = discountComboBox.Text;
+                    dr["sniifiqiykopertseextxwqzyuoerwrpiyim"] = egeeSecondCombo.Text;
+                    // Line total is the base amount plus the three tax boxes. For example, 100.00
+                    // + 9.00 + 9.00 + 0.00 = 118.00. Any box that is empty or not a number throws
+                    // here and the line is not added. The "00.00" format pads to at least two
+                    // integer digits, so 5.5 is stored as "05.50".
+                    lineTotal = double.Parse(netAmountTextBox.Text) +
+                    double.Parse(firstTaxTextBox.Text) + double.Parse(secondTaxTextBox.Text) +
+                    double.Parse(thirdTaxTextBox.Text);
+                    // This replaces the raw box text stored in the same column earlier, so the
+                    // computed total is what gets saved.
+                    dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = lineTotal.ToString("00.00");
+                    // The formatted total is written back to the box because the running invoice
+                    // total below reads it from there.
+                    totalAmountTextBox.Text = lineTotal.ToString("00.00");
+
+                    // The same sum is recomputed for each of the next two columns. All three
+                    // columns therefore hold the same total unless the checks below blank them.
+                    lineTotal = double.Parse(netAmountTextBox.Text) +
+                    double.Parse(firstTaxTextBox.Text) + double.Parse(secondTaxTextBox.Text) +
+                    double.Parse(thirdTaxTextBox.Text);
+                    dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = lineTotal.ToString("00.00");
+                    lineTotal = double.Parse(netAmountTextBox.Text) +
+                    double.Parse(firstTaxTextBox.Text) + double.Parse(secondTaxTextBox.Text) +
+                    double.Parse(thirdTaxTextBox.Text);
+                    dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = lineTotal.ToString("00.00");
+                    // When a mode of transaction is entered, this total column is left empty for
+                    // the item row.
+                    if (egeeMainCombo.Text.Length > 0)
+                        dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = "";
+
+                    // When a ledger is entered, this total column is left empty for the item row.
+                    if (ledgerTextBox.Text.Length > 0)
+                        dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = "";
+
+                    // The grid shows this table directly. Every index below follows the table's
+                    // column order, and the table needs at least 125 columns or the indexing
+                    // throws into the catch above.
+                    dt.Rows.Add(dr);
+                    // Rebinding to the same table keeps all rows added earlier for this invoice,
+                    // so the grid accumulates lines until the table is cleared after saving.
+                    itemsGrid.DataSource = dt;
+                    itemsGrid.Columns[3].Visible = false;
+                    itemsGrid.Columns[4].Visible = false;
+                    itemsGrid.Columns[5].Visible = false;
+                    itemsGrid.Columns[8].Visible = false;
+                    itemsGrid.Columns[11].Visible = false;
+                    itemsGrid.Columns[15].Visible = false;
+                    itemsGrid.Columns[17].Visible = false;
+                    itemsGrid.Columns[18].Visible = false;
+                    itemsGrid.Columns[20].Visible = false;
+                    itemsGrid.Columns[21].Visible = false;
+                    itemsGrid.Columns[23].Visible = false;
+                    itemsGrid.Columns[26].Visible = false;
+                    itemsGrid.Columns[27].Visible = false;
+                    itemsGrid.Columns[28].Visible = false;
+                    itemsGrid.Columns[29].Visible = false;
+                    itemsGrid.Columns[30].Visible = false;
+                    itemsGrid.Columns[33].Visible = false;
+                    itemsGrid.Columns[34].Visible = false;
+                    itemsGrid.Columns[35].Visible = false;
+                    itemsGrid.Columns[36].Visible = false;
+                    itemsGrid.Columns[37].Visible = false;
+                    itemsGrid.Columns[38].Visible = false;
+                    itemsGrid.Columns[39].Visible = false;
+                    itemsGrid.Columns[40].Visible = false;
+                    itemsGrid.Columns[41].Visible = false;
+                    itemsGrid.Columns[42].Visible = false;
+                    itemsGrid.Columns[43].Visible = false;
+                    itemsGrid.Columns[44].Visible = false;
+                    itemsGrid.Columns[45].Visible = false;
+                    itemsGrid.Columns[46].Visible = false;
+                    itemsGrid.Columns[47].Visible = false;
+                    itemsGrid.Columns[48].Visible = false;
+                    itemsGrid.Columns[49].Visible = false;
+                    itemsGrid.Columns[50].Visible = false;
+                    itemsGrid.Columns[51].Visible = false;
+                    itemsGrid.Columns[52].Visible = false;
+                    itemsGrid.Columns[53].Visible = false;
+                    itemsGrid.Columns[54].Visible = false;
+                    itemsGrid.Columns[55].Visible = false;
+                    itemsGrid.Columns[56].Visible = false;
+                    itemsGrid.Columns[57].Visible = false;
+                    itemsGrid.Columns[58].Visible = false;
+                    itemsGrid.Columns[59].Visible = false;
+                    itemsGrid.Columns[60].Visible = false;
+                    itemsGrid.Columns[61].Visible = false;
+                    itemsGrid.Columns[62].Visible = false;
+                    itemsGrid.Columns[63].Visible = false;
+                    itemsGrid.Columns[64].Visible = false;
+                    itemsGrid.Columns[65].Visible = false;
+                    itemsGrid.Columns[66].Visible = false;
+                    itemsGrid.Columns[67].Visible = false;
+                    itemsGrid.Columns[68].Visible = false;
+                    itemsGrid.Columns[69].Visible = false;
+                    itemsGrid.Columns[70].Visible = false;
+                    itemsGrid.Columns[71].Visible = false;
+                    itemsGrid.Columns[72].Visible = false;
+                    itemsGrid.Columns[73].Visible = false;
+                    itemsGrid.Columns[74].Visible = false;
+                    itemsGrid.Columns[75].Visible = false;
+                    itemsGrid.Columns[76].Visible = false;
+
+                    // Headers are set by position, so adding or reordering table columns shifts
+                    // these labels onto the wrong data.
+                    itemsGrid.Columns[1].HeaderText = "Customer (Credit)";
+                    itemsGrid.Columns[2].HeaderText = "Mode";
+                    itemsGrid.Columns[4].HeaderText = "Invoice";
+                    itemsGrid.Columns[6].HeaderText = "Category";
+                    itemsGrid.Columns[7].HeaderText = "Item";
+                    itemsGrid.Columns[9].HeaderText = "Unit";
+                    itemsGrid.Columns[10].HeaderText = "Quantity";
+                    itemsGrid.Columns[12].HeaderText = "Rate";
+                    itemsGrid.Columns[13].HeaderText = "Discount";
+                    itemsGrid.Columns[14].HeaderText = "Amount";
+                    itemsGrid.Columns[16].HeaderText = "IGST";
+                    itemsGrid.Columns[19].HeaderText = "SGST";
+                    itemsGrid.Columns[22].HeaderText = "CGST";
+                    itemsGrid.Columns[25].HeaderText = "Narration";
+                    itemsGrid.Columns[24].HeaderText = "Total Amount";
+                    itemsGrid.Columns[31].HeaderText = "HSN Code";
+                    itemsGrid.Columns[32].HeaderText = "Item Code";
+
+                    itemsGrid.Columns[77].Visible = false;
+                    itemsGrid.Columns[78].Visible = false;
+                    itemsGrid.Columns[79].Visible = false;
+                    itemsGrid.Columns[80].Visible = false;
+                    itemsGrid.Columns[81].Visible = false;
+                    itemsGrid.Columns[82].Visible = false;
+                    itemsGrid.Columns[83].Visible = false;
+                    itemsGrid.Columns[84].Visible = false;
+                    itemsGrid.Columns[85].Visible = false;
+                    itemsGrid.Columns[86].Visible = false;
+                    itemsGrid.Columns[87].Visible = false;
+                    itemsGrid.Columns[88].Visible = false;
+                    itemsGrid.Columns[89].Visible = false;
+                    itemsGrid.Columns[90].Visible = false;
+                    itemsGrid.Columns[91].Visible = false;
+                    itemsGrid.Columns[92].Visible = false;
+                    itemsGrid.Columns[93].Visible = false;
+                    itemsGrid.Columns[94].Visible = false;
+                    itemsGrid.Columns[95].Visible = false;
+                    itemsGrid.Columns[96].Visible = false;
+                    itemsGrid.Columns[97].Visible = false;
+                    itemsGrid.Columns[98].Visible = false;
+                    itemsGrid.Columns[99].Visible = false;
+                    itemsGrid.Columns[100].Visible = false;
+                    itemsGrid.Columns[101].Visible = false;
+                    itemsGrid.Columns[102].Visible = false;
+                    itemsGrid.Columns[103].Visible = false;
+                    itemsGrid.Columns[104].Visible = false;
+                    itemsGrid.Columns[105].Visible = false;
+                    itemsGrid.Columns[106].Visible = false;
+                    itemsGrid.Columns[107].Visible = false;
+                    itemsGrid.Columns[108].Visible = false;
+                    itemsGrid.Columns[109].Visible = false;
+                    itemsGrid.Columns[110].Visible = false;
+                    itemsGrid.Columns[111].Visible = false;
+                    itemsGrid.Columns[112].Visible = false;
+                    itemsGrid.Columns[113].Visible = false;
+                    itemsGrid.Columns[114].Visible = false;
+                    // Columns 1, 2, 6, 25 and 31 got headers above but are hidden here, so those
+                    // headers never show.
+                    itemsGrid.Columns[0].Visible = false;
+                    itemsGrid.Columns[1].Visible = false;
+                    itemsGrid.Columns[2].Visible = false;
+                    itemsGrid.Columns[6].Visible = false;
+                    itemsGrid.Columns[25].Visible = false;
+                    itemsGrid.Columns[31].Visible = false;
+
+                    itemsGrid.Columns[115].Visible = false;
+                    itemsGrid.Columns[116].Visible = false;
+                    itemsGrid.Columns[117].Visible = false;
+                    itemsGrid.Columns[118].Visible = false;
+                    itemsGrid.Columns[119].Visible = false;
+                    itemsGrid.Columns[120].Visible = false;
+                    itemsGrid.Columns[121].Visible = false;
+                    itemsGrid.Columns[122].Visible = false;
+                    itemsGrid.Columns[123].Visible = false;
+                    itemsGrid.Columns[124].Visible = false;
+                }
+                catch (System.Exception ex)
+                {
+                    System.Windows.Forms.MessageBox.Show(ex.Message, "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+
+                }
+                // Adds this line to the running invoice total shown in amountLabel, kept to two
+                // decimals. If either value fails to parse, the total is left unchanged without
+                // any message.
+                try
+                {
+                    amountLabel.Text = (double.Parse(amountLabel.Text) + double.Parse(totalAmountTextBox.Text)).ToString("0.00");
+                }
+                catch
+                {
+                }
+                // Resets the item fields to their defaults so the next line starts with quantity 1
+                // and zero amounts.
+                focusCombo.Text = "1";
+                oneeGeeExtraCombo.Text = "";
+                oneeGeeValueCombo.Text = "";
+                oneeGeeKeyCombo.Text = "";
+                oneeGeeLabelCombo.Text = "";
+                netAmountTextBox.Text = "0.00";
+                amountComboBox.Text = "0";
+                firstTaxTextBox.Text = "0.00";
+                oneeGeeCodeCombo.Text = "0";
+                secondTaxTextBox.Text = "0.00";
+
+                discountComboBox.Text = "0";
+                customerComboBox.Focus();
+                thirdTaxTextBox.Text = "0.00";
+                extraCounterTextBox.Text = "0";
+                oneeGeeAltCombo.Text = "0";
+                extraRateTextBox.Text = "0";
+                extraValueTextBox.Text = "0";
+                customerComboBox.Text = "";
+                extraNoteTextBox.Text = "";
+
+                // If both state options are checked, this clears resetCheckBox first, so the next
+                // check sees it unchecked and lockCheckBox stays set.
+                if (lockCheckBox.Checked) resetCheckBox.Checked = false;
+
+                if (resetCheckBox.Checked) lockCheckBox.Checked = false;
+
+                // customerComboBox was emptied just above, so both of these resets always run.
+                if (customerComboBox.Text == "") totalAmountTextBox.Text = "0";
+                if (customerComboBox.Text == "") netAmountTextBox.Text = "0";
+                return true;
+            }
+            return false;
         }
     }
 }

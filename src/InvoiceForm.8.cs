@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Data.OleDb;
 using System.Data.SQLite;
 using System.IO.Ports;
 using System.Drawing.Imaging;
@@ -9,11 +8,8 @@ using System.Drawing.Text;
 using System.Media;
 using System.Net.NetworkInformation;
 using System.Security;
-using Microsoft.Reporting.WinForms;
 using System.Linq;
 using System.ComponentModel;
-using PdfSharp.Pdf;
-using PdfSharp.Pdf.Printing;
 namespace SOFT
 {
     public partial class InvoiceForm : Form
@@ -26,7 +22,7 @@ namespace SOFT
         {
             try
             {
-                sniifiqiybjlvnlkbuhtqeqzxhwiyim.Text = double.Parse(sniifiqiyqbjlnjkklwqerresdsdwdpoldwedopzxperwiyim.Text).ToString("0.00");
+                formattedAmountLabel.Text = double.Parse(amountLabel.Text).ToString("0.00");
             }
             catch
             {
@@ -42,51 +38,51 @@ namespace SOFT
         private void sniifiqiybjsdfasfaslvnlkrpeqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqiybjlvnlkbagwrpeqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifqaderqlvnlkbasfouhtqcqgwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifsdderflvnlkbasfouhtqcoegwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         /// <summary>
@@ -95,47 +91,47 @@ namespace SOFT
         private void sniifiybjlvnlkbadfasfouhtqerogworperqhyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
         }
 
         private void sniifidffqiybvnlkbasfouhtqeregwrhperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqiybwawafdsqzqpzpouasdeewiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqiytxtzxqqwzxqwrpiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqfswaewawewaewqerwrpiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         /// <summary>
@@ -146,129 +142,129 @@ namespace SOFT
         private void sniifiqiybjrtytykbasfouhtqeregwbrhperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (checkBox1.Checked && e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (checkBox2.Checked && e.KeyCode == Keys.Return)
             {
-                sniifiqiuuyijlvnlkbasfouhtqergwrchperqhwiyim.Focus();
+                focusCombo.Focus();
             }
             if (!checkBox1.Checked && !checkBox2.Checked && e.KeyCode == Keys.Return)
             {
-                sniifiqiuuyijlvnlkbasfouhtqergwrchperqhwiyim.Focus();
+                focusCombo.Focus();
             }
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqiuuyijlvnlkbasfouhtqergwrchperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqiybjjkjknlkbasfouhtqeregwahrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqiybjlvndrtyasfouhtqeregwtrhperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifqarpokuflvnlkbasfouhtqcrregwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniilgruidflvnlkbasfouhtqcnegwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqiyertrtlvnlkbasfouhtqeregwtperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqiybjklfvnlkbasfouhtqeregwrthperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqiffgybjllkbasfouhtqeregwnorperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifiqiybjlvnlkbouherttqeregworperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifibjlvnlkbasfouhtttyqeregwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         private void sniifolgobhdtpdopsgodredtpbgaliyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                snfiybjlakgwqrperqhwifgyim.PerformClick();
+                enterButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                snfjvnlkbasfouhtqrerqgwqrrqhwifgyim.PerformClick();
-            if (e.KeyCode == Keys.Alt)
-                snfiybjladvnlkbasfouhtqowqrperqhwifgyim.PerformClick();
+                controlButton.PerformClick();
+            if (e.KeyCode == Keys.Menu)
+                altButton.PerformClick();
         }
 
         /// <summary>
@@ -319,7 +315,7 @@ namespace SOFT
         {
             try
             {
-                if (sniifiqiybjsdfasfaslvnlkrpeqhwiyim.Checked == true)
+                if (autoCombineCheck.Checked == true)
                 {
                     string partC = sniifiqiyzzxqqzaqqqkwrperhwiyim.Text;
                     string partE = sniifiqiykopertsewuyuqzxqzrwrpiyim.Text;
@@ -441,7 +437,7 @@ namespace SOFT
                 {
                     // Any index error here is swallowed. This warning does not return, so the
                     // block below still runs.
-                    if (sniifglodioglodhgodgoedcbalgbhdyim.SelectedRows[sniifglodioglodhgodgoedcbalgbhdyim.Rows.Count - 1].IsNewRow)
+                    if (itemsGrid.SelectedRows[itemsGrid.Rows.Count - 1].IsNewRow)
                     {
                         MessageBox.Show("   Please Select Item....");
                     }
@@ -452,7 +448,7 @@ namespace SOFT
                 try
                 {
                     // When row 0 is the new-row placeholder, the grid holds no items.
-                    if (sniifglodioglodhgodgoedcbalgbhdyim.Rows[0].IsNewRow)
+                    if (itemsGrid.Rows[0].IsNewRow)
                     {
                         MessageBox.Show("   Please Select Item....");
                     }
@@ -460,7 +456,7 @@ namespace SOFT
                     {
                         // With nothing selected, SelectedRows[0] throws. The outer catch swallows
                         // it and nothing is removed.
-                        if (sniifglodioglodhgodgoedcbalgbhdyim.SelectedRows[0].IsNewRow)
+                        if (itemsGrid.SelectedRows[0].IsNewRow)
                         {
                             MessageBox.Show("   Please Select Item....");
                         }
@@ -469,32 +465,34 @@ namespace SOFT
                             // The total is reset first. If no item rows remain, the loop body
                             // never runs, so this shows "0" and the second total field keeps its
                             // earlier value.
-                            sniifiqiybjlvnlkbasfouhqaqawqxwaqxzwwiyim.Text = "0";
-                            sniifglodioglodhgodgoedcbalgbhdyim.ReadOnly = false;
-                            foreach (DataGridViewRow vr in sniifglodioglodhgodgoedcbalgbhdyim.SelectedRows)
+                            sumLabel.Text = "0";
+                            itemsGrid.ReadOnly = false;
+                            foreach (DataGridViewRow vr in itemsGrid.SelectedRows)
                             {
                                 // vr.Index is read at removal time, so it reflects the rows
-                                // already removed before it.
-                                sniifglodioglodhgodgoedcbalgbhdyim.Rows.RemoveAt(vr.Index);
+                                // already removed before it. The line is removed from dt, which
+                                // the grid shows row for row: Mono's DataGridView removes a bound
+                                // row from the screen only, and not the one asked for.
+                                dt.Rows.RemoveAt(vr.Index);
                             }
-                            sniifglodioglodhgodgoedcbalgbhdyim.ReadOnly = true;
+                            itemsGrid.ReadOnly = true;
                             double total = 0.0;
                             // Count - 1 leaves out the trailing new-row placeholder. Column 24
                             // holds the line amount being summed. A row whose cell is empty or
                             // non-numeric throws and is skipped, so it adds nothing to the total.
-                            for (int i = 0; i < (sniifglodioglodhgodgoedcbalgbhdyim.Rows.Count - 1); i++)
+                            for (int i = 0; i < (itemsGrid.Rows.Count - 1); i++)
                             {
                                 try
                                 {
-                                    total += double.Parse(sniifglodioglodhgodgoedcbalgbhdyim.Rows[i].Cells[24].Value.ToString());
+                                    total += double.Parse(itemsGrid.Rows[i].Cells[24].Value.ToString());
                                     // "00.00" pads to at least two integer digits. Example:
                                     // amounts 3 and 2.5 give 5.5, shown as "05.50".
-                                    sniifiqiybjlvnlkbasfouhqaqawqxwaqxzwwiyim.Text = total.ToString("00.00");
+                                    sumLabel.Text = total.ToString("00.00");
                                 }
                                 catch { }
                                 // This reformats the running total with "0.00", so "05.50" becomes
                                 // "5.50".
-                                sniifiqiyqbjlnjkklwqerresdsdwdpoldwedopzxperwiyim.Text = double.Parse(sniifiqiybjlvnlkbasfouhqaqawqxwaqxzwwiyim.Text).ToString("0.00");
+                                amountLabel.Text = double.Parse(sumLabel.Text).ToString("0.00");
                             }
                         }
                     }
@@ -518,7 +516,7 @@ namespace SOFT
                 // Rows.Count - 2 is the last item above the placeholder row. Clearing its
                 // selection on every click keeps it out of SelectedRows. With fewer than two rows
                 // the index is negative and the exception is swallowed.
-                sniifglodioglodhgodgoedcbalgbhdyim.Rows[sniifglodioglodhgodgoedcbalgbhdyim.Rows.Count - 2].Selected = false;
+                itemsGrid.Rows[itemsGrid.Rows.Count - 2].Selected = false;
             }
             catch { }
         }
@@ -528,7 +526,7 @@ namespace SOFT
             try
             {
                 // Same deselection as on mouse click, applied on every selection change.
-                sniifglodioglodhgodgoedcbalgbhdyim.Rows[sniifglodioglodhgodgoedcbalgbhdyim.Rows.Count - 2].Selected = false;
+                itemsGrid.Rows[itemsGrid.Rows.Count - 2].Selected = false;
             }
             catch { }
         }
@@ -543,7 +541,7 @@ namespace SOFT
             // @lookup. LIKE without wildcards matches the whole value, ignoring ASCII case, but a
             // % or _ typed by the user acts as a wildcard.
             SQLiteCommand command = new SQLiteCommand("SELECT * FROM " + "sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim" + " where " + "sniifiqiyssaswrwpoqlkkbazoerwrpiyim" + " like @lookup", connection);
-            command.Parameters.AddWithValue("@lookup", sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim.Text);
+            command.Parameters.AddWithValue("@lookup", searchTextBox.Text);
             try
             {
                 connection.Open();
@@ -554,9 +552,9 @@ namespace SOFT
                 {
                     // Both fields receive the value of the same column.
                     string lookupValue = reader["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"].ToString();
-                    sniifiqiybwawafdsqzqpzpouasdeewiyim.Text = lookupValue;
+                    codeCombo.Text = lookupValue;
                     string otherValue = reader["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"].ToString();
-                    sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text = otherValue;
+                    categoryComboBox.Text = otherValue;
                 }
                 connection.Close();
             }
@@ -566,13 +564,13 @@ namespace SOFT
             }
             // These check boxes clear the looked-up values after the lookup, so they take
             // precedence over it.
-            if (sniifsdderflvnlkbasfouhtqcoegwrperqhwiyim.Checked == true)
+            if (clearCategoryCheckBox.Checked == true)
             {
-                sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text = "";
+                categoryComboBox.Text = "";
             }
-            if (sniifqaderqlvnlkbasfouhtqcqgwrperqhwiyim.Checked == true)
+            if (clearCodeCheck.Checked == true)
             {
-                sniifiqiybwawafdsqzqpzpouasdeewiyim.Text = "";
+                codeCombo.Text = "";
             }
         }
 
@@ -582,7 +580,7 @@ namespace SOFT
             // each keystroke. It opens a new connection each time.
             SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
             SQLiteCommand command = new SQLiteCommand("SELECT * FROM " + "sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim" + " where " + "sniifiqiyssaswrwpoqlkkbazoerwrpiyim" + " like @lookup", connection);
-            command.Parameters.AddWithValue("@lookup", sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim.Text);
+            command.Parameters.AddWithValue("@lookup", searchTextBox.Text);
             try
             {
                 connection.Open();
@@ -590,9 +588,9 @@ namespace SOFT
                 while (reader.Read())
                 {
                     string lookupValue = reader["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"].ToString();
-                    sniifiqiybwawafdsqzqpzpouasdeewiyim.Text = lookupValue;
+                    codeCombo.Text = lookupValue;
                     string otherValue = reader["sniifiqiysdsrwdsqtsersuyuoerwrzpiyim"].ToString();
-                    sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text = otherValue;
+                    categoryComboBox.Text = otherValue;
                 }
                 connection.Close();
             }
@@ -600,13 +598,13 @@ namespace SOFT
             {
                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            if (sniifsdderflvnlkbasfouhtqcoegwrperqhwiyim.Checked == true)
+            if (clearCategoryCheckBox.Checked == true)
             {
-                sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text = "";
+                categoryComboBox.Text = "";
             }
-            if (sniifqaderqlvnlkbasfouhtqcqgwrperqhwiyim.Checked == true)
+            if (clearCodeCheck.Checked == true)
             {
-                sniifiqiybwawafdsqzqpzpouasdeewiyim.Text = "";
+                codeCombo.Text = "";
             }
         }
 
@@ -631,8 +629,8 @@ namespace SOFT
                 SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                 connection.Open();
                 SQLiteCommand command = new SQLiteCommand(@"select sniifiqiybjlvnlkbasfou1qeregwrperqhwiyim,sniifiqiybjlvnlkba2uhtqeregwrperqhwiyim,sniifiqiysdsdwedwewelopisuyuoerwrzpiyim from sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim where sniifiqiysdsrwdsqtsersuyuoerwrzpiyim like @first or sniifiqiysdsrwdsqtsersuyuoerwrzpiyim like @second", connection);
-                command.Parameters.AddWithValue("@first", sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim.Text);
-                command.Parameters.AddWithValue("@second", sniifiqiybwawafdsqzqpzpouasdeewiyim.Text);
+                command.Parameters.AddWithValue("@first", categoryComboBox.Text);
+                command.Parameters.AddWithValue("@second", codeCombo.Text);
                 SQLiteDataReader reader = command.ExecuteReader();
                 // With several matches the last row wins. With none, the three boxes are cleared
                 // rather than left stale.

@@ -20,14 +20,14 @@ namespace SOFT
                 }
                 else
                 {
-                    dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = sniifiqiybjlvbausfoqwazplwrperhwiyim.Text;
+                    dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = extraFieldTextBox.Text;
                     dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = sumLabel.Text;
                     dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = sumLabel.Text;
                     try
                     {
                         if (egeeMainCombo.Text.Length > 0)
                             dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = "";
-                        if (sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text.Length > 0)
+                        if (ledgerTextBox.Text.Length > 0)
                             dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = "";
                     }
                     catch
@@ -47,7 +47,7 @@ namespace SOFT
                                 continue;
                             }
 
-                            new11jhh.Parameters.AddWithValue("@Date", new111.Cells["Date"].Value ?? sniifolgobhdtpdopsgodredtpbgaliyim.Value);
+                            new11jhh.Parameters.AddWithValue("@Date", new111.Cells["Date"].Value ?? invoiceDatePicker.Value);
                             new11jhh.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim", new111.Cells["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"].Value ?? (object)DBNull.Value);
                             new11jhh.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim", new111.Cells["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"].Value ?? (object)DBNull.Value);
                             new11jhh.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim", new111.Cells["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"].Value ?? (object)DBNull.Value);
@@ -211,13 +211,13 @@ namespace SOFT
                     double ghj = double.Parse(negatedFractionLabel.Text);
                     if (clearCodeCheck.Checked && ghj > 0)
                     {
-                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrersxxwdwdzaswqopzxperwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = roundOffIncomeLabel.Text;
                         dr["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = negatedFractionLabel.Text;
-                        dr["Date"] = sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd");
+                        dr["Date"] = invoiceDatePicker.Value.ToString("yyyy-MM-dd");
                         dr["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"] = negatedFractionLabel.Text;
-                        dr["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
-                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
-                        dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text;
+                        dr["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = roundOffPartyLabel.Text;
+                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = roundOffPartyLabel.Text;
+                        dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = ledgerTextBox.Text;
                         try
                         {
                             if (combinedTextBox.Text == "")
@@ -229,13 +229,13 @@ namespace SOFT
                     }
                     if (clearCodeCheck.Checked && ghj < 0)
                     {
-                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrpopxsxaxeeswqopzxperwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = roundOffExpenseLabel.Text;
                         dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = fractionLabel.Text;
-                        dr["Date"] = sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd");
+                        dr["Date"] = invoiceDatePicker.Value.ToString("yyyy-MM-dd");
                         dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = fractionLabel.Text;
-                        dr["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
-                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
-                        dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text;
+                        dr["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = roundOffPartyLabel.Text;
+                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = roundOffPartyLabel.Text;
+                        dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = ledgerTextBox.Text;
                         try
                         {
                             if (combinedTextBox.Text == "")
@@ -247,12 +247,12 @@ namespace SOFT
                     }
                     if (clearCategoryCheckBox.Checked && ghj > 0)
                     {
-                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrersxxwdwdzaswqopzxperwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = roundOffIncomeLabel.Text;
                         dr["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = negatedFractionLabel.Text;
-                        dr["Date"] = sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd");
+                        dr["Date"] = invoiceDatePicker.Value.ToString("yyyy-MM-dd");
                         dr["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"] = negatedFractionLabel.Text;
-                        dr["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
-                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
+                        dr["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = roundOffPartyLabel.Text;
+                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = roundOffPartyLabel.Text;
                         dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = egeeMainCombo.Text;
                         try
                         {
@@ -265,12 +265,12 @@ namespace SOFT
                     }
                     if (clearCategoryCheckBox.Checked && ghj < 0)
                     {
-                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrpopxsxaxeeswqopzxperwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = roundOffExpenseLabel.Text;
                         dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = fractionLabel.Text;
                         dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = fractionLabel.Text;
-                        dr["Date"] = sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd");
-                        dr["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
-                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
+                        dr["Date"] = invoiceDatePicker.Value.ToString("yyyy-MM-dd");
+                        dr["sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim"] = roundOffPartyLabel.Text;
+                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = roundOffPartyLabel.Text;
                         dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = egeeMainCombo.Text;
                         try
                         {
@@ -290,13 +290,13 @@ namespace SOFT
                     double yu = double.Parse(negatedFractionLabel.Text);
                     if (clearCodeCheck.Checked && yu > 0)
                     {
-                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = ledgerTextBox.Text;
                         dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = negatedFractionLabel.Text;
-                        dr["Date"] = sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd");
+                        dr["Date"] = invoiceDatePicker.Value.ToString("yyyy-MM-dd");
                         dr["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = categoryComboBox.Text;
-                        dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = sniifiqiybjlvbausfoqwazplwrperhwiyim.Text;
-                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
-                        dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text;
+                        dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = extraFieldTextBox.Text;
+                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = roundOffPartyLabel.Text;
+                        dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = ledgerTextBox.Text;
                         dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = negatedFractionLabel.Text;
                         try
                         {
@@ -309,14 +309,14 @@ namespace SOFT
                     }
                     if (clearCodeCheck.Checked && yu < 0)
                     {
-                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = ledgerTextBox.Text;
                         dr["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = fractionLabel.Text;
-                        dr["Date"] = sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd");
+                        dr["Date"] = invoiceDatePicker.Value.ToString("yyyy-MM-dd");
                         dr["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = categoryComboBox.Text;
-                        dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = sniifiqiybjlvbausfoqwazplwrperhwiyim.Text;
+                        dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = extraFieldTextBox.Text;
                         dr["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"] = fractionLabel.Text;
-                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
-                        dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = roundOffPartyLabel.Text;
+                        dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = ledgerTextBox.Text;
                         try
                         {
                             if (combinedTextBox.Text == "")
@@ -328,11 +328,11 @@ namespace SOFT
                     }
                     if (clearCategoryCheckBox.Checked && yu > 0)
                     {
-                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = ledgerTextBox.Text;
                         dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = negatedFractionLabel.Text;
-                        dr["Date"] = sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd");
+                        dr["Date"] = invoiceDatePicker.Value.ToString("yyyy-MM-dd");
                         dr["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = egeeMainCombo.Text;
-                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = roundOffPartyLabel.Text;
                         dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = egeeMainCombo.Text;
                         try
                         {
@@ -345,11 +345,11 @@ namespace SOFT
                     }
                     if (clearCategoryCheckBox.Checked && yu < 0)
                     {
-                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = ledgerTextBox.Text;
                         dr["sniifiqiyjlvnlkbasfouhotqergwrperqwiyim"] = fractionLabel.Text;
-                        dr["Date"] = sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd");
+                        dr["Date"] = invoiceDatePicker.Value.ToString("yyyy-MM-dd");
                         dr["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = egeeMainCombo.Text;
-                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = sniifiqiyqbjlnjkklwqerrertrtyxzasxawdwppoweexsqopzxperwiyim.Text;
+                        dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = roundOffPartyLabel.Text;
                         dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = egeeMainCombo.Text;
                         try
                         {
@@ -377,7 +377,7 @@ namespace SOFT
                             continue;
                         }
 
-                        new11jhh.Parameters.AddWithValue("@Date", new111.Cells["Date"].Value ?? sniifolgobhdtpdopsgodredtpbgaliyim.Value);
+                        new11jhh.Parameters.AddWithValue("@Date", new111.Cells["Date"].Value ?? invoiceDatePicker.Value);
                         new11jhh.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim", new111.Cells["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"].Value ?? (object)DBNull.Value);
                         new11jhh.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim", new111.Cells["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"].Value ?? (object)DBNull.Value);
                         new11jhh.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim", new111.Cells["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"].Value ?? (object)DBNull.Value);
@@ -516,18 +516,18 @@ namespace SOFT
                 codeCombo.Text = "";
                 focusCombo.Text = "1";
                 categoryComboBox.Text = "";
-                sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text = "";
+                ledgerTextBox.Text = "";
                 egeeFirstCombo.Text = "";
-                sniifiqiybjlvnlkbuhtqeteregwnrperqhwiyim.Text = "";
-                sniifqasdderflvkbasfouhtqtaisegwrperqhwiyim.Text = "0";
+                totalAmountTextBox.Text = "";
+                extraCounterTextBox.Text = "0";
                 customerComboBox.Focus();
                 searchCombo.Text = "";
                 oneeGeeCombo.Text = "";
                 searchTextBox.Text = "";
-                sniifiqfswaewawewaewqerwrpiyim.Text = "";
+                dueDateTextBox.Text = "";
                 formattedAmountLabel.Text = "0";
-                sniifiqiybjlvnlkbouherttqeregworperqhwiyim.Text = "";
-                sniifibjlvnlkbasfouhtttyqeregwrperqhwiyim.Text = "";
+                detailTextBox.Text = "";
+                referenceTextBox.Text = "";
                 if (lockCheckBox.Checked) resetCheckBox.Checked = false;
                 if (resetCheckBox.Checked) lockCheckBox.Checked = false;
                 fractionLabel.Text = "0";
@@ -538,26 +538,26 @@ namespace SOFT
                 }
                 if (clearCodeCheck.Checked)
                 {
-                    sniifiqiasrybjnlkbasfouhtqeregwusperqhwiyim.Text = "Debtors";
+                    ledgerTextBox.Text = "Debtors";
                     codeCombo.Text = "";
                     codeCombo.Enabled = false;
                 }
                 amountLabel.Text = "0";
-                sniifiqidfsrqeeesiouiyteateahwiyim.Text = "0";
+                differenceLabel.Text = "0";
                 roundedLabel.Text = "0";
                 negatedFractionLabel.Text = "0";
                 fractionLabel.Text = "0";
                 codeCombo.Text = "";
-                sniifiqiytxtzxqawzxwrpiyim.Text = "";
-                sniifiqfswaewawewaewqerwrpiyim.Text = "";
+                noteTextBox.Text = "";
+                dueDateTextBox.Text = "";
                 statusLabel2.Text = "Credit";
                 codeCombo.Text = "Cash";
-                sniifiqiybjlvwerdqeqzxhwiyim.Visible = false;
+                warningLabel.Visible = false;
                 formattedAmountLabel.Visible = false;
                 egeeSecondCombo.Text = "";
                 egeeSecondCombo.Enabled = true;
-                sniifiqfswaewawewaewqerwrpiyim.Enabled = true;
-                sniifiqiklkllvnlkbasfouhtqqeregwrperqhwiyim.Text = "0";
+                dueDateTextBox.Enabled = true;
+                netAmountTextBox.Text = "0";
                 formattedAmountLabel.Text = "0";
                 sumLabel.Text = "0";
                 if (clearCodeCheck.Checked)

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
@@ -7,6 +8,123 @@ namespace SOFT
 {
     public partial class InvoiceForm : Form
     {
+        /// <summary>
+        /// The grid's columns: Date and egee's columns, read by name when the lines are saved, in
+        /// the order of InsertRecordForm's table, where the grid's column 24 is the line total
+        /// that the Remove Item button adds up.
+        /// </summary>
+        static readonly string[] lineColumns =
+        {
+            "Date", "sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim", "sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim",
+            "sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim", "sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim", "sniifiqiyjlvnlkbasfophthqergwrperqhwiyim",
+            "sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim", "sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim", "sniifiqiynbjlvnlkbrsfoudhtqergwrprqhwiyim",
+            "sniifiqiybjvnlkbasfsouhqergwrperqhwiyim", "sniifqiyblvnlkbafojuhtqergwrperqhwiyim", "sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim",
+            "sniifiqiybjlvnlkbasoeuhtqrgwrpmwerqhwiyim", "sniifiqibjvnlkbasfoutqeyrwrerqhwiyim", "sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim",
+            "sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim", "sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim", "sniifiqiyqbjlnlkbasfouhtqergwrqperwiyim",
+            "sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim", "sniifiqiybjlvnkbasfouhtqergwperqhwiyim", "sniifiqiybjlvnlkbwasfouhtqergwpewrqhwyim",
+            "sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim", "sniifiqiybjlvnlkbasnfouhtqergwperqwiyim", "sniifiqiyqbjlnjkklkbasftqergwrqperwiyim",
+            "sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim", "sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim", "sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim",
+            "sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim", "sniizfiqiybjlvnlkbasfouhtqergwperhwiyim", "sniifiqiypbjlvnlkbasfoutqergwperqhwiyim",
+            "sniifiqiyjlvnlkbasfouhotqergwrperqwiyim", "sniifiiybjlvnlkbasufohtqergrprqhwiyim", "sniifiqiybjlvnlkebasfoutqergwrpqhwiyim",
+            "sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim", "sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim", "sniifiqiybjlvnlkaksfouhtqergwperqhwiyim",
+            "sniifiqiybjvnlkbasfyouhtqergrperqhwiyim", "sniifiqiyblvnlkbasmfouhqergwrperqhwiyim", "sniifiqiybjlvafnlkbasfouhtqergwerqhwiyim",
+            "sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim", "sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim", "sniifiqiybjlvnlkbasfoufhtqergwrperhwyim",
+            "sniifiqibjlvnlkbsfdouhtqergwrpeqhwiyim", "sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim", "sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim",
+            "sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim", "sniifiqiybjvnlkkbasfoudfsfiuoerwrpiyim", "sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim",
+            "sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim", "sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim", "sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim",
+            "sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim", "sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim", "sniifiqybjlyufwretsuhtqerwerpewrqhwiyim",
+            "sniifiqiybnnlkekswedgtwewrrqwerwrptysqeqhwiyim", "sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim", "sniifiqiybjvnlkkbalkopertsewuyuoerwrpiyim",
+            "sniifiqisweednlkbasfyuhtfgwesdtyrpperqhwiyim", "sniifiqiykopertsewuyuoerwrpiyim", "sniifiqikkbaafsdwreoerwrpiyim",
+            "sniifiqkkbalkswetytioyuoerwrpiyim", "sniifiqiykwuyuoerwrpiyim", "sniifiqiysskkbaoerwrpiyim",
+            "sniifiesrasweiooiuoerwrpiyim", "sniifiqiybasduyuoereewwrpiyim", "sniifiqfasdaewriopasdweruiorwrpiyim",
+            "sniifiqksadaweroyuoerwrpiyim", "sniifiqiyextertsewuyuoerwrpiyim", "sniifiqiykextjqzrtsewuyuoerwrpiyim",
+            "sniifiqiykopertextqaxwuyuoerwrpiyim", "sniifiqiykopertseextxwqzyuoerwrpiyim", "sniifiqiykopertseextqwtxzawyuoerwrpiyim",
+            "sniifiqiykopeqwextxauyuoerwrpiyim", "sniifiqiykopwxextqzqwwuyuoerwrpiyim", "sniifiqiykopertextqwxapowquoerwrpiyim",
+            "sniifiqiykopertsqzxextqwzxoerwrpiyim", "sniifiqiykopertextqazxwquoerwrpiyim", "sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim",
+            "sniifiqiybjlvnazxqlkbausfouhtqejqwazzrperhwiyim", "sniifiqiybzzzxqqzaxkbausfouhtqejrazgwrperhwiyim", "sniifiqiyzzxqqzaqqqkbausfouhtqejrgwrperhwiyim",
+            "sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim", "sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim", "sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim",
+            "sniifiqiybjlvnlkbausfouhtqqqzzxzzqperhwiyim", "sniifiqiybjlvnlkbausfouhtqazxzqzqqqerhwiyim", "sniifiqiybjlvnlkbausfouhtqexxzzqqazzzperhwiyim",
+            "sniifiqiybjlvnlkbausfouwqxzaqqqrperhwiyim", "sniifiqiybjlvnlkbausfozxzzqqzzgwrperhwiyim", "sniifiqiybjlvnlkbausfouhtqazxzqqqrperhwiyim",
+            "sniifiqiybjlvnlkbausfouazxqawqgwrperhwiyim", "sniifiqiybjlvnlkbausfouhqaxwqarperhwiyim", "sniifiqiybjlxzqlkbausfouqwazjrgwrperhwiyim",
+            "sniifiqiybjlvnlkbausfouhqazxaqperhwiyim", "sniifiqiybjlvnlkbausfouhqazxwqwrperhwiyim", "sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim",
+            "sniifiqiybjlvnlkbausfoqzxjrgwrperhwiyim", "sniifiqiybjlvnlkbpolupfoqzxjqwazpperhwiyim", "sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim",
+            "sniifiqiybjlvnlkbausfoqwazplopxpoqwrperhwiyim", "sniifiqiybjlvnlkbausfoqwazploipwqqqzzxiyim", "sniifiqiybjlvnlkbausplopxpoqwrperhwiyim",
+            "sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim", "sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim", "sniifiqiybjlvnlkbausfoqwazpoqwrperhwiyim",
+            "sniifiqiybjnlkbausfoqwazploqwrperhwiyim", "sniiqiybjlvnlausfoqwazplxpoqwrperhwiyim", "sniifiqiybjnlkbauoqwazplopxporperhwiyim",
+            "sniifiqijlvnlausfoqwazplopxpwrperhwiyim", "sniifiqiybjlvnbausfoqwplopxpoqperhwiyim", "sniifiqijlvnkbausfoqzplopxporperhwiyim",
+            "sniifiqbjllkbausfoqwazppxpoqwrrhwiyim", "sniifiiyblvlkbasfoqwazppxpoqwrphwiyim", "sniifiqiybjlvnkbaufoqwzpoppoqwrrhwiyim",
+            "sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim", "sniifiqiybjlvnlkbaytredqeregwrperqhwiyim", "sniifiqiybjlvnlkbasliortqeregwrperqhwiyim",
+            "sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim", "sniifiqiybjlvnlkbastyqeregwrperqhwiyim", "sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim",
+            "sniifiqiybjlvnlkbasfpghdfeqeregwrperqhwiyim", "sniifiqiybjlvnlkbasrtyiperegwrperqhwiyim", "sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim",
+            "sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim", "sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim"
+        };
+
+        /// <summary>The lines of the invoice being entered, shown in itemsGrid.</summary>
+        DataTable dt = new DataTable();
+        /// <summary>The line last added; Save writes the invoice total into it.</summary>
+        DataRow dr;
+        double lineTotal;
+        double totalValue;
+
+        public InvoiceForm()
+        {
+            InitializeComponent();
+            foreach (string column in lineColumns)
+            {
+                dt.Columns.Add(column);
+            }
+            // Mono's DataGridView shows one row too few once rows are added to a bound table that is
+            // empty, so the grid lets go of dt when it is cleared and takes it again with the
+            // first line added.
+            dt.TableCleared += delegate { itemsGrid.DataSource = null; };
+            dt.RowChanged += delegate (object sender, DataRowChangeEventArgs e)
+            {
+                if (e.Action == DataRowAction.Add && itemsGrid.DataSource == null)
+                {
+                    itemsGrid.DataSource = dt;
+                }
+            };
+            Fillcombo();
+            number();
+            anumber();
+        }
+
+        /// <summary>
+        /// Shows the next invoice number: one more than the highest saved, or 1 for the first.
+        /// </summary>
+        void number()
+        {
+            combinedTextBox.Text = NextNumber("sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim");
+        }
+
+        /// <summary>
+        /// Shows the next Bill of Supply number in the same way.
+        /// </summary>
+        void anumber()
+        {
+            resultTextBox.Text = NextNumber("sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim");
+        }
+
+        static string NextNumber(string column)
+        {
+            SQLiteConnection conn = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+            conn.Open();
+            // MAX over an empty table gives NULL, which reads back as an empty string.
+            string next = new SQLiteCommand("select max ((" + column + ")+1) from egee", conn).ExecuteScalar().ToString();
+            conn.Close();
+            return next == "" ? "1" : next;
+        }
+
+        /// <summary>
+        /// ADD: puts the entered line into the grid and its total into the invoice total, which Save
+        /// and Rounding-off Save read from sumLabel.
+        /// </summary>
+        private void enterButton_Click(object sender, EventArgs e)
+        {
+            AddItem();
+            sumLabel.Text = amountLabel.Text;
+        }
+
         /// <summary>
         /// Fills every selection list from four tables in turn, each in its own try block, so a
         /// failure on one table shows a message and the later tables are still read. Values already

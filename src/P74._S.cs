@@ -24,7 +24,7 @@ namespace SOFT
             SQLite.SQLiteCommand cmd = new SQLite.SQLiteCommand("SELECT * FROM sniifiqisweednsdaeopessefwersderuhtfgwesdtyrpperqhwiyim where sniifiqiysdsrwlkopertsewuyuoerwrpiyim" +
 
                " like @search", con);
-            cmd.Parameters.AddWithValue("@search", searchLabel.Text);
+            cmd.Parameters.AddWithValue("@search", comboBox9.Text);
             try
             {
                 con.Open();

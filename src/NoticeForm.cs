@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+
+namespace SOFT
+{
+    /// <summary>
+    /// Opened from the sales form's "Notice" label. Nothing in the program says what it shows, so it
+    /// is an empty window (see the README).
+    /// </summary>
+    public class NoticeForm : Form
+    {
+        public NoticeForm()
+        {
+            Text = "Notice";
+        }
+    }
+}

@@ -1,0 +1,360 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace SOFT.Tests
+{
+    /// <summary>
+    /// The sales form as Masters and Entries → Sales reach it: items come from the item form,
+    /// customers from the Misc. form, and every line is saved in egee.
+    /// </summary>
+    public class InvoiceFormTests : FormTest
+    {
+        const string InvoiceNo = "sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim";
+        const string BosNo = "sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim";
+        const string ItemCode = "sniifiqiybjlvnlkebasfoutqergwrpqhwiyim";
+        const string Quantity = "sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim";
+        const string LineTotal = "sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim";
+        const string Igst = "sniifiqiybjvnlkbasfyouhtqergrperqhwiyim";
+        const string Cgst = "sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim";
+        const string Sgst = "sniifiqiyblvnlkbasmfouhqergwrperqhwiyim";
+        const string CustomerName = "sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim";
+        const string Ledger = "sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim";
+
+        void SaveItem(string code, string name, string rate, string igst, string cgst, string sgst)
+        {
+            ItemForm form = Open<ItemForm>("itemsMenuItem");
+            Find<TextBox>(form, "itemCodeTextBox").Text = code;
+            Find<TextBox>(form, "itemNameTextBox").Text = name;
+            Find<TextBox>(form, "unitTextBox").Text = "PCS";
+            Find<TextBox>(form, "rateTextBox").Text = rate;
+            Find<TextBox>(form, "igstTextBox").Text = igst;
+            Find<TextBox>(form, "cgstTextBox").Text = cgst;
+            Find<TextBox>(form, "sgstTextBox").Text = sgst;
+            Find<Button>(form, "saveItemButton").PerformClick();
+            form.Close();
+        }
+
+        void SaveCustomer(string name, string gstin)
+        {
+            MiscForm form = Open<MiscForm>("miscMenuItem");
+            Find<TextBox>(form, "customerNameTextBox").Text = name;
+            Find<TextBox>(form, "customerAddressTextBox").Text = "1 Main Road";
+            Find<TextBox>(form, "customerGstinTextBox").Text = gstin;
+            Find<Button>(form, "saveCustomerButton").PerformClick();
+            form.Close();
+        }
+
+        static void Set(Form form, string name, string text)
+        {
+            form.Controls.Find(name, true).Single().Text = text;
+        }
+
+        static string Get(Form form, string name)
+        {
+            return form.Controls.Find(name, true).Single().Text;
+        }
+
+        static void Tick(Form form, string name)
+        {
+            Find<CheckBox>(form, name).Checked = true;
+        }
+
+        static void Click(Form form, string name)
+        {
+            Find<Button>(form, name).PerformClick();
+        }
+
+        /// <summary>Types an item code and picks the item, rate and quantity of one line.</summary>
+        static void EnterLine(Form form, string code, string item, string rate, string quantity)
+        {
+            Set(form, "customerComboBox", code);
+            Set(form, "oneeGeeValueCombo", item);
+            Set(form, "oneeGeeKeyCombo", "PCS");
+            Set(form, "oneeGeeLabelCombo", rate);
+            Set(form, "focusCombo", quantity);
+        }
+
+        /// <summary>Opens the sales form for a credit invoice to Acme within the state.</summary>
+        InvoiceForm CreditInvoice()
+        {
+            SaveItem("101", "Pen", "10", "18", "9", "9");
+            SaveItem("102", "Ink", "5", "12", "6", "6");
+            SaveCustomer("Acme", "19AAACA1234A1Z5");
+            InvoiceForm form = Open<InvoiceForm>("salesMenuItem");
+            Tick(form, "autoCombineCheck");
+            Tick(form, "clearCodeCheck");
+            Set(form, "categoryComboBox", "Acme");
+            Tick(form, "resetCheckBox");
+            return form;
+        }
+
+        /// <summary>Adds a line of two pens, 23.60 with CGST and SGST, to a credit invoice.</summary>
+        InvoiceForm CreditInvoiceWithPens()
+        {
+            InvoiceForm form = CreditInvoice();
+            EnterLine(form, "101", "Pen", "10", "2");
+            Click(form, "enterButton");
+            return form;
+        }
+
+        static DataRow[] Lines(string where)
+        {
+            return Query("select * from egee where " + where).Rows.Cast<DataRow>().ToArray();
+        }
+
+        [Fact]
+        public void OpensWithTheNextNumbersAndFilledLists()
+        {
+            SaveItem("101", "Pen", "10", "18", "9", "9");
+            SaveCustomer("Acme", "19AAACA1234A1Z5");
+            Insert("egee", new Dictionary<string, object> { [InvoiceNo] = "7", [BosNo] = "3", ["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = "Bank" });
+
+            InvoiceForm form = Open<InvoiceForm>("salesMenuItem");
+
+            Assert.Equal("8", Get(form, "combinedTextBox"));
+            Assert.Equal("4", Get(form, "resultTextBox"));
+            Assert.Contains("101", Find<ComboBox>(form, "customerComboBox").Items.Cast<string>());
+            Assert.Contains("Pen", Find<ComboBox>(form, "oneeGeeValueCombo").Items.Cast<string>());
+            Assert.Contains("Acme", Find<ComboBox>(form, "codeCombo").Items.Cast<string>());
+            Assert.Contains("Bank", Find<ComboBox>(form, "egeeMainCombo").Items.Cast<string>());
+            Assert.Equal(new[] { "Item Saved....", "Customer Saved...." }, Messages);
+        }
+
+        [Fact]
+        public void SavesACreditInvoiceWithinTheState()
+        {
+            InvoiceForm form = CreditInvoice();
+            EnterLine(form, "101", "Pen", "10", "2");
+            Assert.Equal("0", Get(form, "amountComboBox"));
+            Assert.Equal("1.80", Get(form, "secondTaxTextBox"));
+            Assert.Equal("23.60", Get(form, "totalAmountTextBox"));
+            Click(form, "enterButton");
+            EnterLine(form, "102", "Ink", "5", "4");
+            Click(form, "enterButton");
+            Assert.Equal("46.00", Get(form, "amountLabel"));
+            Click(form, "controlButton");
+
+            DataRow[] lines = Lines(InvoiceNo + " = '1'");
+            Assert.Equal(new[] { "101", "102" }, lines.Select(l => l[ItemCode]).ToArray());
+            Assert.Equal(new[] { "23.60", "22.40" }, lines.Select(l => l[LineTotal]).ToArray());
+            Assert.Equal(new[] { "1.20", "1.20" }, new[] { lines[1][Cgst], lines[1][Sgst] });
+            Assert.All(lines, l => Assert.Equal("Acme", l[CustomerName]));
+            Assert.All(lines, l => Assert.Equal("Debtors", l[Ledger]));
+            Assert.All(lines, l => Assert.Equal("0.00", l[Igst]));
+            // The invoice total goes into the last line.
+            Assert.Equal("46.00", lines[1]["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"]);
+            Assert.Equal("2", Get(form, "combinedTextBox"));
+            Assert.Contains("SAVED SUCCESSFULLY", Messages);
+        }
+
+        [Fact]
+        public void SavesACashBillOfSupplyWithoutGst()
+        {
+            SaveItem("101", "Pen", "10", "18", "9", "9");
+            InvoiceForm form = Open<InvoiceForm>("salesMenuItem");
+            Tick(form, "creditCheckBox");
+            Tick(form, "clearCategoryCheckBox");
+            Set(form, "codeCombo", "Walk-in");
+            Tick(form, "lockCheckBox");
+            EnterLine(form, "101", "Pen", "10", "3");
+            Click(form, "enterButton");
+            Click(form, "controlButton");
+
+            DataRow line = Lines(BosNo + " = '1'").Single();
+            Assert.Equal("", line[InvoiceNo]);
+            Assert.Equal("30.00", line[LineTotal]);
+            Assert.Equal(new object[] { "0.00", "0.00", "0.00" }, new[] { line[Igst], line[Cgst], line[Sgst] });
+            Assert.Equal("Walk-in", line[CustomerName]);
+            Assert.Equal("Cash", line["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"]);
+            Assert.Equal("2", Get(form, "resultTextBox"));
+        }
+
+        [Fact]
+        public void InterStateInvoiceChargesOnlyIgst()
+        {
+            InvoiceForm form = CreditInvoice();
+            Find<CheckBox>(form, "resetCheckBox").Checked = false;
+            Tick(form, "lockCheckBox");
+            EnterLine(form, "101", "Pen", "10", "2");
+
+            Assert.Equal(new[] { "3.60", "0.00", "0.00", "23.60" }, new[] { Get(form, "firstTaxTextBox"), Get(form, "secondTaxTextBox"), Get(form, "thirdTaxTextBox"), Get(form, "totalAmountTextBox") });
+        }
+
+        [Fact]
+        public void RefusesALineWithoutItemCode()
+        {
+            InvoiceForm form = CreditInvoice();
+            EnterLine(form, "", "Pen", "10", "2");
+            Click(form, "enterButton");
+            Click(form, "controlButton");
+
+            Assert.Equal(new[] { "Please insert Item Code....", "Please Click on ADD Then Save...." }, Messages.Skip(3));
+            Assert.Equal(0, Find<DataGridView>(form, "itemsGrid").RowCount);
+            Assert.Empty(Lines("1"));
+        }
+
+        [Fact]
+        public void RoundingOffSaveAddsTheRoundOffRows()
+        {
+            InvoiceForm form = CreditInvoiceWithPens();
+            Click(form, "altButton");
+
+            Assert.Equal("23.60", Lines(InvoiceNo + " = '1'").Single()[LineTotal]);
+            DataRow[] roundOff = Lines("sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim = '1'");
+            Assert.Equal(new[] { "Round Off Income", "Debtors" }, roundOff.Select(r => r[Ledger]).ToArray());
+            Assert.Equal("0.40", roundOff[0]["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"]);
+            Assert.Equal("0.40", roundOff[1]["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"]);
+            Assert.Equal("2", Get(form, "combinedTextBox"));
+        }
+
+        [Fact]
+        public void RoundingOffSaveRefusesAnEmptyInvoice()
+        {
+            InvoiceForm form = CreditInvoice();
+            Click(form, "altButton");
+
+            Assert.Equal("Please Click on ADD Then Save....", Messages.Last());
+            Assert.Empty(Lines("1"));
+        }
+
+        [Fact]
+        public void OneClickSavesAddTheLineAndSave()
+        {
+            InvoiceForm form = CreditInvoice();
+            EnterLine(form, "101", "Pen", "10", "2");
+            Click(form, "saveButton");
+            Assert.Equal("23.60", Lines(InvoiceNo + " = '1'").Single()[LineTotal]);
+
+            Tick(form, "clearCodeCheck");
+            Set(form, "categoryComboBox", "Acme");
+            EnterLine(form, "102", "Ink", "5", "4");
+            Click(form, "SaveInvoice");
+            Assert.Equal("22.40", Lines(InvoiceNo + " = '2'").Single()[LineTotal]);
+            Assert.Equal(2, Lines("sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim in ('Round Off Expenditure', 'Debtors') and " + InvoiceNo + " is null").Length);
+            Assert.Equal("3", Get(form, "combinedTextBox"));
+        }
+
+        [Fact]
+        public void RemovingASelectedLineUpdatesTheTotal()
+        {
+            InvoiceForm form = CreditInvoiceWithPens();
+            EnterLine(form, "102", "Ink", "5", "4");
+            Click(form, "enterButton");
+            DataGridView grid = Find<DataGridView>(form, "itemsGrid");
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;
+            Click(form, "removeItemButton");
+
+            Assert.Equal(2, grid.RowCount);
+            Assert.Equal("102", grid.Rows[0].Cells[ItemCode].Value);
+            Assert.Equal("22.40", Get(form, "amountLabel"));
+        }
+
+        [Fact]
+        public void ReversesASavedSale()
+        {
+            InvoiceForm form = CreditInvoiceWithPens();
+            Click(form, "controlButton");
+            Set(form, "categoryComboBox", "Acme");
+            EnterLine(form, "101", "Pen", "10", "2");
+            Set(form, "textBox5", "1");
+            Click(form, "saveReturnButton");
+
+            DataRow reversal = Lines("sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim = '1'").Single();
+            Assert.Equal("-2", reversal[Quantity]);
+            Assert.Equal("-23.60", reversal[LineTotal]);
+            Assert.Equal("-1.80", reversal[Cgst]);
+        }
+
+        [Fact]
+        public void RefusesToReverseAnUnknownInvoice()
+        {
+            InvoiceForm form = CreditInvoice();
+            EnterLine(form, "101", "Pen", "10", "2");
+            Set(form, "textBox5", "9");
+            Click(form, "saveReturnButton");
+
+            Assert.Equal("Please insert correct Invoice No. ....", Messages.Last());
+            Assert.Empty(Lines("1"));
+        }
+
+        static string[] Printed(Form print)
+        {
+            DataGridView grid = Find<ReportViewer>(print, "reportViewer1").Controls.OfType<DataGridView>().Single();
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[ItemCode].Value + " " + r.Cells["sniifiqiybjfdsrereloipqowreoezrwrpiyim"].Value).ToArray();
+        }
+
+        [Fact]
+        public void PrintsTheSavedInvoiceAndBillOfSupply()
+        {
+            InvoiceForm form = CreditInvoiceWithPens();
+            Click(form, "controlButton");
+            Tick(form, "creditCheckBox");
+            Set(form, "categoryComboBox", "Acme");
+            EnterLine(form, "102", "Ink", "5", "4");
+            Click(form, "enterButton");
+            Click(form, "controlButton");
+
+            Click(form, "button1");
+            Assert.Equal(new[] { "101 1 Main Road" }, Printed(Application.OpenForms.OfType<Report.PrintInvoiceForm>().Last()));
+            Click(form, "printInvoice2Button");
+            Assert.Equal(new[] { "101 1 Main Road" }, Printed(Application.OpenForms.OfType<Report.PrintInvoiceForm2>().Single()));
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Find<Label>(form, "printB3Label"), new object[] { System.EventArgs.Empty });
+            Form bos = Application.OpenForms.OfType<Report.PrintInvoiceFormB3>().Single();
+            Assert.Equal(new[] { "102 1 Main Road" }, Printed(bos));
+            Find<TextBox>(bos, "numberTextBox").Text = "9";
+            Find<Button>(bos, "viewButton").PerformClick();
+            Assert.Empty(Printed(bos));
+        }
+
+        [Fact]
+        public void RefusesToCloseWithUnsavedLines()
+        {
+            InvoiceForm form = CreditInvoiceWithPens();
+            Click(form, "button2");
+            Assert.Equal("Please Click On Save Button Then Close....", Messages.Last());
+            Assert.Contains(form, Application.OpenForms.Cast<Form>());
+
+            Click(form, "controlButton");
+            Click(form, "button2");
+            Assert.DoesNotContain(form, Application.OpenForms.Cast<Form>());
+        }
+
+        [Fact]
+        public void PickingACompanyShowsItsDetails()
+        {
+            MiscForm misc = Open<MiscForm>("miscMenuItem");
+            foreach (string name in new[] { "Own One", "Own Two" })
+            {
+                Find<TextBox>(misc, "companyCodeTextBox").Text = name;
+                Find<TextBox>(misc, "companyNameTextBox").Text = name;
+                Find<TextBox>(misc, "companyAddressTextBox").Text = name + " Street";
+                Find<Button>(misc, "saveCompanyButton").PerformClick();
+            }
+            InvoiceForm form = Open<InvoiceForm>("salesMenuItem");
+            Assert.Equal("Own Two Street", Get(form, "codeComboBox"));
+
+            Find<ComboBox>(form, "comboBox9").SelectedItem = "Own One";
+            Assert.Equal("Own One Street", Get(form, "codeComboBox"));
+        }
+
+        [Fact]
+        public void KeysInTheLineFieldsClickAddAndRoundingOffSave()
+        {
+            InvoiceForm form = CreditInvoice();
+            Tick(form, "checkBox1");
+            EnterLine(form, "101", "Pen", "10", "2");
+            System.Reflection.MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            keyDown.Invoke(Find<ComboBox>(form, "customerComboBox"), new object[] { new KeyEventArgs(Keys.Return) });
+            Assert.Equal("23.60", Get(form, "amountLabel"));
+            keyDown.Invoke(Find<ComboBox>(form, "focusCombo"), new object[] { new KeyEventArgs(Keys.Menu) });
+
+            Assert.Single(Lines(InvoiceNo + " = '1'"));
+            Assert.Equal(2, Lines("sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim = '1'").Length);
+        }
+    }
+}
