@@ -41,6 +41,7 @@ namespace SOFT
             this.deliveryChallanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.receiptVoucherMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.quotationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.salesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -53,6 +54,9 @@ namespace SOFT
             this.trialBalanceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deliveryChallanPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tradingProfitLossMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.salesInvoicePrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.salesInvoice2PrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.billOfSupplyPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -98,7 +102,8 @@ namespace SOFT
             this.capitalAccountMenuItem,
             this.deliveryChallanMenuItem,
             this.receiptVoucherMenuItem,
-            this.quotationMenuItem});
+            this.quotationMenuItem,
+            this.salesMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -150,6 +155,12 @@ namespace SOFT
             this.quotationMenuItem.Text = "Quotation";
             this.quotationMenuItem.Click += new System.EventHandler(this.quotationMenuItem_Click);
             // 
+            // salesMenuItem
+            // 
+            this.salesMenuItem.Name = "salesMenuItem";
+            this.salesMenuItem.Text = "Sales";
+            this.salesMenuItem.Click += new System.EventHandler(this.salesMenuItem_Click);
+            // 
             // printsMenu
             // 
             this.printsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -159,7 +170,10 @@ namespace SOFT
             this.paymentVoucherPrintMenuItem,
             this.quotationPrintMenuItem,
             this.purchaseOrderPrintMenuItem,
-            this.deliveryChallanPrintMenuItem});
+            this.deliveryChallanPrintMenuItem,
+            this.salesInvoicePrintMenuItem,
+            this.salesInvoice2PrintMenuItem,
+            this.billOfSupplyPrintMenuItem});
             this.printsMenu.Name = "printsMenu";
             this.printsMenu.Text = "Prints";
             // 
@@ -232,6 +246,24 @@ namespace SOFT
             this.tradingProfitLossMenuItem.Text = "Trading and Profit && Loss";
             this.tradingProfitLossMenuItem.Click += new System.EventHandler(this.tradingProfitLossMenuItem_Click);
             // 
+            // salesInvoicePrintMenuItem
+            // 
+            this.salesInvoicePrintMenuItem.Name = "salesInvoicePrintMenuItem";
+            this.salesInvoicePrintMenuItem.Text = "Sales Invoice";
+            this.salesInvoicePrintMenuItem.Click += new System.EventHandler(this.salesInvoicePrintMenuItem_Click);
+            // 
+            // salesInvoice2PrintMenuItem
+            // 
+            this.salesInvoice2PrintMenuItem.Name = "salesInvoice2PrintMenuItem";
+            this.salesInvoice2PrintMenuItem.Text = "Sales Invoice 2";
+            this.salesInvoice2PrintMenuItem.Click += new System.EventHandler(this.salesInvoice2PrintMenuItem_Click);
+            // 
+            // billOfSupplyPrintMenuItem
+            // 
+            this.billOfSupplyPrintMenuItem.Name = "billOfSupplyPrintMenuItem";
+            this.billOfSupplyPrintMenuItem.Text = "Bill of Supply";
+            this.billOfSupplyPrintMenuItem.Click += new System.EventHandler(this.billOfSupplyPrintMenuItem_Click);
+            // 
             // Form11
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -275,5 +307,9 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tradingProfitLossMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem salesMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem salesInvoicePrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem salesInvoice2PrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem billOfSupplyPrintMenuItem;
     }
 }
