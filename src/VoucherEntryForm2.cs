@@ -45,6 +45,8 @@ namespace SOFT
             voucherNumberBox.Text = dr[0].ToString() == "" ? "1" : dr[0].ToString();
             referenceNoBox.Text = dr[1].ToString();
             chequeNoBox.Text = dr[2].ToString();
+            // A reader left open keeps its read lock after the connection closes.
+            dr.Close();
             con.Close();
         }
 

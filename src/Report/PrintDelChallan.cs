@@ -26,6 +26,8 @@ namespace SOFT.Report
             string number = newest[0].ToString() == "" ? "1" : newest[0].ToString();
             string prefix = newest[1].ToString();
             string suffix = newest[2].ToString();
+            // A reader left open keeps its read lock after the connection closes.
+            newest.Close();
             conn.Close();
             ShowChallan((prefix == "" ? "" : prefix + "/") + number + (suffix == "" ? "" : "/" + suffix));
         }
