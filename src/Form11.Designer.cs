@@ -39,6 +39,7 @@ namespace SOFT
             this.yearStartTransferMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.capitalAccountMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deliveryChallanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.purchaseOrderMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -93,7 +94,8 @@ namespace SOFT
             this.ledgerEntryMenuItem,
             this.yearStartTransferMenuItem,
             this.capitalAccountMenuItem,
-            this.deliveryChallanMenuItem});
+            this.deliveryChallanMenuItem,
+            this.purchaseOrderMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -132,6 +134,12 @@ namespace SOFT
             this.deliveryChallanMenuItem.Name = "deliveryChallanMenuItem";
             this.deliveryChallanMenuItem.Text = "Delivery Challan";
             this.deliveryChallanMenuItem.Click += new System.EventHandler(this.deliveryChallanMenuItem_Click);
+            // 
+            // purchaseOrderMenuItem
+            // 
+            this.purchaseOrderMenuItem.Name = "purchaseOrderMenuItem";
+            this.purchaseOrderMenuItem.Text = "Purchase Order";
+            this.purchaseOrderMenuItem.Click += new System.EventHandler(this.purchaseOrderMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -247,6 +255,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem stockValueMenuItem;
         private System.Windows.Forms.ToolStripMenuItem trialBalanceMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem purchaseOrderMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanPrintMenuItem;
     }
 }

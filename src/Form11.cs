@@ -53,6 +53,11 @@ namespace SOFT
             new DeliveryChallanForm().Show();
         }
 
+        private void purchaseOrderMenuItem_Click(object sender, EventArgs e)
+        {
+            new PurchaseOrderForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();

@@ -1,4 +1,3 @@
-using DGVPrinterHelper;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Data.SQLite;

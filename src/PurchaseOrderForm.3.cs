@@ -98,7 +98,9 @@ namespace SOFT
             if (IncludeCheckBox.Checked == true)
                 if (DefaultCheckBox.Checked == true)
                     TypeSecondComboBox.Text = "0";
-
+            // Mono raises no TextChanged when the lookup sets the Type rate back to its selected
+            // item, so the handler that zeroes it while Default is checked is run here.
+            comboBox1_TextChanged(sender, e);
         }
         /// <summary>
         /// Fills the main and Alt sets from the same row; each Alt box gets the same column as its

@@ -8,10 +8,77 @@ namespace SOFT
     public partial class PurchaseOrderForm : Form
     {
         /// <summary>
+        /// ADD: puts the entered line, with the order's number, date, terms, company blocks and
+        /// supplier, into dt and shows it in the grid. The heading fields stay locked until SAVE
+        /// unlocks them, so every line of one order carries the same heading.
+        /// </summary>
+        private void SearchButton_Click(object sender, EventArgs e)
+        {
+            dr = dt.NewRow();
+            // DUE ON goes into the first column, where the delivery challan keeps its remarks.
+            dr["sniifoapsdoepewewzxssderegwrperqhwiyim"] = ReferenceTextBox.Text;
+            dr["Datedate"] = DatePicker.Value.ToString("yyyy-MM-dd");
+            // INVOICE TO: columns 3 to 9; DELIVERY ADDRESS: 11 to 17; SUPPLIER: 19 to 25, in the
+            // order PurchaseOrderPrint reads them.
+            dr["sniifiqiybjlvnlkbasssderegwrperqhwiyim"] = PrefixComboBox.Text;
+            dr["sniifiqiybjlvnasdweweqerlgnrperqhwiyim"] = SeriesComboBox.Text;
+            dr["sniifiqiybjlvnlkbasfadweopigwrperqhwiyim"] = CategoryComboBox.Text;
+            dr["sniifiqiybjlvnlkbajsfoasdweppiprgwrpeqhwiyim"] = TypeComboBox.Text;
+            dr["sniifiqiyjlvnlkbsadwewpopiirgwrperqhwiyim"] = GroupComboBox.Text;
+            dr["sniifiqiybjlvnladwewpoiiprgwrperqhwiyim"] = KindComboBox.Text;
+            dr["sniifiqiybjlmvnlasdwewpopiprgwrperqhwiyim"] = BranchComboBox.Text;
+            dr["sniifiqiybjvnlksdweeqweqwqergwrperqhwiyim"] = PrefixAltComboBox.Text;
+            dr["sniifiqiybjlvapopaadqwoeqwhtqergwerqhwiyim"] = SeriesAltComboBox.Text;
+            dr["sniifiqiybjlvnlppasdpwewegwrpmwerqhwiyim"] = CategoryAltComboBox.Text;
+            dr["sniifiqiybjlvnlkwasasdeqwporgwrperqhwiyim"] = TypeAltComboBox.Text;
+            dr["sniifiqiybjlvnlkoqqqszxwwgwrerqhwiyim"] = GroupAltComboBox.Text;
+            dr["sniifiqiybjvnlkbasfyouhasdweqpopegrperqhwiyim"] = KindAltComboBox.Text;
+            dr["sniifiqiybjlvnlkasqwepopopqjrgwrperhwiyim"] = BranchAltComboBox.Text;
+            dr["sniifiqiybjvnlkbaasdsawpowpoqwprpperqhwiyim"] = PrefixThirdComboBox.Text;
+            dr["sniifiqiybjlvnkbasfouhtqpopwqweoqerqhwiyim"] = SeriesThirdComboBox.Text;
+            dr["sniifiqiybjlvnasdqiooqoewerqhwiyim"] = CategoryThirdComboBox.Text;
+            dr["sniifiqiyblvnlkbaasdweerperqhwiyim"] = TypeThirdComboBox.Text;
+            dr["sniifiqiybjlvnlkbasnfouhtqergwperqwiyim"] = GroupThirdComboBox.Text;
+            dr["sniifiqiybjlvnlkasfouhqweqqsrprqhwiyim"] = KindThirdComboBox.Text;
+            dr["sniifiqiybjlvlkbasfusaqweqweevrhwiyim"] = BranchThirdComboBox.Text;
+            // The number, prefix and suffix that number() reads, the full number the print looks
+            // the order up by, and the terms Fillcombo lists.
+            dr["sniifiqiybjlvnxlkasfwqwepqwwpqwqwperqhwiyim"] = NumberTextBox.Text;
+            dr["sniifiqiybjlvnlkqwqzxzqzxqalsdqqwrerqhwiyim"] = CodeTextBox.Text;
+            dr["sniifiqiybjlvnlzzqqzxzqzxzqalsdeiwrerqhwiyim"] = SuffixTextBox.Text;
+            dr["sniifiqiybjlvnlkqzxwzxzqalsdzxeiwrerqhwiyim"] = ResultTextBox.Text;
+            dr["sniizfiqiybjlvnasdqweoqwepqogwperhwiyim"] = YearComboBox.Text;
+            dr["sniifiqiypbjlvasqweqepqeowperqhwiyim"] = MonthComboBox.Text;
+            // The item line, in the columns the delivery challan uses for the same fields.
+            dr["sniifiqiyqbjlnjkklkbasasqweqpoogwrqperwiyim"] = SeriesFourthComboBox.Text;
+            dr["sniifiqiyjlvnlasdwqepqweqgwrperqwiyim"] = FilterComboBox.Text;
+            dr["sniifiiybjlvnasqweqogiwrprqhwiyim"] = StatusAltComboBox.Text;
+            dr["sniifiiybjlvnlkbasufwqeoqeoqperqhwiyim"] = StatusComboBox.Text;
+            dr["sniifiqopwpqwwqeqwsfoutqeyrwrerqhwiyim"] = NoteTextBox.Text;
+            dr["sniifiqiybjlasdqweqpfoutqergwrpqhwiyim"] = AmountTextBox.Text;
+            dr["sniifiqiybjlvnliouiasdapeqpqergwpewrqhwyim"] = OwnerComboBox.Text;
+            dr["sniifiqiyqbjlnlkasqwepqpergwrqperwiyim"] = TypeSecondComboBox.Text;
+            dr["sniifiqiybjlvnlkbwaqweqwpoergwpewrqhwyim"] = GroupSecondComboBox.Text;
+            dr["sniifiqiybjlvnlkgbalsdqazxqierqqzhwiyim"] = KindSecondComboBox.Text;
+            dr["sniifiqiyjlvnlkbaasdqwiqplwrperhwiyim"] = TotalLabel.Text;
+            dr["sniifiqiybjvnlkasdkadpowrwrpeqhwiyim"] = OpenLabel.Text;
+            dr["sniifqiyblvnlkbaaskkqoqiperqhwiyim"] = ClosedLabel.Text;
+            dr["sniifiqiybjlvnlkgbalsdaldoeiwrerqhwiyim"] = PendingLabel.Text;
+            dt.Rows.Add(dr);
+            // Rebound each time: under Mono the grid shows no rows added after SAVE cleared dt.
+            MainGrid.DataSource = null;
+            MainGrid.DataSource = dt;
+            foreach (Control heading in new Control[] { PrefixComboBox, SeriesComboBox, CategoryComboBox, TypeComboBox, GroupComboBox, KindComboBox, BranchComboBox, PrefixAltComboBox, SeriesAltComboBox, CategoryAltComboBox, TypeAltComboBox, GroupAltComboBox, KindAltComboBox, BranchAltComboBox, PrefixThirdComboBox, SeriesThirdComboBox, CategoryThirdComboBox, TypeThirdComboBox, GroupThirdComboBox, KindThirdComboBox, BranchThirdComboBox, YearComboBox, MonthComboBox, ReferenceTextBox, ResultTextBox, IncludeCheckBox, DefaultCheckBox })
+            {
+                heading.Enabled = false;
+            }
+        }
+
+        /// <summary>
         /// Saves the grid rows to the local SQLite file, reports the outcome, and then resets the
         /// entry controls so the next order can be entered.
         /// </summary>
-        private void SaveButton_Click(object sender, EventArgs e)
+        private void ExportButton_Click(object sender, EventArgs e)
         {
             // An empty grid gives RowCount 0, so nothing is written and the user is told to add
             // lines first.
@@ -216,7 +283,7 @@ namespace SOFT
         /// <summary>
         /// Opens the printable order as a non-modal window. Each click creates a separate instance.
         /// </summary>
-        private void PrintButton_Click(object sender, EventArgs e)
+        private void ActionButton_Click(object sender, EventArgs e)
         {
             var x = new SOFT.Report.PurchaseOrderPrint();
             x.Show();
@@ -227,6 +294,20 @@ namespace SOFT
             // Closing the form ends this screen. Rows that were not saved are discarded.
             this.Close();
         }
+
+        private void label25_Click(object sender, EventArgs e)
+        {
+            // Each click opens a new modeless instance, and no reference to it is kept here.
+            BalancerForm2 frm5 = new BalancerForm2();
+            frm5.Show();
+        }
+
+        private void label39_Click(object sender, EventArgs e)
+        {
+            // Usage help only; nothing on the form changes.
+            MessageBox.Show("To Change Number Click on Purchase Order No. then insert Prefix,Number and Suffix.Reopen the Form.\nSelect Supplier and Item Code then insert Quantity and choose State/Inter State,insert required fill,Click on Add and Save it.\nTo Generate Purchase Order Supplier's Details must be filled in Misc. Form.");
+        }
+
         /// <summary>
         /// Recomputes the amount, the three percentage shares and the grand total whenever
         /// TotalLabel's text changes.

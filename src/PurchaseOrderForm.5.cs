@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 
 namespace SOFT
 {
@@ -174,6 +172,9 @@ namespace SOFT
                 // whatever values they already had.
                 MessageBox.Show(ex.Message,"Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            // Mono raises no TextChanged when a combo's text is set back to its selected item, so
+            // the amounts are recalculated here once the rates are in.
+            comboBox2_TextChanged(sender, e);
         }
 
         /// <summary>
@@ -183,13 +184,13 @@ namespace SOFT
         private void DefaultCheckBox_CheckedChanged(object sender, EventArgs e)
         {
 
-            if (DefaultCheckBox.Checked)
-                TypeSecondComboBox.Text = "0";
-
             // Unchecking Include here raises IncludeCheckBox_CheckedChanged, which runs its own
-            // lookup as well.
+            // lookup as well and reloads the Type rate, so the Type rate is zeroed after it.
             if (DefaultCheckBox.Checked)
                 IncludeCheckBox.Checked = false;
+
+            if (DefaultCheckBox.Checked)
+                TypeSecondComboBox.Text = "0";
 
             if (DefaultCheckBox.Checked)
             {
@@ -221,6 +222,7 @@ namespace SOFT
             {
                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            comboBox2_TextChanged(sender, e);
         }
 
         private void label30_Click(object sender, EventArgs e)
@@ -261,6 +263,30 @@ namespace SOFT
             {
                 e.Handled = true;
             }
+        }
+
+        /// <summary>
+        /// The same filter for the rate, quantity, amount, HSN code and tax-rate boxes, each
+        /// checked against its own text.
+        /// </summary>
+        private void DecimalKeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && (e.KeyChar != '.'))
+            {
+                e.Handled = true;
+            }
+            if (e.KeyChar == '.' && ((Control)sender).Text.Contains("."))
+            {
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// Shows the order number that number() builds beside "PURCHASE ORDER No.".
+        /// </summary>
+        private void ResultTextBox_TextChanged(object sender, EventArgs e)
+        {
+            DescriptionLabel.Text = ResultTextBox.Text;
         }
 
         /// <summary>
@@ -334,6 +360,15 @@ namespace SOFT
             if (e.KeyCode == Keys.ControlKey)
                 ExportButton.PerformClick();
             if (e.KeyCode == Keys.Alt)
+                ExportButton.PerformClick();
+        }
+
+        /// <summary>
+        /// On the ADD button itself Enter already clicks it, so only Ctrl is mapped.
+        /// </summary>
+        private void SearchButton_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.ControlKey)
                 ExportButton.PerformClick();
         }
 

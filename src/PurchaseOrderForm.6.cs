@@ -142,12 +142,6 @@ namespace SOFT
             {
             }
         }
-        private void label25_Click(object sender, EventArgs e)
-        {
-            // Each click opens a new modeless instance, and no reference to it is kept here.
-            BalancerForm2 frm5 = new BalancerForm2();
-            frm5.Show();
-        }
         /// <summary>
         /// Same digit and single-point filter, applied to this box's own text.
         /// </summary>
@@ -200,23 +194,6 @@ namespace SOFT
             {
                 e.Handled = true;
             }
-        }
-
-        private void label39_Click(object sender, EventArgs e)
-        {
-            // Usage help only; nothing on the form changes.
-            MessageBox.Show("To Change Number Click on Purchase Order No. then insert Prefix,Number and Suffix.Reopen the Form.\nSelect Supplier and Item Code then insert Quantity and choose State/Inter State,insert required fill,Click on Add and Save it.\nTo Generate Purchase Order Supplier's Details must be filled in Misc. Form.");
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            // Designer components are released only on an explicit Dispose, not from the finalizer
-            // path.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

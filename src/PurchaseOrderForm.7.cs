@@ -6,6 +6,17 @@ namespace SOFT
 {
     public partial class PurchaseOrderForm : Form
     {
+        protected override void Dispose(bool disposing)
+        {
+            // Designer components are released only on an explicit Dispose, not from the finalizer
+            // path.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Designer-built layout; BeginInit/SuspendLayout pairs must bracket all property setup.
         /// </summary>
@@ -577,9 +588,9 @@ namespace SOFT
             StatusComboBox.Name = "StatusComboBox";
             StatusComboBox.Size = new Size(86, 24);
             StatusComboBox.TabIndex = 46;
-            StatusComboBox.TextChanged += StatusComboBox_TextChanged;
+            StatusComboBox.TextChanged += TotalLabel_TextChanged;
             StatusComboBox.KeyDown += OnPriceComboKeyDown;
-            StatusComboBox.KeyPress += StatusComboBox_KeyPress;
+            StatusComboBox.KeyPress += DecimalKeyPress;
             // 
             // StatusAltComboBox
             // 
@@ -616,9 +627,9 @@ namespace SOFT
             NoteTextBox.Name = "NoteTextBox";
             NoteTextBox.Size = new Size(87, 22);
             NoteTextBox.TabIndex = 3;
-            NoteTextBox.TextChanged += NoteTextBox_TextChanged;
+            NoteTextBox.TextChanged += TotalLabel_TextChanged;
             NoteTextBox.KeyDown += OnUnitBoxKeyDown;
-            NoteTextBox.KeyPress += NoteTextBox_KeyPress;
+            NoteTextBox.KeyPress += DecimalKeyPress;
             // 
             // AmountTextBox
             // 
@@ -627,8 +638,8 @@ namespace SOFT
             AmountTextBox.Name = "AmountTextBox";
             AmountTextBox.Size = new Size(100, 22);
             AmountTextBox.TabIndex = 51;
-            AmountTextBox.TextChanged += AmountTextBox_TextChanged;
-            AmountTextBox.KeyPress += AmountTextBox_KeyPress;
+            AmountTextBox.TextChanged += TotalLabel_TextChanged;
+            AmountTextBox.KeyPress += DecimalKeyPress;
             // 
             // IdTextBox
             // 
@@ -645,7 +656,7 @@ namespace SOFT
             ReferenceTextBox.Name = "ReferenceTextBox";
             ReferenceTextBox.Size = new Size(143, 22);
             ReferenceTextBox.TabIndex = 7;
-            ReferenceTextBox.KeyDown += ReferenceTextBox_KeyDown;
+            ReferenceTextBox.KeyDown += OnShortcutKeyDown;
             // 
             // label25
             // 
@@ -873,7 +884,7 @@ namespace SOFT
             OwnerComboBox.Name = "OwnerComboBox";
             OwnerComboBox.Size = new Size(121, 24);
             OwnerComboBox.TabIndex = 76;
-            OwnerComboBox.KeyPress += OwnerComboBox_KeyPress;
+            OwnerComboBox.KeyPress += DecimalKeyPress;
             // 
             // label37
             // 
@@ -893,8 +904,8 @@ namespace SOFT
             TypeSecondComboBox.Size = new Size(65, 24);
             TypeSecondComboBox.TabIndex = 78;
             TypeSecondComboBox.TextChanged += comboBox1_TextChanged;
-            TypeSecondComboBox.KeyDown += TypeSecondComboBox_KeyDown;
-            TypeSecondComboBox.KeyPress += TypeSecondComboBox_KeyPress;
+            TypeSecondComboBox.KeyDown += OnShortcutKeyDown;
+            TypeSecondComboBox.KeyPress += DecimalKeyPress;
             // 
             // GroupSecondComboBox
             // 
@@ -906,8 +917,8 @@ namespace SOFT
             GroupSecondComboBox.TabIndex = 79;
             GroupSecondComboBox.SelectedIndexChanged += GroupSecondComboBox_SelectedIndexChanged;
             GroupSecondComboBox.TextChanged += comboBox2_TextChanged;
-            GroupSecondComboBox.KeyDown += GroupSecondComboBox_KeyDown;
-            GroupSecondComboBox.KeyPress += GroupSecondComboBox_KeyPress;
+            GroupSecondComboBox.KeyDown += OnShortcutKeyDown;
+            GroupSecondComboBox.KeyPress += DecimalKeyPress;
             // 
             // KindSecondComboBox
             // 
@@ -918,8 +929,8 @@ namespace SOFT
             KindSecondComboBox.Size = new Size(60, 24);
             KindSecondComboBox.TabIndex = 80;
             KindSecondComboBox.TextChanged += comboBox3_TextChanged;
-            KindSecondComboBox.KeyDown += KindSecondComboBox_KeyDown;
-            KindSecondComboBox.KeyPress += KindSecondComboBox_KeyPress;
+            KindSecondComboBox.KeyDown += OnShortcutKeyDown;
+            KindSecondComboBox.KeyPress += DecimalKeyPress;
             // 
             // IdLabel
             // 
@@ -1012,7 +1023,7 @@ namespace SOFT
             IncludeCheckBox.Text = "INTER STATE";
             IncludeCheckBox.UseVisualStyleBackColor = true;
             IncludeCheckBox.CheckedChanged += IncludeCheckBox_CheckedChanged;
-            IncludeCheckBox.KeyDown += IncludeCheckBox_KeyDown;
+            IncludeCheckBox.KeyDown += OnShortcutKeyDown;
             // 
             // DefaultCheckBox
             // 
@@ -1024,7 +1035,7 @@ namespace SOFT
             DefaultCheckBox.Text = "STATE ";
             DefaultCheckBox.UseVisualStyleBackColor = true;
             DefaultCheckBox.CheckedChanged += DefaultCheckBox_CheckedChanged;
-            DefaultCheckBox.KeyDown += DefaultCheckBox_KeyDown;
+            DefaultCheckBox.KeyDown += OnShortcutKeyDown;
             // 
             // label38
             // 
@@ -1043,7 +1054,7 @@ namespace SOFT
             YearComboBox.Name = "YearComboBox";
             YearComboBox.Size = new Size(154, 24);
             YearComboBox.TabIndex = 7;
-            YearComboBox.KeyDown += YearComboBox_KeyDown;
+            YearComboBox.KeyDown += OnShortcutKeyDown;
             // 
             // MonthComboBox
             // 
@@ -1053,7 +1064,7 @@ namespace SOFT
             MonthComboBox.Name = "MonthComboBox";
             MonthComboBox.Size = new Size(152, 24);
             MonthComboBox.TabIndex = 7;
-            MonthComboBox.KeyDown += MonthComboBox_KeyDown;
+            MonthComboBox.KeyDown += OnShortcutKeyDown;
             // 
             // EndCodeLabel
             // 

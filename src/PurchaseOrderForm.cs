@@ -83,7 +83,7 @@ namespace SOFT
         private Label label35;
         private Button SearchButton;
         private Label label36;
-        private Button SecondButton;
+        private Button CloseButton;
         private DataGridView MainGrid;
         private Button ActionButton;
         private TextBox SeedTextBox;
