@@ -42,6 +42,7 @@ namespace SOFT
             this.receiptVoucherMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.quotationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.salesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.purchaseOrderMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -103,7 +104,8 @@ namespace SOFT
             this.deliveryChallanMenuItem,
             this.receiptVoucherMenuItem,
             this.quotationMenuItem,
-            this.salesMenuItem});
+            this.salesMenuItem,
+            this.purchaseOrderMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -160,6 +162,12 @@ namespace SOFT
             this.salesMenuItem.Name = "salesMenuItem";
             this.salesMenuItem.Text = "Sales";
             this.salesMenuItem.Click += new System.EventHandler(this.salesMenuItem_Click);
+            // 
+            // purchaseOrderMenuItem
+            // 
+            this.purchaseOrderMenuItem.Name = "purchaseOrderMenuItem";
+            this.purchaseOrderMenuItem.Text = "Purchase Order";
+            this.purchaseOrderMenuItem.Click += new System.EventHandler(this.purchaseOrderMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -305,6 +313,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem stockValueMenuItem;
         private System.Windows.Forms.ToolStripMenuItem trialBalanceMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem purchaseOrderMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tradingProfitLossMenuItem;
         private System.Windows.Forms.ToolStripMenuItem salesMenuItem;

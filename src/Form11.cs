@@ -83,6 +83,11 @@ namespace SOFT
             new Report.PrintInvoiceFormB3().Show();
         }
 
+        private void purchaseOrderMenuItem_Click(object sender, EventArgs e)
+        {
+            new PurchaseOrderForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();
