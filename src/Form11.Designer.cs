@@ -48,6 +48,7 @@ namespace SOFT
             this.reportsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.stockValueMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.trialBalanceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.balanceSheetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -176,7 +177,8 @@ namespace SOFT
             // 
             this.reportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.stockValueMenuItem,
-            this.trialBalanceMenuItem});
+            this.trialBalanceMenuItem,
+            this.balanceSheetMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -191,6 +193,12 @@ namespace SOFT
             this.trialBalanceMenuItem.Name = "trialBalanceMenuItem";
             this.trialBalanceMenuItem.Text = "Trial Balance";
             this.trialBalanceMenuItem.Click += new System.EventHandler(this.trialBalanceMenuItem_Click);
+            // 
+            // balanceSheetMenuItem
+            // 
+            this.balanceSheetMenuItem.Name = "balanceSheetMenuItem";
+            this.balanceSheetMenuItem.Text = "Trading, P&&L and Balance Sheet";
+            this.balanceSheetMenuItem.Click += new System.EventHandler(this.balanceSheetMenuItem_Click);
             // 
             // Form11
             // 
@@ -230,5 +238,6 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem reportsMenu;
         private System.Windows.Forms.ToolStripMenuItem stockValueMenuItem;
         private System.Windows.Forms.ToolStripMenuItem trialBalanceMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem balanceSheetMenuItem;
     }
 }

@@ -87,5 +87,10 @@ namespace SOFT
         {
             new LedgerEntryForm2().Show();
         }
+
+        private void balanceSheetMenuItem_Click(object sender, EventArgs e)
+        {
+            new LedgerForm().Show();
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace SOFT
 {
     public partial class LedgerForm : Form
     {
-        private void showButton_Click(object sender, EventArgs e)
+        private void caption111_Click(object sender, EventArgs e)
         {
             // An empty figure label stops the whole run before any label or grid is reset.
             if (figureLabel.Text == "")

@@ -9,7 +9,7 @@ using excel = Microsoft.Office.Interop.Excel;
 
 namespace SOFT {
     public partial class LedgerForm : Form {
-        void showLedgerButton_Click(object sender, EventArgs e) {
+        void caption113_Click(object sender, EventArgs e) {
             if (figureLabel.Text == "") {
                 MessageBox.Show("There is no figure....");
             }

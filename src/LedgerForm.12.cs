@@ -44,7 +44,6 @@ namespace SOFT
                 SQLiteDataAdapter da1 = new SQLiteDataAdapter("SELECT sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,SUM (sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim),SUM (sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim) FROM egee where sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim like @party and Date  between Date and '" + openingDatePicker.Value.ToString("yyyy-MM-dd") + "'  GROUP BY sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim", cn);
                 da1.SelectCommand.Parameters.AddWithValue("@party", caption167.Text);
                 DataTable sumTable = new DataTable();
-                summaryGrid.DataSource = sumTable;
                 da1.Fill(sumTable);
 
                 summaryGrid.DataSource = sumTable;

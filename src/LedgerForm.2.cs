@@ -148,7 +148,7 @@ namespace SOFT
         {
         }
 
-        private void showButton_Click(object sender, EventArgs e)
+        private void caption47_Click(object sender, EventArgs e)
         {
             this.ledgerTable.Clear();
             // Opening date is one day before the period start; e.g. from 2023-04-01 gives
@@ -176,7 +176,6 @@ namespace SOFT
             sQLiteDataAdapter2.SelectCommand.Parameters.AddWithValue("@party", this.caption55.Text);
             sQLiteDataAdapter2.SelectCommand.Parameters.AddWithValue("@openingDate", this.openingDatePicker.Value.ToString("yyyy-MM-dd"));
             DataTable dataTable2 = new DataTable();
-            this.summaryGrid.DataSource = dataTable2;
             sQLiteDataAdapter2.Fill(dataTable2);
             this.summaryGrid.DataSource = dataTable2;
             double num = 0.0;
@@ -442,10 +441,10 @@ namespace SOFT
             this.currentRow["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = this.creditSumLabel.Text;
             this.ledgerTable.Rows.Add(this.currentRow);
             this.dataGridView4.DataSource = this.ledgerTable;
-            this.sniifilrrefopiewreferfferfccopebpoiyim.Text = "";
+            this.creditAmountLabel.Text = "";
             this.debitAmountLabel.Text = "";
             this.debitCreditLabel.Text = "";
-            this.sniifilrrefopiewreferfferfccopebpoiyim.Text = "";
+            this.creditAmountLabel.Text = "";
             this.debitAmountLabel.Text = "";
             this.debitCreditLabel.Text = "";
         }

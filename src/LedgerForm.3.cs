@@ -9,7 +9,7 @@ namespace SOFT
 
     public partial class LedgerForm : Form
     {
-        private void showButton_Click(object sender, EventArgs e)
+        private void caption61_Click(object sender, EventArgs e)
         {
             double num4;
             float num5;
@@ -319,10 +319,10 @@ namespace SOFT
                 this.dataGridView4.DataSource = this.ledgerTable;
                 // The per-run labels are cleared after display, so nothing from this run carries
                 // into the next click.
-                this.sniifilrrefopiewreferfferfccopebpoiyim.Text = "";
+                this.creditAmountLabel.Text = "";
                 this.debitAmountLabel.Text = "";
                 this.debitCreditLabel.Text = "";
-                this.sniifilrrefopiewreferfferfccopebpoiyim.Text = "";
+                this.creditAmountLabel.Text = "";
                 this.debitAmountLabel.Text = "";
                 this.debitCreditLabel.Text = "";
             }

@@ -14,7 +14,7 @@ namespace SOFT
         /// the period's entries ordered by date, a closing-balance row dated at the end, and a
         /// final totals row, all in ledgerTable.
         /// </summary>
-        private void showLedgerButton_Click(object sender, EventArgs e)
+        private void caption67_Click(object sender, EventArgs e)
         {
             // Nothing is queried while figureLabel is empty; the user only gets a message.
             if (figureLabel.Text == "")
@@ -379,10 +379,10 @@ namespace SOFT
                 dataGridView4.DataSource = ledgerTable;
 
 
-                sniifilrrefopiewreferfferfccopebpoiyim.Text = "";
+                creditAmountLabel.Text = "";
                 debitAmountLabel.Text = "";
                 debitCreditLabel.Text = "";
-                sniifilrrefopiewreferfferfccopebpoiyim.Text = "";
+                creditAmountLabel.Text = "";
                 debitAmountLabel.Text = "";
                 debitCreditLabel.Text = "";
             }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.Data.SQLite;
 
 namespace SOFT
@@ -54,7 +53,6 @@ namespace SOFT
             da1.SelectCommand.Parameters.AddWithValue("@account", caption79.Text);
             da1.SelectCommand.Parameters.AddWithValue("@opening", openingDatePicker.Value.ToString("yyyy-MM-dd"));
             DataTable dt1 = new DataTable();
-            summaryGrid.DataSource = dt1;
             da1.Fill(dt1);
             summaryGrid.DataSource = dt1;
            
@@ -333,11 +331,11 @@ namespace SOFT
             dataGridView4.DataSource = ledgerTable;
 
 
-            sniifilrrefopiewreferfferfccopebpoiyim.Text = "";
+            creditAmountLabel.Text = "";
             debitAmountLabel.Text = "";
             debitCreditLabel.Text = "";
 
-            sniifilrrefopiewreferfferfccopebpoiyim.Text = "";
+            creditAmountLabel.Text = "";
             debitAmountLabel.Text = "";
             debitCreditLabel.Text = "";
             }

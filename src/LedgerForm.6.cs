@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Data.OleDb;
 using System.Data.SQLite;
-using System.Data.Sql;
 namespace SOFT
 {
     public partial class LedgerForm : Form
@@ -14,7 +12,7 @@ namespace SOFT
         /// Every grid sum loop stops at Rows.Count - 1 so the grid's blank new-row placeholder is
         /// never parsed.
         /// </summary>
-        private void showButton_Click(object sender, EventArgs e)
+        private void caption80_Click(object sender, EventArgs e)
         {
             if (figureLabel.Text == "")
             {
@@ -114,6 +112,9 @@ namespace SOFT
                 }
                 j++;
             }
+            // The grid lets go of ledgerTable first: under Mono a grid bound to a table that is
+            // cleared does not show the next row added to it.
+            this.dataGridView4.DataSource = null;
             this.ledgerTable.Rows.Clear();
             this.currentRow = this.ledgerTable.NewRow();
             try

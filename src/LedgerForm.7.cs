@@ -15,7 +15,7 @@ namespace SOFT
         /// a closing-balance row on the to date, then a totals row that repeats the credit sum in
         /// both the debit and credit columns.
         /// </summary>
-        private void showLedgerButton_Click(object sender, EventArgs e)
+        private void caption86_Click(object sender, EventArgs e)
         {
 
 
@@ -146,6 +146,9 @@ namespace SOFT
                 // Rows.Clear keeps the columns from any earlier fill, so the column names used
                 // below must already exist. On the first run, NewRow and the assignments depend on
                 // ledgerTable already having that schema.
+                // The grid lets go of ledgerTable first: under Mono a grid bound to a table that is
+                // cleared does not show the next row added to it.
+                dataGridView4.DataSource = null;
                 ledgerTable.Rows.Clear();
 
                 currentRow = ledgerTable.NewRow();

@@ -8,7 +8,7 @@ namespace SOFT
 {
     public partial class LedgerForm : Form
     {
-        private void showButton_Click(object sender, EventArgs e)
+        private void caption92_Click(object sender, EventArgs e)
         {
             if (figureLabel.Text == "")
             {
@@ -272,10 +272,10 @@ namespace SOFT
                     ledgerTable.Rows.Add(currentRow);
                     dataGridView4.DataSource = ledgerTable;
                 //For Debit End
-                sniifilrrefopiewreferfferfccopebpoiyim.Text = "";
+                creditAmountLabel.Text = "";
                     debitAmountLabel.Text = "";
                     debitCreditLabel.Text = "";
-                sniifilrrefopiewreferfferfccopebpoiyim.Text = "";
+                creditAmountLabel.Text = "";
                 debitAmountLabel.Text = "";
                 debitCreditLabel.Text = "";
             }

@@ -117,6 +117,9 @@ namespace SOFT
                         // Clearing the table first keeps rows from a previous run out of the
                         // report. The opening row has to be the first row, ahead of the filled
                         // entries.
+                        // The grid lets go of ledgerTable first: under Mono a grid bound to a table that is
+                        // cleared does not show the next row added to it.
+                        dataGridView4.DataSource = null;
                         ledgerTable.Rows.Clear();
                         {
                             currentRow = ledgerTable.NewRow();

@@ -9,6 +9,48 @@ namespace SOFT
 
     public partial class LedgerForm : Form
     {
+        // The ledger of a balance-sheet line, with the columns of the ledger queries' SELECT in
+        // their order: the handlers read the debit and the credit by index (7 and 8).
+        private DataTable ledgerTable = new DataTable();
+        // The cash and bank ledger (LedgerForm.11.cs), with the columns of its SELECT.
+        private DataTable dttt = new DataTable();
+        // The balance sheet as button3_Click exports it: each side's inner amount column stands
+        // before its outer one, so the headers it blanks are the inner ones.
+        private DataTable dz = new DataTable();
+        private DataTable dat = new DataTable();
+        private DataRow currentRow;
+        private DataRow dataRowB;
+
+        public LedgerForm()
+        {
+            InitializeComponent();
+            ledgerTable.Columns.Add("Date");
+            ledgerTable.Columns.Add("sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim");
+            ledgerTable.Columns.Add("sniizfiqiybjlvnlkbasfouhtqergwperhwiyim");
+            ledgerTable.Columns.Add("sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim");
+            ledgerTable.Columns.Add("sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim");
+            ledgerTable.Columns.Add("sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim");
+            ledgerTable.Columns.Add("sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim");
+            ledgerTable.Columns.Add("sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim");
+            ledgerTable.Columns.Add("sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim");
+            ledgerTable.Columns.Add("sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim");
+            dttt.Columns.Add("Date");
+            dttt.Columns.Add("sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim");
+            dttt.Columns.Add("sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim");
+            dttt.Columns.Add("sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim");
+            dttt.Columns.Add("sniizfiqiybjlvnlkbasfouhtqergwperhwiyim");
+            dttt.Columns.Add("sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim");
+            dttt.Columns.Add("sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim");
+            dttt.Columns.Add("sniifiqiypbjlvnlkbasfoutqergwperqhwiyim");
+            dttt.Columns.Add("sniifiqiyjlvnlkbasfouhotqergwrperqwiyim");
+            dz.Columns.Add("LIABILITIES");
+            dz.Columns.Add("AMOUNT1");
+            dz.Columns.Add("AMOUNT");
+            dz.Columns.Add("ASSETS");
+            dz.Columns.Add("AMOUNTS1");
+            dz.Columns.Add("AMOUNTS");
+        }
+
         /// <summary>
         /// Button handler for the year-end report. Opening stock (amountTextBox) and closing stock
         /// (paymentTextBox) must both be filled in before anything is queried. The balance-sheet
@@ -223,9 +265,13 @@ namespace SOFT
 
 
                 // caption121 and caption118 must start empty. The GST step writes only one of
-                // them, and later code tests for "" to tell which side the balance fell on.
+                // them, and later code tests for "" to tell which side the balance fell on. So
+                // must the balancing amounts caption138 and caption137, which the totals below
+                // write only on the side that falls short.
                 caption121.Text = "";
                 caption118.Text = "";
+                caption138.Text = "";
+                caption137.Text = "";
                 caption53.Text = "0";
 
                 caption49.Text = "0";
@@ -266,10 +312,9 @@ namespace SOFT
                     // more than one account.
                     sda.SelectCommand.Parameters.AddWithValue("@name", caption55.Text);
                     sda.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
-                    // The grid is bound before and after Fill. The second assignment is the one
-                    // that shows the filled table.
+                    // The grid is bound once the table is filled: under Mono a grid does not show
+                    // the rows filled into a table it is already bound to.
                     DataTable dt1 = new DataTable();
-                    grid09.DataSource = dt1;
                     sda.Fill(dt1);
                     grid09.DataSource = dt1;
 
@@ -400,7 +445,6 @@ namespace SOFT
                     sda22.SelectCommand.Parameters.AddWithValue("@from", fromDatePicker.Value.ToString("yyyy-MM-dd"));
                     sda22.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt22 = new DataTable();
-                    grid02.DataSource = dt22;
                     sda22.Fill(dt22);
                     grid02.DataSource = dt22;
 
@@ -432,7 +476,6 @@ namespace SOFT
                     sda3.SelectCommand.Parameters.AddWithValue("@from", fromDatePicker.Value.ToString("yyyy-MM-dd"));
                     sda3.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt3 = new DataTable();
-                    grid01.DataSource = dt3;
                     sda3.Fill(dt3);
                     grid01.DataSource = dt3;
 
@@ -784,7 +827,6 @@ namespace SOFT
                     sda6.SelectCommand.Parameters.AddWithValue("@from", fromDatePicker.Value.ToString("yyyy-MM-dd"));
                     sda6.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt6 = new DataTable();
-                    grid03.DataSource = dt6;
                     sda6.Fill(dt6);
                     grid03.DataSource = dt6;
 
@@ -841,7 +883,6 @@ namespace SOFT
                     sda7.SelectCommand.Parameters.AddWithValue("@from", fromDatePicker.Value.ToString("yyyy-MM-dd"));
                     sda7.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt7 = new DataTable();
-                    grid04.DataSource = dt7;
                     sda7.Fill(dt7);
                     grid04.DataSource = dt7;
 
@@ -871,7 +912,6 @@ namespace SOFT
                     sda8.SelectCommand.Parameters.AddWithValue("@from", fromDatePicker.Value.ToString("yyyy-MM-dd"));
                     sda8.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt8 = new DataTable();
-                    grid05.DataSource = dt8;
                     sda8.Fill(dt8);
                     grid05.DataSource = dt8;
 
@@ -1303,7 +1343,6 @@ namespace SOFT
                     da8fd.SelectCommand.Parameters.AddWithValue("@from", fromDatePicker.Value.ToString("yyyy-MM-dd"));
                     da8fd.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt8fd = new DataTable();
-                    grid06.DataSource = dt8fd;
                     da8fd.Fill(dt8fd);
                     grid06.DataSource = dt8fd;
 
@@ -1445,7 +1484,6 @@ namespace SOFT
 
 
                     DataTable dt644 = new DataTable();
-                    grid07.DataSource = dt644;
                     sda644.Fill(dt644);
                     grid07.DataSource = dt644;
 
@@ -1558,7 +1596,6 @@ namespace SOFT
                         sda6445xd.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
 
                         DataTable dt6445xd = new DataTable();
-                        grid33.DataSource = dt6445xd;
                         sda6445xd.Fill(dt6445xd);
                         grid33.DataSource = dt6445xd;
 
@@ -1609,7 +1646,6 @@ namespace SOFT
                         sda6445xf.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
 
                         DataTable dt6445xf = new DataTable();
-                        grid34.DataSource = dt6445xf;
                         sda6445xf.Fill(dt6445xf);
                         grid34.DataSource = dt6445xf;
 
@@ -1758,7 +1794,6 @@ namespace SOFT
                     sda64466.SelectCommand.Parameters.AddWithValue("@name", caption55.Text);
                     sda64466.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt64466 = new DataTable();
-                    grid10.DataSource = dt64466;
                     sda64466.Fill(dt64466);
                     grid10.DataSource = dt64466;
 
@@ -1824,7 +1859,6 @@ namespace SOFT
                     da33.SelectCommand.Parameters.AddWithValue("@name", caption167.Text);
                     da33.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt33 = new DataTable();
-                    grid10.DataSource = dt33;
                     da33.Fill(dt33);
                     grid10.DataSource = dt33;
 
@@ -1870,7 +1904,6 @@ namespace SOFT
                     sda64466a.SelectCommand.Parameters.AddWithValue("@name", caption66.Text);
                     sda64466a.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt64466a = new DataTable();
-                    grid11.DataSource = dt64466a;
                     sda64466a.Fill(dt64466a);
                     grid11.DataSource = dt64466a;
 
@@ -1916,7 +1949,6 @@ namespace SOFT
                     sda64466s.SelectCommand.Parameters.AddWithValue("@name", caption68.Text);
                     sda64466s.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt64466s = new DataTable();
-                    grid12.DataSource = dt64466s;
                     sda64466s.Fill(dt64466s);
                     grid12.DataSource = dt64466s;
 
@@ -1991,14 +2023,8 @@ namespace SOFT
                     this.grid21.Columns[14].HeaderText = "CGST Credit";
 
                     this.grid21.Columns[15].HeaderText = "INPUT/PAID Balance";
-                    for (int i = 0; i < grid21.RowCount - 1; i++)
-                    {
-                        if (grid21.Rows[i].Cells[0].Value.ToString() == "")
-                        {
-                            this.grid21.Rows.RemoveAt(i);
-                            --i;
-                        }
-                    }
+                    // The query gives one row of sums. It stays when there is no IGST input, whose
+                    // empty sum the loop below turns into 0 like every other empty sum.
 
 
                     for (int rows = 0; rows < grid21.Rows.Count - 1; rows++)
@@ -2165,7 +2191,6 @@ namespace SOFT
                     da332.SelectCommand.Parameters.AddWithValue("@name", caption79.Text);
                     da332.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt332 = new DataTable();
-                    grid13.DataSource = dt332;
                     da332.Fill(dt332);
                     grid13.DataSource = dt332;
 
@@ -2218,7 +2243,6 @@ namespace SOFT
                     da3333.SelectCommand.Parameters.AddWithValue("@name", caption85.Text);
                     da3333.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt3333 = new DataTable();
-                    grid14.DataSource = dt3333;
                     da3333.Fill(dt3333);
                     grid14.DataSource = dt3333;
 
@@ -2270,7 +2294,6 @@ namespace SOFT
 
 
                     DataTable dt33331 = new DataTable();
-                    grid14.DataSource = dt33331;
                     da33331.Fill(dt33331);
                     grid14.DataSource = dt33331;
 
@@ -2316,7 +2339,6 @@ namespace SOFT
                     sda644664a.SelectCommand.Parameters.AddWithValue("@name", caption91.Text);
                     sda644664a.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt644664a = new DataTable();
-                    grid15.DataSource = dt644664a;
                     sda644664a.Fill(dt644664a);
                     grid15.DataSource = dt644664a;
 
@@ -2362,7 +2384,6 @@ namespace SOFT
                     sda74664a.SelectCommand.Parameters.AddWithValue("@name", caption93.Text);
                     sda74664a.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt7444a = new DataTable();
-                    grid16.DataSource = dt7444a;
                     sda74664a.Fill(dt7444a);
                     grid16.DataSource = dt7444a;
 
@@ -2408,7 +2429,6 @@ namespace SOFT
                     sda84664c.SelectCommand.Parameters.AddWithValue("@name", caption99.Text);
                     sda84664c.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt847664c = new DataTable();
-                    grid17.DataSource = dt847664c;
                     sda84664c.Fill(dt847664c);
                     grid17.DataSource = dt847664c;
 
@@ -2456,7 +2476,6 @@ namespace SOFT
                     sda84664c8.SelectCommand.Parameters.AddWithValue("@name", SearchNameLabel.Text);
                     sda84664c8.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt8474664c = new DataTable();
-                    grid18.DataSource = dt8474664c;
                     sda84664c8.Fill(dt8474664c);
                     grid18.DataSource = dt8474664c;
 
@@ -2502,7 +2521,6 @@ namespace SOFT
                     SQLiteDataAdapter sda8444de2 = new SQLiteDataAdapter("select SUM(sniifiqiypbjlvnlkbasfoutqergwperqhwiyim),SUM(sniifiqiyjlvnlkbasfouhotqergwrperqwiyim) from egee where sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim like '_%' and date between date and @to ", connection644664de);
                     sda8444de2.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dt847d566c4 = new DataTable();
-                    grid19.DataSource = dt847d566c4;
                     sda8444de2.Fill(dt847d566c4);
                     grid19.DataSource = dt847d566c4;
 
@@ -2551,7 +2569,6 @@ namespace SOFT
                     dasdfg3.SelectCommand.Parameters.AddWithValue("@from", fromDatePicker.Value.ToString("yyyy-MM-dd"));
                     dasdfg3.SelectCommand.Parameters.AddWithValue("@to", datePicker02.Value.ToString("yyyy-MM-dd"));
                     DataTable dtsdfg3 = new DataTable();
-                    grid19.DataSource = dtsdfg3;
                     dasdfg3.Fill(dtsdfg3);
                     grid19.DataSource = dtsdfg3;
                     double sumxzzasdwee = 0;

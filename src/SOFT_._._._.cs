@@ -6,7 +6,6 @@ namespace SOFT
     using System.Drawing;
     using System.Windows.Forms;
     using System.Data.SQLite;
-    using Microsoft.Reporting.WinForms;
     using Excel = Microsoft.Office.Interop.Excel;
 
     public partial class LedgerForm : Form
@@ -310,11 +309,14 @@ namespace SOFT
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
+            // The grid lets go of dz first: under Mono a grid bound to a table that is cleared
+            // does not show the next row added to it.
+            grid32.DataSource = null;
             dz.Rows.Clear();
             currentRow = dz.NewRow();
 
             currentRow["LIABILITIES"] = caption51.Text;
-            currentRow["AMOUNT"] = firstLiabilityAmountLabel.Text;
+            currentRow["AMOUNT"] = sniifiqiklsdfafafaffewehtqqerwiyim.Text;
             currentRow["ASSETS"] = caption80.Text;
             currentRow["AMOUNTS"] = caption84.Text;
             dz.Rows.Add(currentRow);

@@ -47,7 +47,7 @@ namespace Microsoft.Office.Interop.Excel
             this.application = application;
         }
 
-        public _Workbook Add(object template)
+        public Workbook Add(object template)
         {
             Workbook workbook = new Workbook();
             workbooks.Add(workbook);
