@@ -58,6 +58,7 @@ namespace SOFT
             this.salesInvoicePrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.salesInvoice2PrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.billOfSupplyPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.balanceSheetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -226,7 +227,8 @@ namespace SOFT
             this.reportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.stockValueMenuItem,
             this.trialBalanceMenuItem,
-            this.tradingProfitLossMenuItem});
+            this.tradingProfitLossMenuItem,
+            this.balanceSheetMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -271,6 +273,12 @@ namespace SOFT
             this.billOfSupplyPrintMenuItem.Name = "billOfSupplyPrintMenuItem";
             this.billOfSupplyPrintMenuItem.Text = "Bill of Supply";
             this.billOfSupplyPrintMenuItem.Click += new System.EventHandler(this.billOfSupplyPrintMenuItem_Click);
+            // 
+            // balanceSheetMenuItem
+            // 
+            this.balanceSheetMenuItem.Name = "balanceSheetMenuItem";
+            this.balanceSheetMenuItem.Text = "Trading, P&&L and Balance Sheet";
+            this.balanceSheetMenuItem.Click += new System.EventHandler(this.balanceSheetMenuItem_Click);
             // 
             // Form11
             // 
@@ -320,5 +328,6 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem salesInvoicePrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem salesInvoice2PrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem billOfSupplyPrintMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem balanceSheetMenuItem;
     }
 }

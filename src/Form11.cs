@@ -137,5 +137,10 @@ namespace SOFT
         {
             new ExcelExportForm().Show();
         }
+
+        private void balanceSheetMenuItem_Click(object sender, EventArgs e)
+        {
+            new LedgerForm().Show();
+        }
     }
 }

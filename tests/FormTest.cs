@@ -91,6 +91,11 @@ namespace SOFT.Tests
             {
                 form.Close();
             }
+            // libgdiplus frees fonts through fontconfig, which is not safe to use from two threads
+            // at once: let the finalizers run now, while this thread waits, rather than during the
+            // next test.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Environment.CurrentDirectory = previousDirectory;
             try
             {
