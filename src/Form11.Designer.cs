@@ -36,6 +36,7 @@ namespace SOFT
             this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.roundOffEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ledgerEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.purchaseEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -86,7 +87,8 @@ namespace SOFT
             this.entriesMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.balanceEntryMenuItem,
             this.roundOffEntryMenuItem,
-            this.ledgerEntryMenuItem});
+            this.ledgerEntryMenuItem,
+            this.purchaseEntryMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -107,6 +109,12 @@ namespace SOFT
             this.ledgerEntryMenuItem.Name = "ledgerEntryMenuItem";
             this.ledgerEntryMenuItem.Text = "Ledger Entry";
             this.ledgerEntryMenuItem.Click += new System.EventHandler(this.ledgerEntryMenuItem_Click);
+            // 
+            // purchaseEntryMenuItem
+            // 
+            this.purchaseEntryMenuItem.Name = "purchaseEntryMenuItem";
+            this.purchaseEntryMenuItem.Text = "Purchase";
+            this.purchaseEntryMenuItem.Click += new System.EventHandler(this.purchaseEntryMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -202,6 +210,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem balanceEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem roundOffEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ledgerEntryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem purchaseEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;

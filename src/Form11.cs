@@ -38,6 +38,11 @@ namespace SOFT
             new LedgerEntryForm().Show();
         }
 
+        private void purchaseEntryMenuItem_Click(object sender, EventArgs e)
+        {
+            new PurchaseEntryForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();

@@ -112,14 +112,14 @@ namespace SOFT
         }
         private void CopyTextKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // Enter removes the selected rows, Ctrl saves and Alt closes; the same three shortcuts
-            // are repeated in each KeyDown handler below, so a change to one mapping must be made
-            // in all of them.
+            // Enter clicks ADD (removeButton), Ctrl saves and Alt (whose key code is Menu) closes;
+            // the same three shortcuts are repeated in each KeyDown handler below, so a change to
+            // one mapping must be made in all of them.
             if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void CopyComboKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -128,18 +128,18 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void FirstComboKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // Unlike the other handlers, Enter here moves focus to the price combo box instead of
-            // removing rows.
+            // Unlike the other handlers, Enter here moves focus to the quantity (priceComboBox)
+            // instead of adding the line.
             if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 this.priceComboBox.Focus();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void SecondComboKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -148,7 +148,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler01(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -157,7 +157,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler02(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -166,7 +166,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler03(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -175,7 +175,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler04(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -184,7 +184,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler05(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -193,7 +193,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler06(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -202,7 +202,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler07(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -211,7 +211,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler08(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -220,7 +220,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler09(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -229,7 +229,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler10(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -238,7 +238,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler11(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -247,7 +247,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void ShortcutKeyDownHandler12(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -256,7 +256,7 @@ namespace SOFT
                 this.removeButton.PerformClick();
             if (e.KeyCode == System.Windows.Forms.Keys.ControlKey)
                 this.saveButton.PerformClick();
-            if (e.KeyCode == System.Windows.Forms.Keys.Alt)
+            if (e.KeyCode == System.Windows.Forms.Keys.Menu)
                 this.closeButton.PerformClick();
         }
         private void label22_Click(object sender, System.EventArgs e)
@@ -366,11 +366,13 @@ namespace SOFT
                         // the label shows 0 rather than the old sum.
                         this.totalLabel.Text = "0";
                         // Rows are removed with ReadOnly lifted and it is set back to true
-                        // afterwards; any later step that edits cells must keep that order.
+                        // afterwards; any later step that edits cells must keep that order. Each
+                        // line goes from dt, which the grid follows under Mono too (Mono's grid
+                        // drops a bound row without removing it from dt).
                         this.itemGrid.ReadOnly = false;
                         foreach (System.Windows.Forms.DataGridViewRow dataGridViewRow in this.itemGrid.SelectedRows)
                         {
-                            this.itemGrid.Rows.RemoveAt(dataGridViewRow.Index);
+                            this.dt.Rows.RemoveAt(dataGridViewRow.Index);
                         }
                         this.itemGrid.ReadOnly = true;
                         double num = 0.0;
@@ -392,6 +394,9 @@ namespace SOFT
                             catch { }
                             num2++;
                         }
+                        // The running total that ADD adds to and the round-off preview reads
+                        // follows the removal too.
+                        this.label15.Text = this.totalLabel.Text;
                     }
                 }
             }

@@ -1,9 +1,9 @@
 using System;
-using System.Drawing.Drawing2D;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data.SQLite;
 
+namespace SOFT
+{
 public partial class PurchaseEntryForm : Form
 {
     private void SaveButtonClick2(object sender, EventArgs e)
@@ -369,10 +369,9 @@ public partial class PurchaseEntryForm : Form
 
             }
 
-            // The row is added even when the block above failed partway, because the empty catch
-            // swallows the error. In that case it keeps whatever fields were set before the
-            // failure.
-            dt.Rows.Add(dr);
+            // Every branch above sets the date, so a row without one (no paise, or neither credit
+            // nor cash ticked) holds nothing and is not added.
+            if (!dr.IsNull("Date")) dt.Rows.Add(dr);
             //---------------
 
             try
@@ -463,8 +462,10 @@ public partial class PurchaseEntryForm : Form
             {
             }
 
-            // As with the first row, this is added even if the block above threw partway.
-            dt.Rows.Add(dr);
+            // As with the first row, a row that no branch filled is not added.
+            if (!dr.IsNull("Date")) dt.Rows.Add(dr);
+            // The grid shows the round-off rows, which the pass below reads.
+            itemGrid.DataSource = dt;
 
 
 
@@ -646,8 +647,8 @@ public partial class PurchaseEntryForm : Form
             rateLabel.Text = "0";
             firstComboBox.Focus();
             oneEgeeSecondCombo.Text = "";
-            detailTextBox1.Text = "";
-            detailTextBox2.Text = "";
+            particularsTextBox.Text = "";
+            noteTextBox.Text = "";
 
             // The two state check boxes are mutually exclusive. If interStateCheckBox is ticked,
             // stateCheckBox is cleared first, so the second check then finds it false.
@@ -715,4 +716,5 @@ public partial class PurchaseEntryForm : Form
             }
         }
     }
+}
 }

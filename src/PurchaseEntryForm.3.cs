@@ -2,25 +2,21 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.OleDb;
 using System.Data.SQLite;
-using PdfSharp.Drawing.Layout;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 
 namespace SOFT
 {
     public partial class PurchaseEntryForm : Form
     {
         /// <summary>
-        /// Handles the save button for one purchase-return line. It runs four stages in order.
-        /// First it checks the voucher, invoice and BOS numbers against table egee. Then it
+        /// Handles the purchase return button for one purchase-return line. It runs four stages in
+        /// order. First it checks the voucher, invoice and BOS numbers against table egee. Then it
         /// validates the entry fields and negates the quantity and tax-rate fields. Next it builds
         /// a single DataTable row with its totals and shows it in itemGrid. Finally it inserts
         /// every grid row into egee and resets the form. Any validation failure returns before
         /// anything is written.
         /// </summary>
-        private void saveButton_Click(object sender, EventArgs e)
+        private void returnButton_Click(object sender, EventArgs e)
         {
 
             try
@@ -230,7 +226,7 @@ namespace SOFT
                     dr = dt.NewRow();
                     // The date is stored as yyyy-MM-dd text, so saved dates sort and compare in
                     // calendar order as strings.
-                    dr["Date"] = entryDatePicker.Value.ToString("yyyy-MM-dd");
+                    dr["Date"] = datePicker.Value.ToString("yyyy-MM-dd");
                     dr["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = creditorComboBox.Text;
                     dr["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = egeeOwnCombo.Text;
                     // This column is overwritten with the computed total further down. The value
@@ -249,17 +245,17 @@ namespace SOFT
 
                     dr["sniifiqiybjlvnlkaksfouhtqergwperqhwiyim"] = igstLabel.Text;
 
-                    dr["sniizfiqiybjlvnlkbasfouhtqergwperhwiyim"] = narrationTextBox.Text;
+                    dr["sniizfiqiybjlvnlkbasfouhtqergwperhwiyim"] = returnRemarksTextBox.Text;
                     dr["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = totalTextBox.Text;
-                    dr["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = netAmountTextBox.Text;
+                    dr["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = narrationTextBox.Text;
                     dr["sniifiiybjlvnlkbasufohtqergrprqhwiyim"] = oneEgeeFourthCombo.Text;
                     dr["sniifiqiybjlvnlkebasfoutqergwrpqhwiyim"] = firstComboBox.Text;
-                    dr["sniifiqibjvnlkbasfoutqeyrwrerqhwiyim"] = hsnCodeTextBox.Text;
+                    dr["sniifiqibjvnlkbasfoutqeyrwrerqhwiyim"] = cessLabel.Text;
                     dr["sniifiqiybjlvnlkbasfoufhtqergwrperhwyim"] = descriptionTextBox.Text;
                     dr["sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim"] = textBox5.Text;
                     dr["sniifiqiyjlvnlkbasfouhotqergwrperqwiyim"] = totalTextBox.Text;
                     dr["sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim"] = textBox4.Text;
-                    dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = additionalInfoTextBox.Text;
+                    dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = refNoTextBox.Text;
                     dr["sniifiqksadaweroyuoerwrpiyim"] = otherInfoTextBox.Text;
 
                     try
@@ -547,12 +543,12 @@ namespace SOFT
 
                 rateLabel.Text = "0";
                 secondRateLabel.Text = "0";
-                hsnCodeTextBox.Text = "0";
+                cessLabel.Text = "0";
 
-                thirdRateLabel.Text = "0";
+                cessRateLabel.Text = "0";
 
                 firstComboBox.Text = "";
-                rateDetailLabel.Text = "";
+                noteTextBox.Text = "";
 
                 // If both boxes are ticked, the state box is cleared and the inter-state box stays
                 // ticked.
@@ -600,7 +596,7 @@ namespace SOFT
                               // that is null is stored as DBNull. Each cell is looked up by column
                               // name, so every name here must exist as a column of dt, or the
                               // lookup throws and is reported by the catch below.
-                              cmd.Parameters.AddWithValue("@Date", r.Cells["Date"].Value ?? entryDatePicker.Value);
+                              cmd.Parameters.AddWithValue("@Date", r.Cells["Date"].Value ?? datePicker.Value);
 cmd.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim", r.Cells["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"].Value ?? DBNull.Value);
 cmd.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim", r.Cells["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"].Value ?? DBNull.Value);
 cmd.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim", r.Cells["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"].Value ?? DBNull.Value);
@@ -746,7 +742,7 @@ cmd.Parameters.AddWithValue("@sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim", r.Cel
                             rateLabel.Text = "0";
                             firstComboBox.Focus();
                             oneEgeeSecondCombo.Text = "";
-                            netAmountTextBox.Text = "";
+                            narrationTextBox.Text = "";
                             referenceTextBox.Text = "";
 
                             if (interStateCheckBox.Checked)
@@ -766,7 +762,7 @@ cmd.Parameters.AddWithValue("@sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim", r.Cel
                             // The running total shown in label15 restarts at 0 after a save,
                             // together with the fraction and whole-part labels.
                             label15.Text = "0";
-                            fractionTotalLabel.Text = "0";
+                            differenceLabel.Text = "0";
 
                             wholePartLabel.Text = "0";
 

@@ -1,11 +1,54 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using Microsoft.colibrary;
 
+namespace SOFT
+{
 public partial class PurchaseEntryForm : Form
 {
+    /// <summary>
+    /// The lines of the voucher being entered; itemGrid shows them and the saves insert them into
+    /// egee, reading each cell by its egee column name.
+    /// </summary>
+    DataTable dt = new DataTable();
+
+    DataRow dr;
+
+    double totalAmount, returnTotal;
+
+    public PurchaseEntryForm()
+    {
+        InitializeComponent();
+        // The columns of egee, in the order whose positions the grid code hides and titles
+        // (10 Quantity, 12 Rate, 14 Amount, 16/19/22 taxes, 24 Total Amount, 28 Type, 32 Item Code).
+        foreach (string column in "Date,sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim,sniifiqiyjlvnlkbasfophthqergwrperqhwiyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim,sniifiqiynbjlvnlkbrsfoudhtqergwrprqhwiyim,sniifiqiybjvnlkbasfsouhqergwrperqhwiyim,sniifiqiybjlvafnlkbasfouhtqergwerqhwiyim,sniifiqiybjvnlkbasfyouhtqergrperqhwiyim,sniifiqiybjlvnlkbasoeuhtqrgwrpmwerqhwiyim,sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim,sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim,sniifiqiybjlvnkbasfouhtqergwperqhwiyim,sniifiqiyblvnlkbasmfouhqergwrperqhwiyim,sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim,sniifiqiybjlvnlkbasnfouhtqergwperqwiyim,sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim,sniifiqiybjlvnlkaksfouhtqergwperqhwiyim,sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,sniifiqiypbjlvnlkbasfoutqergwperqhwiyim,sniifiqiyjlvnlkbasfouhotqergwrperqwiyim,sniizfiqiybjlvnlkbasfouhtqergwperhwiyim,sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim,sniifiqibjvnlkbasfoutqeyrwrerqhwiyim,sniifiiybjlvnlkbasufohtqergrprqhwiyim,sniifiqiybjlvnlkebasfoutqergwrpqhwiyim,sniifiqiyqbjlnlkbasfouhtqergwrqperwiyim,sniifiqiybjlvnlkbwasfouhtqergwpewrqhwyim,sniifiqiyqbjlnjkklkbasftqergwrqperwiyim,sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim,sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim,sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim,sniifqiyblvnlkbafojuhtqergwrperqhwiyim,sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim,sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim,sniifiqiybjlvnlkbasfoufhtqergwrperhwyim,sniifiqibjlvnlkbsfdouhtqergwrpeqhwiyim,sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim,sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim,sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim,sniifiqiybjvnlkkbasfoudfsfiuoerwrpiyim,sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim,sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim,sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim,sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim,sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim,sniifiqybjlyufwretsuhtqerwerpewrqhwiyim,sniifiqiybnnlkekswedgtwewrrqwerwrptysqeqhwiyim,sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim,sniifiqiybjvnlkkbalkopertsewuyuoerwrpiyim,sniifiqisweednlkbasfyuhtfgwesdtyrpperqhwiyim,sniifiqiykopertsewuyuoerwrpiyim,sniifiqikkbaafsdwreoerwrpiyim,sniifiqkkbalkswetytioyuoerwrpiyim,sniifiqiykwuyuoerwrpiyim,sniifiqiysskkbaoerwrpiyim,sniifiesrasweiooiuoerwrpiyim,sniifiqiybasduyuoereewwrpiyim,sniifiqfasdaewriopasdweruiorwrpiyim,sniifiqksadaweroyuoerwrpiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim,sniifiqiykopertseextxwqzyuoerwrpiyim,sniifiqiykopertseextqwtxzawyuoerwrpiyim,sniifiqiykopeqwextxauyuoerwrpiyim,sniifiqiykopwxextqzqwwuyuoerwrpiyim,sniifiqiykopertextqwxapowquoerwrpiyim,sniifiqiykopertsqzxextqwzxoerwrpiyim,sniifiqiykopertextqazxwquoerwrpiyim,sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim,sniifiqiybjlvnazxqlkbausfouhtqejqwazzrperhwiyim,sniifiqiybzzzxqqzaxkbausfouhtqejrazgwrperhwiyim,sniifiqiyzzxqqzaqqqkbausfouhtqejrgwrperhwiyim,sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim,sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim,sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim,sniifiqiybjlvnlkbausfouhtqqqzzxzzqperhwiyim,sniifiqiybjlvnlkbausfouhtqazxzqzqqqerhwiyim,sniifiqiybjlvnlkbausfouhtqexxzzqqazzzperhwiyim,sniifiqiybjlvnlkbausfouwqxzaqqqrperhwiyim,sniifiqiybjlvnlkbausfozxzzqqzzgwrperhwiyim,sniifiqiybjlvnlkbausfouhtqazxzqqqrperhwiyim,sniifiqiybjlvnlkbausfouazxqawqgwrperhwiyim,sniifiqiybjlvnlkbausfouhqaxwqarperhwiyim,sniifiqiybjlxzqlkbausfouqwazjrgwrperhwiyim,sniifiqiybjlvnlkbausfouhqazxaqperhwiyim,sniifiqiybjlvnlkbausfouhqazxwqwrperhwiyim,sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim,sniifiqiybjlvnlkbausfoqzxjrgwrperhwiyim,sniifiqiybjlvnlkbpolupfoqzxjqwazpperhwiyim,sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim,sniifiqiybjlvnlkbausfoqwazplopxpoqwrperhwiyim,sniifiqiybjlvnlkbausfoqwazploipwqqqzzxiyim,sniifiqiybjlvnlkbausplopxpoqwrperhwiyim,sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim,sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim,sniifiqiybjlvnlkbausfoqwazpoqwrperhwiyim,sniifiqiybjnlkbausfoqwazploqwrperhwiyim,sniiqiybjlvnlausfoqwazplxpoqwrperhwiyim,sniifiqiybjnlkbauoqwazplopxporperhwiyim,sniifiqijlvnlausfoqwazplopxpwrperhwiyim,sniifiqiybjlvnbausfoqwplopxpoqperhwiyim,sniifiqijlvnkbausfoqzplopxporperhwiyim,sniifiqbjllkbausfoqwazppxpoqwrrhwiyim,sniifiiyblvlkbasfoqwazppxpoqwrphwiyim,sniifiqiybjlvnkbaufoqwzpoppoqwrrhwiyim,sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim,sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvnlkbasliortqeregwrperqhwiyim,sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim,sniifiqiybjlvnlkbastyqeregwrperqhwiyim,sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim,sniifiqiybjlvnlkbasfpghdfeqeregwrperqhwiyim,sniifiqiybjlvnlkbasrtyiperegwrperqhwiyim,sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim,sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim,sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim".Split(','))
+            dt.Columns.Add(column);
+        // Mono's grid drops the first row added to a bound table that was emptied; unbinding it
+        // when the table is cleared lets the next binding show the rows, as the first one does.
+        dt.TableCleared += (s, e) => itemGrid.DataSource = null;
+        number();
+        Fillcombo();
+    }
+
+    /// <summary>
+    /// Shows the next voucher number, one more than the highest purchase voucher number stored
+    /// in egee (1 on an empty table), and builds the full number from prefix, number and suffix;
+    /// a missing prefix or suffix drops its separator.
+    /// </summary>
+    private void number()
+    {
+        SQLiteConnection con = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+        con.Open();
+        string next = new SQLiteCommand("select max((sniifiqiybjlvnlkbausfouhtqazxzqqqrperhwiyim)+1) from egee", con).ExecuteScalar().ToString();
+        con.Close();
+        middleTextBox.Text = next == "" ? "1" : next;
+        if (prefixTextBox.Text == "") infixLabel.Text = "";
+        if (suffixTextBox.Text == "") postfixLabel.Text = "";
+        combinedTextBox.Text = prefixTextBox.Text + infixLabel.Text + middleTextBox.Text + postfixLabel.Text + suffixTextBox.Text;
+    }
+
     private void QuantityTextChanged(object sender, EventArgs e)
     {
         try
@@ -341,4 +384,5 @@ public partial class PurchaseEntryForm : Form
     {
 
     }
+}
 }
