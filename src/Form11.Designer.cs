@@ -43,6 +43,7 @@ namespace SOFT
             this.quotationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.salesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.purchaseOrderMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.purchaseEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -106,7 +107,8 @@ namespace SOFT
             this.receiptVoucherMenuItem,
             this.quotationMenuItem,
             this.salesMenuItem,
-            this.purchaseOrderMenuItem});
+            this.purchaseOrderMenuItem,
+            this.purchaseEntryMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -169,6 +171,12 @@ namespace SOFT
             this.purchaseOrderMenuItem.Name = "purchaseOrderMenuItem";
             this.purchaseOrderMenuItem.Text = "Purchase Order";
             this.purchaseOrderMenuItem.Click += new System.EventHandler(this.purchaseOrderMenuItem_Click);
+            // 
+            // purchaseEntryMenuItem
+            // 
+            this.purchaseEntryMenuItem.Name = "purchaseEntryMenuItem";
+            this.purchaseEntryMenuItem.Text = "Purchase";
+            this.purchaseEntryMenuItem.Click += new System.EventHandler(this.purchaseEntryMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -310,6 +318,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem capitalAccountMenuItem;
         private System.Windows.Forms.ToolStripMenuItem receiptVoucherMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quotationMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem purchaseEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;

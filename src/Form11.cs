@@ -88,6 +88,11 @@ namespace SOFT
             new PurchaseOrderForm().Show();
         }
 
+        private void purchaseEntryMenuItem_Click(object sender, EventArgs e)
+        {
+            new PurchaseEntryForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();
