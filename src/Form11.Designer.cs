@@ -41,6 +41,7 @@ namespace SOFT
             this.deliveryChallanMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.receiptVoucherMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.quotationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.insuredItemEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -98,7 +99,8 @@ namespace SOFT
             this.capitalAccountMenuItem,
             this.deliveryChallanMenuItem,
             this.receiptVoucherMenuItem,
-            this.quotationMenuItem});
+            this.quotationMenuItem,
+            this.insuredItemEntryMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -149,6 +151,12 @@ namespace SOFT
             this.quotationMenuItem.Name = "quotationMenuItem";
             this.quotationMenuItem.Text = "Quotation";
             this.quotationMenuItem.Click += new System.EventHandler(this.quotationMenuItem_Click);
+            // 
+            // insuredItemEntryMenuItem
+            // 
+            this.insuredItemEntryMenuItem.Name = "insuredItemEntryMenuItem";
+            this.insuredItemEntryMenuItem.Text = "Insured Item and Party Amount";
+            this.insuredItemEntryMenuItem.Click += new System.EventHandler(this.insuredItemEntryMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -262,6 +270,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem capitalAccountMenuItem;
         private System.Windows.Forms.ToolStripMenuItem receiptVoucherMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quotationMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem insuredItemEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;

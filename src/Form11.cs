@@ -63,6 +63,11 @@ namespace SOFT
             new QuotationForm().Show();
         }
 
+        private void insuredItemEntryMenuItem_Click(object sender, EventArgs e)
+        {
+            new RecordEntryForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();

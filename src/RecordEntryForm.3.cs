@@ -222,6 +222,8 @@ namespace SOFT
                     // before a failure stay in the database even though this message is never
                     // shown.
                     MessageBox.Show("SAVED SUCCESSFULLY");
+                    // The saved rows leave dt, so the next save does not insert them again.
+                    dt.Clear();
                 }
                 catch (Exception ex)
                 {

@@ -9,7 +9,7 @@ namespace SOFT
     {
         private void button3_Click_1(object sender, EventArgs e)
         {
-            StockSummaryForm stockSummaryForm = new StockSummaryForm();
+            StockValueForm stockSummaryForm = new StockValueForm();
             // Show is non-modal, so every click opens another independent window while this form
             // stays usable.
             stockSummaryForm.Show();

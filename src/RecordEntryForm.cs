@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
 
@@ -6,6 +7,53 @@ namespace SOFT
 {
     public partial class RecordEntryForm : Form
     {
+        DataTable dt = new DataTable();
+        DataRow dr;
+
+        public RecordEntryForm()
+        {
+            InitializeComponent();
+            // dt takes egee's columns in the table's order, which the saves' column indexes follow.
+            new SQLiteDataAdapter("select * from egee limit 0", "Data Source=Soft.db;Version=3;New=False;Compress=True;").Fill(dt);
+            number();
+            // The insurer, party and category lists offer the values stored before, the item
+            // lists the item master.
+            Fill("select distinct sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim from egee where sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim <> ''", pageSelector, searchResultsA);
+            Fill("select distinct sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim from egee where sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim <> ''", checkedOptionList, uncheckedOptionList);
+            Fill("select sniifiqiybjlvnlkebasfoutqergwrpqhwiyim from oneegee", titleList);
+            Fill("select sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim from oneegee", nameList);
+        }
+
+        void Fill(string query, params ComboBox[] lists)
+        {
+            SQLiteConnection con = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+            con.Open();
+            SQLiteDataReader reader = new SQLiteCommand(query, con).ExecuteReader();
+            while (reader.Read())
+            {
+                foreach (ComboBox list in lists) list.Items.Add(reader[0].ToString());
+            }
+            con.Close();
+        }
+
+        /// <summary>
+        /// Shows the next voucher number, one more than the highest stored, with the prefix and
+        /// suffix stored beside it: the columns the item save writes and "Voucher No."
+        /// (BalancerForm3) sets.
+        /// </summary>
+        private void number()
+        {
+            SQLiteConnection con = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+            con.Open();
+            SQLiteDataReader reader = new SQLiteCommand("select max((sniifiqiybjlvnlkbausplopxpoqwrperhwiyim)+1),sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim,sniifiqiybjlvnbausfoqwplopxpoqperhwiyim from egee", con).ExecuteReader();
+            reader.Read();
+            middleLabel.Text = reader[0].ToString() == "" ? "1" : reader[0].ToString();
+            prefixTextBox.Text = reader[1].ToString();
+            suffixLabel.Text = reader[2].ToString();
+            reader.Close();
+            con.Close();
+        }
+
         /// <summary>
         /// Validates the inputs, appends one row to dt and the grid, inserts every grid row into
         /// egee, then renumbers and empties dt. Validation failures show a message and change
@@ -88,16 +136,16 @@ namespace SOFT
                             dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = quantityList.Text;
                             dr["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = remarkList.Text;
                             dr["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = quantityList.Text;
-                            // serialLabel.Text is written to two columns of the same row.
-                            dr["sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim"] = serialLabel.Text;
-                            dr["sniifiqiybjlvnlkbausplopxpoqwrperhwiyim"] = statusLabel.Text;
+                            // combinedLabel.Text is written to two columns of the same row.
+                            dr["sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim"] = combinedLabel.Text;
+                            dr["sniifiqiybjlvnlkbausplopxpoqwrperhwiyim"] = middleLabel.Text;
                             dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = referenceLabel.Text;
                             dr["sniifiqiykopwxextqzqwwuyuoerwrpiyim"] = quantityList.Text;
                             dr["sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim"] = keywordLabel.Text;
                             dr["sniifiqiybjlvnlkbasoeuhtqrgwrpmwerqhwiyim"] = codeList.Text;
-                            dr["sniifiqiybjlvnbausfoqwplopxpoqperhwiyim"] = userLabel.Text;
-                            dr["sniifiqijlvnkbausfoqzplopxporperhwiyim"] = serialLabel.Text;
-                            dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = label17.Text;
+                            dr["sniifiqiybjlvnbausfoqwplopxpoqperhwiyim"] = suffixLabel.Text;
+                            dr["sniifiqijlvnkbausfoqzplopxporperhwiyim"] = combinedLabel.Text;
+                            dr["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = prefixTextBox.Text;
                             // The row is added before binding, so the grid shows it, and the save
                             // loop below sees it as a grid row.
                             dt.Rows.Add(dr);
