@@ -44,6 +44,7 @@ namespace SOFT
             this.salesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.purchaseOrderMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.purchaseEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.insuredItemEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -108,7 +109,8 @@ namespace SOFT
             this.quotationMenuItem,
             this.salesMenuItem,
             this.purchaseOrderMenuItem,
-            this.purchaseEntryMenuItem});
+            this.purchaseEntryMenuItem,
+            this.insuredItemEntryMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -177,6 +179,12 @@ namespace SOFT
             this.purchaseEntryMenuItem.Name = "purchaseEntryMenuItem";
             this.purchaseEntryMenuItem.Text = "Purchase";
             this.purchaseEntryMenuItem.Click += new System.EventHandler(this.purchaseEntryMenuItem_Click);
+            // 
+            // insuredItemEntryMenuItem
+            // 
+            this.insuredItemEntryMenuItem.Name = "insuredItemEntryMenuItem";
+            this.insuredItemEntryMenuItem.Text = "Insured Item and Party Amount";
+            this.insuredItemEntryMenuItem.Click += new System.EventHandler(this.insuredItemEntryMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -319,6 +327,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem receiptVoucherMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quotationMenuItem;
         private System.Windows.Forms.ToolStripMenuItem purchaseEntryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem insuredItemEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;
