@@ -35,6 +35,7 @@ namespace SOFT
             this.entriesMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.balanceEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.roundOffEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.paymentVoucherMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -83,7 +84,8 @@ namespace SOFT
             // 
             this.entriesMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.balanceEntryMenuItem,
-            this.roundOffEntryMenuItem});
+            this.roundOffEntryMenuItem,
+            this.paymentVoucherMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -98,6 +100,12 @@ namespace SOFT
             this.roundOffEntryMenuItem.Name = "roundOffEntryMenuItem";
             this.roundOffEntryMenuItem.Text = "Round Off Entry";
             this.roundOffEntryMenuItem.Click += new System.EventHandler(this.roundOffEntryMenuItem_Click);
+            // 
+            // paymentVoucherMenuItem
+            // 
+            this.paymentVoucherMenuItem.Name = "paymentVoucherMenuItem";
+            this.paymentVoucherMenuItem.Text = "Payment Voucher";
+            this.paymentVoucherMenuItem.Click += new System.EventHandler(this.paymentVoucherMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -185,6 +193,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem entriesMenu;
         private System.Windows.Forms.ToolStripMenuItem balanceEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem roundOffEntryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem paymentVoucherMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;

@@ -33,6 +33,11 @@ namespace SOFT
             new VoucherEntryForm().Show();
         }
 
+        private void paymentVoucherMenuItem_Click(object sender, EventArgs e)
+        {
+            new TransactionEntryForm().Show();
+        }
+
         private void debitNoteMenuItem_Click(object sender, EventArgs e)
         {
             new Debit_Note_BOS().Show();

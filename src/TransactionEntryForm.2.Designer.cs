@@ -6,7 +6,7 @@ namespace SOFT
 {
     public partial class TransactionEntryForm
     {
-        private void SaveButton_Click(object sender, EventArgs e)
+        private void ReverseEntryButton_Click(object sender, EventArgs e)
         {
             if (textBox2.Text.Length > 0)
             {
@@ -68,7 +68,7 @@ namespace SOFT
                                                 try
                                                 {
                                                     QuantityBox.Text = (double.Parse(QuantityBox.Text) * -1).ToString();
-                                                    NegativeEntryCheckBox.Checked = true;
+                                                    NegativeAmountCheckBox.Checked = true;
 
                                                 }
 

@@ -354,7 +354,9 @@ namespace SOFT
             foreach (object obj in this.ItemsGrid.SelectedRows)
             {
                 DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
-                this.ItemsGrid.Rows.RemoveAt(dataGridViewRow.Index);
+                // The line goes from the bound table, which the grid follows; Mono's grid would
+                // drop only its own row and keep showing the table's.
+                this.entryTable.Rows.RemoveAt(dataGridViewRow.Index);
             }
             // The grid is left read-only after removal, whatever it was before.
             this.ItemsGrid.ReadOnly = true;
@@ -445,12 +447,14 @@ namespace SOFT
                     // Reader indexes follow the column order of the select, with index 0 being
                     // Date.
                     this.DatePicker.Value = Convert.ToDateTime(sqliteDataReader[0].ToString());
+                    // The category comes first: picking it from the cash list switches to cash,
+                    // which clears the mode and sub-category that are filled after it.
+                    this.BrandComboBox.Text = sqliteDataReader[5].ToString();
+                    this.BankComboBox.Text = sqliteDataReader[5].ToString();
                     this.ProductComboBox.Text = sqliteDataReader[1].ToString();
                     this.CategoryComboBox.Text = sqliteDataReader[2].ToString();
                     this.PriceBox.Text = sqliteDataReader[3].ToString();
                     this.StatusComboBox.Text = sqliteDataReader[4].ToString();
-                    this.BrandComboBox.Text = sqliteDataReader[5].ToString();
-                    this.BankComboBox.Text = sqliteDataReader[5].ToString();
                     this.QuantityBox.Text = sqliteDataReader[6].ToString();
                     this.ReferenceBox.Text = sqliteDataReader[7].ToString();
                     this.RemarksBox.Text = sqliteDataReader[8].ToString();

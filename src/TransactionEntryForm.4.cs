@@ -284,10 +284,10 @@ namespace SOFT {
 								// on.
 								for (int i = 0; i < ItemsGrid.Rows.Count - 1; i++) {
 									try {
-										// Cell 27 is a hidden column. A null or non-numeric value
+										// Cell 26 is the Amount column. A null or non-numeric value
 										// throws and is skipped. double.Parse uses the current
 										// culture.
-										total = total + double.Parse(ItemsGrid.Rows[i].Cells[27].Value.ToString());
+										total = total + double.Parse(ItemsGrid.Rows[i].Cells[26].Value.ToString());
 										// The label changes only after a row parses, so if no row
 										// parses it keeps its old text. The "00.00" format gives
 										// at least two integer digits: 5.5 shows as "05.50" and

@@ -31,6 +31,9 @@ namespace SOFT
                     if (!(CategoryComboBox.Items.Contains(read
                               ["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"].ToString())==true))
                         CategoryComboBox.Items.Add(read["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"].ToString());
+                    // A cash line picks its category from those stored before; it cannot be typed.
+                    if (!BrandComboBox.Items.Contains(read["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"].ToString()))
+                        BrandComboBox.Items.Add(read["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"].ToString());
 
                 }
                 sqlite_conn.Close();

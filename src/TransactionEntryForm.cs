@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
 
@@ -7,6 +8,75 @@ namespace SOFT
 {
     public partial class TransactionEntryForm : Form
     {
+        /// <summary>
+        /// The lines of the voucher being entered; ItemsGrid shows them and Save inserts them into
+        /// egee by column name.
+        /// </summary>
+        DataTable entryTable = new DataTable();
+
+        DataRow entryRow;
+
+        public TransactionEntryForm()
+        {
+            InitializeComponent();
+            // The columns of egee, in the order whose positions the grid code hides and titles
+            // (24 Total Amount, 25 Narration, 26 Amount).
+            foreach (string column in "Date,sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim,sniifiqiyjlvnlkbasfophthqergwrperqhwiyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim,sniifiqiynbjlvnlkbrsfoudhtqergwrprqhwiyim,sniifiqiybjvnlkbasfsouhqergwrperqhwiyim,sniifqiyblvnlkbafojuhtqergwrperqhwiyim,sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim,sniifiqiybjlvnlkbasoeuhtqrgwrpmwerqhwiyim,sniifiqibjvnlkbasfoutqeyrwrerqhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim,sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim,sniifiqiyqbjlnlkbasfouhtqergwrqperwiyim,sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim,sniifiqiybjlvnkbasfouhtqergwperqhwiyim,sniifiqiybjlvnlkbwasfouhtqergwpewrqhwyim,sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim,sniifiqiybjlvnlkbasnfouhtqergwperqwiyim,sniifiqiyqbjlnjkklkbasftqergwrqperwiyim,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim,sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim,sniizfiqiybjlvnlkbasfouhtqergwperhwiyim,sniifiqiypbjlvnlkbasfoutqergwperqhwiyim,sniifiqiyjlvnlkbasfouhotqergwrperqwiyim,sniifiiybjlvnlkbasufohtqergrprqhwiyim,sniifiqiybjlvnlkebasfoutqergwrpqhwiyim,sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim,sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim,sniifiqiybjlvnlkaksfouhtqergwperqhwiyim,sniifiqiybjvnlkbasfyouhtqergrperqhwiyim,sniifiqiyblvnlkbasmfouhqergwrperqhwiyim,sniifiqiybjlvafnlkbasfouhtqergwerqhwiyim,sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim,sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim,sniifiqiybjlvnlkbasfoufhtqergwrperhwyim,sniifiqibjlvnlkbsfdouhtqergwrpeqhwiyim,sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim,sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim,sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim,sniifiqiybjvnlkkbasfoudfsfiuoerwrpiyim,sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim,sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim,sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim,sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim,sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim,sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim,sniifiqybjlyufwretsuhtqerwerpewrqhwiyim,sniifiqiybnnlkekswedgtwewrrqwerwrptysqeqhwiyim,sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim,sniifiqiybjvnlkkbalkopertsewuyuoerwrpiyim,sniifiqisweednlkbasfyuhtfgwesdtyrpperqhwiyim,sniifiqiykopertsewuyuoerwrpiyim,sniifiqikkbaafsdwreoerwrpiyim,sniifiqkkbalkswetytioyuoerwrpiyim,sniifiqiykwuyuoerwrpiyim,sniifiqiysskkbaoerwrpiyim,sniifiesrasweiooiuoerwrpiyim,sniifiqiybasduyuoereewwrpiyim,sniifiqfasdaewriopasdweruiorwrpiyim,sniifiqksadaweroyuoerwrpiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim,sniifiqiykopertseextxwqzyuoerwrpiyim,sniifiqiykopertseextqwtxzawyuoerwrpiyim,sniifiqiykopeqwextxauyuoerwrpiyim,sniifiqiykopwxextqzqwwuyuoerwrpiyim,sniifiqiykopertextqwxapowquoerwrpiyim,sniifiqiykopertsqzxextqwzxoerwrpiyim,sniifiqiykopertextqazxwquoerwrpiyim,sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim,sniifiqiybjlvnazxqlkbausfouhtqejqwazzrperhwiyim,sniifiqiybzzzxqqzaxkbausfouhtqejrazgwrperhwiyim,sniifiqiyzzxqqzaqqqkbausfouhtqejrgwrperhwiyim,sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim,sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim,sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim,sniifiqiybjlvnlkbausfouhtqqqzzxzzqperhwiyim,sniifiqiybjlvnlkbausfouhtqazxzqzqqqerhwiyim,sniifiqiybjlvnlkbausfouhtqexxzzqqazzzperhwiyim,sniifiqiybjlvnlkbausfouwqxzaqqqrperhwiyim,sniifiqiybjlvnlkbausfozxzzqqzzgwrperhwiyim,sniifiqiybjlvnlkbausfouhtqazxzqqqrperhwiyim,sniifiqiybjlvnlkbausfouazxqawqgwrperhwiyim,sniifiqiybjlvnlkbausfouhqaxwqarperhwiyim,sniifiqiybjlxzqlkbausfouqwazjrgwrperhwiyim,sniifiqiybjlvnlkbausfouhqazxaqperhwiyim,sniifiqiybjlvnlkbausfouhqazxwqwrperhwiyim,sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim,sniifiqiybjlvnlkbausfoqzxjrgwrperhwiyim,sniifiqiybjlvnlkbpolupfoqzxjqwazpperhwiyim,sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim,sniifiqiybjlvnlkbausfoqwazplopxpoqwrperhwiyim,sniifiqiybjlvnlkbausfoqwazploipwqqqzzxiyim,sniifiqiybjlvnlkbausplopxpoqwrperhwiyim,sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim,sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim,sniifiqiybjlvnlkbausfoqwazpoqwrperhwiyim,sniifiqiybjnlkbausfoqwazploqwrperhwiyim,sniiqiybjlvnlausfoqwazplxpoqwrperhwiyim,sniifiqiybjnlkbauoqwazplopxporperhwiyim,sniifiqijlvnlausfoqwazplopxpwrperhwiyim,sniifiqiybjlvnbausfoqwplopxpoqperhwiyim,sniifiqijlvnkbausfoqzplopxporperhwiyim,sniifiqbjllkbausfoqwazppxpoqwrrhwiyim,sniifiiyblvlkbasfoqwazppxpoqwrphwiyim,sniifiqiybjlvnkbaufoqwzpoppoqwrrhwiyim,sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim,sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvnlkbasliortqeregwrperqhwiyim,sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim,sniifiqiybjlvnlkbastyqeregwrperqhwiyim,sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim,sniifiqiybjlvnlkbasfpghdfeqeregwrperqhwiyim,sniifiqiybjlvnlkbasrtyiperegwrperqhwiyim,sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim,sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim,sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim".Split(','))
+                entryTable.Columns.Add(column);
+            // Each handler binds the grid again after adding its line. Mono's grid misses the
+            // first line added to an empty bound table, so the grid lets go before each new line.
+            entryTable.TableNewRow += delegate { ItemsGrid.DataSource = null; };
+            number();
+            LoadAllNames();
+            LoadWildcardMatches();
+            ApplyFilter();
+        }
+
+        /// <summary>
+        /// Shows the next voucher number with the prefix and suffix of the newest voucher, from
+        /// the columns the payment voucher print reads back.
+        /// </summary>
+        private void number()
+        {
+            SQLiteConnection con = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+            con.Open();
+            SQLiteDataReader dr = new SQLiteCommand("select max((sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim)+1),sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim,sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim from egee", con).ExecuteReader();
+            dr.Read();
+            PrefixTextBox.Text = dr[1].ToString();
+            SuffixTextBox.Text = dr[2].ToString();
+            ItemCodeBox.Text = dr[0].ToString() == "" ? "1" : dr[0].ToString();
+            dr.Close();
+            con.Close();
+        }
+
+        /// <summary>
+        /// A separator stands only beside a prefix or suffix, as the payment voucher print joins
+        /// the code it looks for; this runs before the code is built again.
+        /// </summary>
+        private void SeparatorTextChanged(object sender, EventArgs e)
+        {
+            PrefixLabel.Text = PrefixTextBox.Text == "" ? "" : "/";
+            SuffixLabel.Text = SuffixTextBox.Text == "" ? "" : "/";
+        }
+
+        /// <summary>
+        /// Mono keeps a combo box's picked item when its text is cleared, and then ignores the
+        /// same item picked again; a cleared category box drops its pick when the user enters it.
+        /// </summary>
+        private void BrandEnter(object sender, EventArgs e)
+        {
+            if (BrandComboBox.Text == "")
+                BrandComboBox.SelectedIndex = -1;
+        }
+
+        /// <summary>
+        /// The state or inter-state choice is what the GST lines store as their state.
+        /// </summary>
+        private void StateCheckedChanged(object sender, EventArgs e)
+        {
+            label38.Text = checkBox3.Checked ? checkBox3.Text : checkBox2.Text;
+        }
+
         /// <summary>
         /// Save handler for one entry. The checks run in a fixed order and only the first failing
         /// one shows its message. In that case nothing is added and no field is cleared. When all
