@@ -45,6 +45,7 @@ namespace SOFT
             this.purchaseOrderMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.purchaseEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.insuredItemEntryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.paymentVoucherMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printsMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.debitNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.creditNoteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -110,7 +111,8 @@ namespace SOFT
             this.salesMenuItem,
             this.purchaseOrderMenuItem,
             this.purchaseEntryMenuItem,
-            this.insuredItemEntryMenuItem});
+            this.insuredItemEntryMenuItem,
+            this.paymentVoucherMenuItem});
             this.entriesMenu.Name = "entriesMenu";
             this.entriesMenu.Text = "Entries";
             // 
@@ -185,6 +187,12 @@ namespace SOFT
             this.insuredItemEntryMenuItem.Name = "insuredItemEntryMenuItem";
             this.insuredItemEntryMenuItem.Text = "Insured Item and Party Amount";
             this.insuredItemEntryMenuItem.Click += new System.EventHandler(this.insuredItemEntryMenuItem_Click);
+            // 
+            // paymentVoucherMenuItem
+            // 
+            this.paymentVoucherMenuItem.Name = "paymentVoucherMenuItem";
+            this.paymentVoucherMenuItem.Text = "Payment Voucher";
+            this.paymentVoucherMenuItem.Click += new System.EventHandler(this.paymentVoucherMenuItem_Click);
             // 
             // printsMenu
             // 
@@ -328,6 +336,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem quotationMenuItem;
         private System.Windows.Forms.ToolStripMenuItem purchaseEntryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem insuredItemEntryMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem paymentVoucherMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printsMenu;
         private System.Windows.Forms.ToolStripMenuItem debitNoteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem creditNoteMenuItem;
