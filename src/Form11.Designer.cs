@@ -53,6 +53,8 @@ namespace SOFT
             this.trialBalanceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deliveryChallanPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tradingProfitLossMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gstInputRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gstOutputRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -204,7 +206,9 @@ namespace SOFT
             this.reportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.stockValueMenuItem,
             this.trialBalanceMenuItem,
-            this.tradingProfitLossMenuItem});
+            this.tradingProfitLossMenuItem,
+            this.gstInputRegisterMenuItem,
+            this.gstOutputRegisterMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -231,6 +235,18 @@ namespace SOFT
             this.tradingProfitLossMenuItem.Name = "tradingProfitLossMenuItem";
             this.tradingProfitLossMenuItem.Text = "Trading and Profit && Loss";
             this.tradingProfitLossMenuItem.Click += new System.EventHandler(this.tradingProfitLossMenuItem_Click);
+            // 
+            // gstInputRegisterMenuItem
+            // 
+            this.gstInputRegisterMenuItem.Name = "gstInputRegisterMenuItem";
+            this.gstInputRegisterMenuItem.Text = "GST Input Register";
+            this.gstInputRegisterMenuItem.Click += new System.EventHandler(this.gstInputRegisterMenuItem_Click);
+            // 
+            // gstOutputRegisterMenuItem
+            // 
+            this.gstOutputRegisterMenuItem.Name = "gstOutputRegisterMenuItem";
+            this.gstOutputRegisterMenuItem.Text = "GST Output Register";
+            this.gstOutputRegisterMenuItem.Click += new System.EventHandler(this.gstOutputRegisterMenuItem_Click);
             // 
             // Form11
             // 
@@ -275,5 +291,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tradingProfitLossMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem gstInputRegisterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem gstOutputRegisterMenuItem;
     }
 }

@@ -112,5 +112,15 @@ namespace SOFT
         {
             new ExcelExportForm().Show();
         }
+
+        private void gstInputRegisterMenuItem_Click(object sender, EventArgs e)
+        {
+            new GstReportForm().Show();
+        }
+
+        private void gstOutputRegisterMenuItem_Click(object sender, EventArgs e)
+        {
+            new GstSalesReportForm().Show();
+        }
     }
 }

@@ -4,9 +4,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
-using System.Windows;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 
 namespace SOFT
 {
@@ -14,7 +11,7 @@ namespace SOFT
     {
         /// <summary>
         /// Loads the ledger entries dated within the two pickers that match the search text and
-        /// both filter labels (label20 and label18) into ResultsGrid, then shows the amount, three
+        /// the inter-state label (label20) into ResultsGrid, then shows the amount, three
         /// tax and debit totals. Any failure while loading, binding or labelling ends in the one
         /// message box below.
         /// </summary>
@@ -60,7 +57,7 @@ namespace SOFT
                     // as typed. A % or _ in them acts as a wildcard, text without either must
                     // match the whole value, and SQLite compares ASCII letters without regard to
                     // case. The date bounds are compared as text and include both ends.
-                    SQLiteDataAdapter adapter = new SQLiteDataAdapter("select Date,sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim,sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim,sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim,sniifiqiybjlvnlkaksfouhtqergwperqhwiyim,sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim,sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim,sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim,sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim,sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim,sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim from egee  where sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim like @search and date between @fromDate and @toDate and sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim like '%_'and date between @fromDate and @toDate and sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim like @filter1 and date between @fromDate and @toDate and sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim like @filter2 and date between @fromDate and @toDate  order by date ", conn);
+                    SQLiteDataAdapter adapter = new SQLiteDataAdapter("select Date,sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim,sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim,sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim,sniifiqiybjlvnlkaksfouhtqergwperqhwiyim,sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim,sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim,sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim,sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim,sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim,sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim from egee  where sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim like @search and date between @fromDate and @toDate and sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim like '%_'and date between @fromDate and @toDate and sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim like @filter1 and date between @fromDate and @toDate  order by date ", conn);
                     adapter.SelectCommand.Parameters.AddWithValue("@search", searchTextLabel.Text);
                     // The yyyy-MM-dd form keeps text order the same as date order, as long as the
                     // stored Date uses the same form. A stored value with a time after the date
@@ -68,7 +65,6 @@ namespace SOFT
                     adapter.SelectCommand.Parameters.AddWithValue("@fromDate", fromDatePicker.Value.ToString("yyyy-MM-dd"));
                     adapter.SelectCommand.Parameters.AddWithValue("@toDate", toDatePicker.Value.ToString("yyyy-MM-dd"));
                     adapter.SelectCommand.Parameters.AddWithValue("@filter1", label20.Text);
-                    adapter.SelectCommand.Parameters.AddWithValue("@filter2", label18.Text);
 
 
 
@@ -385,7 +381,7 @@ namespace SOFT
 
         /// <summary>
         /// Same report as button15_Click, narrowed by one filter only. Here label24 is matched
-        /// against the column that button15_Click checks with label18.
+        /// against the GSTIN column.
         /// </summary>
         private void button17_Click(object sender, EventArgs e)
         {

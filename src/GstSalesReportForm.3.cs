@@ -51,8 +51,8 @@ namespace SOFT
                                              "egee.sniifiqiyblvnlkbasmfouhqergwrperqhwiyim," +
                                              "egee.sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim," +
                                              "egee.sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim," +
-                                             "egee.sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim," +
                                              "egee.sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim," +
+                                             "egee.sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim," +
                                              "egee.sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim," +
                                              "egee.sniifiqiybjlvnlkbaytredqeregwrperqhwiyim," +
                                              "egee.sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim," +

@@ -2,11 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using Microsoft.Reporting.WinForms;
 using System.Linq;
-using PdfSharp;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 
 
 namespace SOFT

@@ -19,69 +19,69 @@ namespace SOFT
         {
             // Totals start at "0" so a failed or empty load never shows the previous run's
             // figures.
-            sniifiqiklkllvnlkbasfouhtqqeregwrperqhwiyim.Text = "0";
+            cgstTotalLabel.Text = "0";
             label11.Text = "0";
             label8.Text = "0";
             label9.Text = "0";
             label10.Text = "0";
             try
             {
-                abbaqad.Visible = true;
+                loadingLabel.Visible = true;
                 // If the worker is still busy from an earlier click, RunWorkerAsync throws and the
                 // outer catch skips the whole reload.
                 backgroundWorker1.RunWorkerAsync();
                 progressBar1.Show();
-                sniifiqiklkllvnlkbasfouhtqqeregwrperqhwiyim.Text = "0";
+                cgstTotalLabel.Text = "0";
                 SQLiteConnection con = new System.Data.SQLite.SQLiteConnection(@"Data Source=Soft.db;Version=3;New=False;Compress=True;");
                 // Dates are sent as yyyy-MM-dd, so BETWEEN on dates stored as text in that form
                 // compares in date order and includes both ends. LIKE '%_' keeps only rows where
                 // that column holds at least one character.
-                System.Data.SQLite.SQLiteDataAdapter cmd = new System.Data.SQLite.SQLiteDataAdapter("select Date,sniifiqiybjlvnlkbausfouhtqexxzzqqazzzperhwiyim,sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjvnlkbasfyouhtqergrperqhwiyim,sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim,sniifiqiyblvnlkbasmfouhqergwrperqhwiyim,sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim,sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim,sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim,sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim,sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim,sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim from egee  where sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim like @transaction  and date between '" + sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.ToString("yyyy-MM-dd") + "' and '" + sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd") + "' and sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim like  '%_'  and date between '" + sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.ToString("yyyy-MM-dd") + "' and '" + sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd") + "'  and sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim like @filter and date between '" + sniiflgobhdodtppsgodredcbdtpcalbdtiyim.Value.ToString("yyyy-MM-dd") + "' and '" + sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd") + "'" + "Order by Date ", con);
+                System.Data.SQLite.SQLiteDataAdapter cmd = new System.Data.SQLite.SQLiteDataAdapter("select Date,sniifiqiybjlvnlkbausfouhtqexxzzqqazzzperhwiyim,sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjvnlkbasfyouhtqergrperqhwiyim,sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim,sniifiqiyblvnlkbasmfouhqergwrperqhwiyim,sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim,sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim,sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim,sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim,sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim,sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim from egee  where sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim like @transaction  and date between '" + fromDatePicker.Value.ToString("yyyy-MM-dd") + "' and '" + toDatePicker.Value.ToString("yyyy-MM-dd") + "' and sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim like  '%_'  and date between '" + fromDatePicker.Value.ToString("yyyy-MM-dd") + "' and '" + toDatePicker.Value.ToString("yyyy-MM-dd") + "'  and sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim like @filter and date between '" + fromDatePicker.Value.ToString("yyyy-MM-dd") + "' and '" + toDatePicker.Value.ToString("yyyy-MM-dd") + "'" + "Order by Date ", con);
                 // No wildcards are added, so unless the text holds % or _ this is an equality
                 // match that ignores ASCII case.
-                cmd.SelectCommand.Parameters.AddWithValue("@transaction", sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text);
+                cmd.SelectCommand.Parameters.AddWithValue("@transaction", searchLabel.Text);
                 cmd.SelectCommand.Parameters.AddWithValue("@filter", label24.Text);
 
 
                 DataTable dr = new DataTable();
                 cmd.Fill(dr);
 
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.DataSource = dr;
+                reportGrid.DataSource = dr;
                 // Headers go by column index, so they follow the order of the select list. Where
                 // an index is set twice, the later text is the one shown.
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[8].HeaderText = "Narration";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[11].HeaderText = "Credit";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[6].HeaderText = "Category";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[5].HeaderText = "Sub_Category";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[4].HeaderText = "Transaction Details";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[3].HeaderText = "Mode";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[2].HeaderText = "Party's Name";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[1].HeaderText = "Voucher";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[9].HeaderText = "On Account of";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[7].HeaderText = "Amount";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[8].HeaderText = "IGST OUTPUT";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[9].HeaderText = "SGST OUTPUT";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[10].HeaderText = "CGST OUTPUT";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[12].HeaderText = "SAC Code";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[13].HeaderText = "GSTIN";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[14].HeaderText = "Place";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[15].HeaderText = "State/Inter State";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[16].HeaderText = " On Account Of";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[17].HeaderText = "Narration";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[18].HeaderText = "IGST%";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[19].HeaderText = "SGST%";
-                sniifiloiolobhdgdgopsoposecbalbhwiyim.Columns[20].HeaderText = "CGST%";
+                reportGrid.Columns[8].HeaderText = "Narration";
+                reportGrid.Columns[11].HeaderText = "Credit";
+                reportGrid.Columns[6].HeaderText = "Category";
+                reportGrid.Columns[5].HeaderText = "Sub_Category";
+                reportGrid.Columns[4].HeaderText = "Transaction Details";
+                reportGrid.Columns[3].HeaderText = "Mode";
+                reportGrid.Columns[2].HeaderText = "Party's Name";
+                reportGrid.Columns[1].HeaderText = "Voucher";
+                reportGrid.Columns[9].HeaderText = "On Account of";
+                reportGrid.Columns[7].HeaderText = "Amount";
+                reportGrid.Columns[8].HeaderText = "IGST OUTPUT";
+                reportGrid.Columns[9].HeaderText = "SGST OUTPUT";
+                reportGrid.Columns[10].HeaderText = "CGST OUTPUT";
+                reportGrid.Columns[12].HeaderText = "SAC Code";
+                reportGrid.Columns[13].HeaderText = "GSTIN";
+                reportGrid.Columns[14].HeaderText = "Place";
+                reportGrid.Columns[15].HeaderText = "State/Inter State";
+                reportGrid.Columns[16].HeaderText = " On Account Of";
+                reportGrid.Columns[17].HeaderText = "Narration";
+                reportGrid.Columns[18].HeaderText = "IGST%";
+                reportGrid.Columns[19].HeaderText = "SGST%";
+                reportGrid.Columns[20].HeaderText = "CGST%";
 
                 double sum8 = 0;
                 // Stops before the last grid row, which is the blank new row when the grid allows
                 // adding rows.
-                for (int i = 0; i < sniifiloiolobhdgdgopsoposecbalbhwiyim.Rows.Count - 1; i++)
+                for (int i = 0; i < reportGrid.Rows.Count - 1; i++)
                 {
                     try
                     {
                         // Empty or non-numeric cells throw and are skipped, so they add nothing.
                         // Parsing follows the current culture.
-                        sum8 += double.Parse(sniifiloiolobhdgdgopsoposecbalbhwiyim.Rows[i].Cells[7].Value.ToString());
+                        sum8 += double.Parse(reportGrid.Rows[i].Cells[7].Value.ToString());
                         // "00.00" pads to two integer digits. For example, 5.5 shows as "05.50"
                         // and 1234.567 shows as "1234.57".
                         label10.Text = sum8.ToString("00.00");
@@ -90,46 +90,46 @@ namespace SOFT
 
                 }
                 double sum9 = 0;
-                for (int i = 0; i < sniifiloiolobhdgdgopsoposecbalbhwiyim.Rows.Count - 1; i++)
+                for (int i = 0; i < reportGrid.Rows.Count - 1; i++)
                 {
                     try
                     {
-                        sum9 += double.Parse(sniifiloiolobhdgdgopsoposecbalbhwiyim.Rows[i].Cells[8].Value.ToString());
+                        sum9 += double.Parse(reportGrid.Rows[i].Cells[8].Value.ToString());
                         label8.Text = sum9.ToString("00.00");
                     }
                     catch { }
 
                 }
                 double sum10 = 0;
-                for (int i = 0; i < sniifiloiolobhdgdgopsoposecbalbhwiyim.Rows.Count - 1; i++)
+                for (int i = 0; i < reportGrid.Rows.Count - 1; i++)
                 {
                     try
                     {
-                        sum10 += double.Parse(sniifiloiolobhdgdgopsoposecbalbhwiyim.Rows[i].Cells[9].Value.ToString());
+                        sum10 += double.Parse(reportGrid.Rows[i].Cells[9].Value.ToString());
                         label9.Text = sum10.ToString("00.00");
                     }
                     catch { }
 
                 }
                 double sum11 = 0;
-                for (int i = 0; i < sniifiloiolobhdgdgopsoposecbalbhwiyim.Rows.Count - 1; i++)
+                for (int i = 0; i < reportGrid.Rows.Count - 1; i++)
                 {
                     try
                     {
-                        sum11 += double.Parse(sniifiloiolobhdgdgopsoposecbalbhwiyim.Rows[i].Cells[10].Value.ToString());
+                        sum11 += double.Parse(reportGrid.Rows[i].Cells[10].Value.ToString());
                         // The column 10 total goes to this control, and the column 11 total goes
                         // to label11.
-                        sniifiqiklkllvnlkbasfouhtqqeregwrperqhwiyim.Text = sum11.ToString("00.00");
+                        cgstTotalLabel.Text = sum11.ToString("00.00");
                     }
                     catch { }
 
                 }
                 double sum12 = 0;
-                for (int i = 0; i < sniifiloiolobhdgdgopsoposecbalbhwiyim.Rows.Count - 1; i++)
+                for (int i = 0; i < reportGrid.Rows.Count - 1; i++)
                 {
                     try
                     {
-                        sum12 += double.Parse(sniifiloiolobhdgdgopsoposecbalbhwiyim.Rows[i].Cells[11].Value.ToString());
+                        sum12 += double.Parse(reportGrid.Rows[i].Cells[11].Value.ToString());
                         label11.Text = sum12.ToString("00.00");
                     }
                     catch { }

@@ -9,6 +9,38 @@ namespace SOFT
 {
     public partial class GstSalesReportForm : Form
     {
+        public GstSalesReportForm()
+        {
+            InitializeComponent();
+            GstReportForm.FillList(comboBox2, "sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim", searchLabel.Text);
+            GstReportForm.FillList(comboBox4, "sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim", searchLabel.Text);
+            GstReportForm.FillList(comboBox5, "sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim", searchLabel.Text);
+        }
+
+        /// <summary>
+        /// Fills the progress bar over about a second while a report loads, as StockValueForm's
+        /// worker does.
+        /// </summary>
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            for (int i = 1; i <= 100; i++)
+            {
+                System.Threading.Thread.Sleep(10);
+                backgroundWorker1.ReportProgress(i);
+            }
+        }
+
+        /// <summary>Moves the bar, and hides it and the loading label at the last step.</summary>
+        private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            progressBar1.Value = e.ProgressPercentage;
+            if (e.ProgressPercentage == 100)
+            {
+                progressBar1.Visible = false;
+                loadingLabel.Visible = false;
+            }
+        }
+
         /// <summary>
         /// Lists entries between the two picked dates (both ends included) whose matched column is
         /// LIKE the search text, then shows totals for the amount, tax and credit columns.

@@ -1,0 +1,482 @@
+namespace SOFT
+{
+    partial class GstSalesReportForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.fromCaption = new System.Windows.Forms.Label();
+            this.fromDatePicker = new System.Windows.Forms.DateTimePicker();
+            this.toCaption = new System.Windows.Forms.Label();
+            this.toDatePicker = new System.Windows.Forms.DateTimePicker();
+            this.button2 = new System.Windows.Forms.Button();
+            this.loadingLabel = new System.Windows.Forms.Label();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.sacCaption = new System.Windows.Forms.Label();
+            this.comboBox4 = new System.Windows.Forms.ComboBox();
+            this.button10 = new System.Windows.Forms.Button();
+            this.placeCaption = new System.Windows.Forms.Label();
+            this.comboBox5 = new System.Windows.Forms.ComboBox();
+            this.button9 = new System.Windows.Forms.Button();
+            this.subCategoryCaption = new System.Windows.Forms.Label();
+            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.button4 = new System.Windows.Forms.Button();
+            this.typeCaption = new System.Windows.Forms.Label();
+            this.comboBox3 = new System.Windows.Forms.ComboBox();
+            this.subCategoryTypeCaption = new System.Windows.Forms.Label();
+            this.comboBox6 = new System.Windows.Forms.ComboBox();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.button3 = new System.Windows.Forms.Button();
+            this.button5 = new System.Windows.Forms.Button();
+            this.button6 = new System.Windows.Forms.Button();
+            this.button7 = new System.Windows.Forms.Button();
+            this.button11 = new System.Windows.Forms.Button();
+            this.button12 = new System.Windows.Forms.Button();
+            this.button13 = new System.Windows.Forms.Button();
+            this.reportGrid = new System.Windows.Forms.DataGridView();
+            this.amountCaption = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.igstCaption = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.sgstCaption = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.cgstCaption = new System.Windows.Forms.Label();
+            this.cgstTotalLabel = new System.Windows.Forms.Label();
+            this.creditCaption = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.searchLabel = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
+            ((System.ComponentModel.ISupportInitialize)(this.reportGrid)).BeginInit();
+            this.panel6.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // fromCaption
+            // 
+            this.fromCaption.AutoSize = true;
+            this.fromCaption.Location = new System.Drawing.Point(12, 15);
+            this.fromCaption.Name = "fromCaption";
+            this.fromCaption.Text = "FROM";
+            // 
+            // fromDatePicker
+            // 
+            this.fromDatePicker.Location = new System.Drawing.Point(60, 12);
+            this.fromDatePicker.Name = "fromDatePicker";
+            this.fromDatePicker.Size = new System.Drawing.Size(200, 20);
+            this.fromDatePicker.TabIndex = 0;
+            // 
+            // toCaption
+            // 
+            this.toCaption.AutoSize = true;
+            this.toCaption.Location = new System.Drawing.Point(275, 15);
+            this.toCaption.Name = "toCaption";
+            this.toCaption.Text = "TO";
+            // 
+            // toDatePicker
+            // 
+            this.toDatePicker.Location = new System.Drawing.Point(305, 12);
+            this.toDatePicker.Name = "toDatePicker";
+            this.toDatePicker.Size = new System.Drawing.Size(200, 20);
+            this.toDatePicker.TabIndex = 1;
+            // 
+            // button2
+            // 
+            this.button2.Location = new System.Drawing.Point(520, 10);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(160, 25);
+            this.button2.TabIndex = 2;
+            this.button2.Text = "ALL RECEIPTS";
+            this.button2.Click += new System.EventHandler(this.button2_Click);
+            // 
+            // loadingLabel
+            // 
+            this.loadingLabel.AutoSize = true;
+            this.loadingLabel.Location = new System.Drawing.Point(700, 15);
+            this.loadingLabel.Name = "loadingLabel";
+            this.loadingLabel.Text = "Loading...";
+            this.loadingLabel.Visible = false;
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Location = new System.Drawing.Point(770, 12);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(200, 20);
+            this.progressBar1.Visible = false;
+            // 
+            // sacCaption
+            // 
+            this.sacCaption.AutoSize = true;
+            this.sacCaption.Location = new System.Drawing.Point(12, 48);
+            this.sacCaption.Name = "sacCaption";
+            this.sacCaption.Text = "SAC CODE";
+            // 
+            // comboBox4
+            // 
+            this.comboBox4.Location = new System.Drawing.Point(80, 45);
+            this.comboBox4.Name = "comboBox4";
+            this.comboBox4.Size = new System.Drawing.Size(150, 21);
+            this.comboBox4.TabIndex = 3;
+            // 
+            // button10
+            // 
+            this.button10.Location = new System.Drawing.Point(235, 43);
+            this.button10.Name = "button10";
+            this.button10.Size = new System.Drawing.Size(60, 25);
+            this.button10.TabIndex = 4;
+            this.button10.Text = "SHOW";
+            this.button10.Click += new System.EventHandler(this.button10_Click);
+            // 
+            // placeCaption
+            // 
+            this.placeCaption.AutoSize = true;
+            this.placeCaption.Location = new System.Drawing.Point(320, 48);
+            this.placeCaption.Name = "placeCaption";
+            this.placeCaption.Text = "PLACE";
+            // 
+            // comboBox5
+            // 
+            this.comboBox5.Location = new System.Drawing.Point(370, 45);
+            this.comboBox5.Name = "comboBox5";
+            this.comboBox5.Size = new System.Drawing.Size(150, 21);
+            this.comboBox5.TabIndex = 5;
+            // 
+            // button9
+            // 
+            this.button9.Location = new System.Drawing.Point(525, 43);
+            this.button9.Name = "button9";
+            this.button9.Size = new System.Drawing.Size(60, 25);
+            this.button9.TabIndex = 6;
+            this.button9.Text = "SHOW";
+            this.button9.Click += new System.EventHandler(this.button9_Click);
+            // 
+            // subCategoryCaption
+            // 
+            this.subCategoryCaption.AutoSize = true;
+            this.subCategoryCaption.Location = new System.Drawing.Point(12, 81);
+            this.subCategoryCaption.Name = "subCategoryCaption";
+            this.subCategoryCaption.Text = "SUB CATEGORY";
+            // 
+            // comboBox2
+            // 
+            this.comboBox2.Location = new System.Drawing.Point(100, 78);
+            this.comboBox2.Name = "comboBox2";
+            this.comboBox2.Size = new System.Drawing.Size(195, 21);
+            this.comboBox2.TabIndex = 7;
+            // 
+            // button4
+            // 
+            this.button4.Location = new System.Drawing.Point(300, 76);
+            this.button4.Name = "button4";
+            this.button4.Size = new System.Drawing.Size(60, 25);
+            this.button4.TabIndex = 8;
+            this.button4.Text = "SHOW";
+            this.button4.Click += new System.EventHandler(this.button4_Click);
+            // 
+            // typeCaption
+            // 
+            this.typeCaption.AutoSize = true;
+            this.typeCaption.Location = new System.Drawing.Point(12, 114);
+            this.typeCaption.Name = "typeCaption";
+            this.typeCaption.Text = "REPORT TYPE";
+            // 
+            // comboBox3
+            // 
+            this.comboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox3.Items.AddRange(new object[] {
+            "SUB CATEGORY",
+            "STATE",
+            "INTER STATE",
+            "GSTIN(Registered)",
+            "SAC CODE",
+            "GSTIN(Unregistered)",
+            "RECEIPT EXCLUDING SUB CATEGORY"});
+            this.comboBox3.Location = new System.Drawing.Point(100, 111);
+            this.comboBox3.Name = "comboBox3";
+            this.comboBox3.Size = new System.Drawing.Size(250, 21);
+            this.comboBox3.TabIndex = 9;
+            this.comboBox3.SelectedIndexChanged += new System.EventHandler(this.comboBox3_SelectedIndexChanged);
+            // 
+            // subCategoryTypeCaption
+            // 
+            this.subCategoryTypeCaption.AutoSize = true;
+            this.subCategoryTypeCaption.Location = new System.Drawing.Point(370, 114);
+            this.subCategoryTypeCaption.Name = "subCategoryTypeCaption";
+            this.subCategoryTypeCaption.Text = "WITH SUB CATEGORY (PAID VERSION)";
+            // 
+            // comboBox6
+            // 
+            this.comboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox6.Items.AddRange(new object[] {
+            "SUB CATEGORY",
+            "STATE",
+            "INTER STATE",
+            "GSTIN(Registered)",
+            "GSTIN(Unregistered)",
+            "SAC CODE",
+            "SAC CODE(Unavailable)"});
+            this.comboBox6.Location = new System.Drawing.Point(600, 111);
+            this.comboBox6.Name = "comboBox6";
+            this.comboBox6.Size = new System.Drawing.Size(200, 21);
+            this.comboBox6.TabIndex = 10;
+            this.comboBox6.SelectedIndexChanged += new System.EventHandler(this.comboBox6_SelectedIndexChanged);
+            this.comboBox6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.comboBox6_KeyPress);
+            // 
+            // panel6: button3, button5 ... button13, the reports that comboBox3 clicks, one
+            // button each.
+            // 
+            this.panel6.Controls.Add(this.button3);
+            this.panel6.Controls.Add(this.button5);
+            this.panel6.Controls.Add(this.button6);
+            this.panel6.Controls.Add(this.button7);
+            this.panel6.Controls.Add(this.button11);
+            this.panel6.Controls.Add(this.button12);
+            this.panel6.Controls.Add(this.button13);
+            this.panel6.Location = new System.Drawing.Point(0, 140);
+            this.panel6.Name = "panel6";
+            this.panel6.Size = new System.Drawing.Size(1000, 35);
+            this.panel6.Paint += new System.Windows.Forms.PaintEventHandler(this.panel6_Paint);
+            this.button3.Location = new System.Drawing.Point(12, 5);
+            this.button3.Name = "button3";
+            this.button3.Size = new System.Drawing.Size(130, 25);
+            this.button3.TabIndex = 11;
+            this.button3.Text = "SUB CATEGORY";
+            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.button5.Location = new System.Drawing.Point(147, 5);
+            this.button5.Name = "button5";
+            this.button5.Size = new System.Drawing.Size(130, 25);
+            this.button5.TabIndex = 12;
+            this.button5.Text = "STATE";
+            this.button5.Click += new System.EventHandler(this.button5_Click);
+            this.button6.Location = new System.Drawing.Point(282, 5);
+            this.button6.Name = "button6";
+            this.button6.Size = new System.Drawing.Size(130, 25);
+            this.button6.TabIndex = 13;
+            this.button6.Text = "INTER STATE";
+            this.button6.Click += new System.EventHandler(this.button6_Click);
+            this.button7.Location = new System.Drawing.Point(417, 5);
+            this.button7.Name = "button7";
+            this.button7.Size = new System.Drawing.Size(130, 25);
+            this.button7.TabIndex = 14;
+            this.button7.Text = "GSTIN (REGISTERED)";
+            this.button7.Click += new System.EventHandler(this.button7_Click);
+            this.button11.Location = new System.Drawing.Point(552, 5);
+            this.button11.Name = "button11";
+            this.button11.Size = new System.Drawing.Size(130, 25);
+            this.button11.TabIndex = 15;
+            this.button11.Text = "SAC CODE";
+            this.button11.Click += new System.EventHandler(this.button11_Click);
+            this.button12.Location = new System.Drawing.Point(687, 5);
+            this.button12.Name = "button12";
+            this.button12.Size = new System.Drawing.Size(130, 25);
+            this.button12.TabIndex = 16;
+            this.button12.Text = "GSTIN (UNREGISTERED)";
+            this.button12.Click += new System.EventHandler(this.button12_Click);
+            this.button13.Location = new System.Drawing.Point(822, 5);
+            this.button13.Name = "button13";
+            this.button13.Size = new System.Drawing.Size(170, 25);
+            this.button13.TabIndex = 17;
+            this.button13.Text = "EXCLUDING SUB CATEGORY";
+            this.button13.Click += new System.EventHandler(this.button13_Click);
+            // 
+            // reportGrid
+            // 
+            this.reportGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.reportGrid.Location = new System.Drawing.Point(12, 180);
+            this.reportGrid.Name = "reportGrid";
+            this.reportGrid.Size = new System.Drawing.Size(976, 405);
+            this.reportGrid.TabIndex = 18;
+            // 
+            // amountCaption, label10, igstCaption, label8, sgstCaption, label9, cgstCaption,
+            // cgstTotalLabel, creditCaption, label11: the totals of the listed rows.
+            // 
+            this.amountCaption.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.amountCaption.AutoSize = true;
+            this.amountCaption.Location = new System.Drawing.Point(12, 600);
+            this.amountCaption.Name = "amountCaption";
+            this.amountCaption.Text = "AMOUNT";
+            this.label10.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.label10.AutoSize = true;
+            this.label10.Location = new System.Drawing.Point(70, 600);
+            this.label10.Name = "label10";
+            this.label10.Text = "0";
+            this.igstCaption.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.igstCaption.AutoSize = true;
+            this.igstCaption.Location = new System.Drawing.Point(200, 600);
+            this.igstCaption.Name = "igstCaption";
+            this.igstCaption.Text = "IGST OUTPUT";
+            this.label8.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(290, 600);
+            this.label8.Name = "label8";
+            this.label8.Text = "0";
+            this.sgstCaption.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.sgstCaption.AutoSize = true;
+            this.sgstCaption.Location = new System.Drawing.Point(400, 600);
+            this.sgstCaption.Name = "sgstCaption";
+            this.sgstCaption.Text = "SGST OUTPUT";
+            this.label9.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(490, 600);
+            this.label9.Name = "label9";
+            this.label9.Text = "0";
+            this.cgstCaption.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.cgstCaption.AutoSize = true;
+            this.cgstCaption.Location = new System.Drawing.Point(600, 600);
+            this.cgstCaption.Name = "cgstCaption";
+            this.cgstCaption.Text = "CGST OUTPUT";
+            this.cgstTotalLabel.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.cgstTotalLabel.AutoSize = true;
+            this.cgstTotalLabel.Location = new System.Drawing.Point(690, 600);
+            this.cgstTotalLabel.Name = "cgstTotalLabel";
+            this.cgstTotalLabel.Text = "0";
+            this.creditCaption.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.creditCaption.AutoSize = true;
+            this.creditCaption.Location = new System.Drawing.Point(800, 600);
+            this.creditCaption.Name = "creditCaption";
+            this.creditCaption.Text = "CREDIT";
+            this.label11.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.label11.AutoSize = true;
+            this.label11.Location = new System.Drawing.Point(850, 600);
+            this.label11.Name = "label11";
+            this.label11.Text = "0";
+            // 
+            // searchLabel, label17, label18, label20, label24: hidden keys the reports match with
+            // LIKE (see README "Account names"): the receipts' entry type, the state and
+            // inter-state texts of the State / Inter State column, and the empty GSTIN or
+            // sub-category.
+            // 
+            this.searchLabel.Name = "searchLabel";
+            this.searchLabel.Text = "Receipt";
+            this.searchLabel.Visible = false;
+            this.label17.Name = "label17";
+            this.label17.Text = "State";
+            this.label17.Visible = false;
+            this.label18.Name = "label18";
+            this.label18.Text = "Inter_State";
+            this.label18.Visible = false;
+            this.label20.Name = "label20";
+            this.label20.Visible = false;
+            this.label24.Name = "label24";
+            this.label24.Visible = false;
+            // 
+            // backgroundWorker1
+            // 
+            this.backgroundWorker1.WorkerReportsProgress = true;
+            this.backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.backgroundWorker1.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker1_ProgressChanged);
+            // 
+            // GstSalesReportForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1000, 630);
+            this.Controls.Add(this.fromCaption);
+            this.Controls.Add(this.fromDatePicker);
+            this.Controls.Add(this.toCaption);
+            this.Controls.Add(this.toDatePicker);
+            this.Controls.Add(this.button2);
+            this.Controls.Add(this.loadingLabel);
+            this.Controls.Add(this.progressBar1);
+            this.Controls.Add(this.sacCaption);
+            this.Controls.Add(this.comboBox4);
+            this.Controls.Add(this.button10);
+            this.Controls.Add(this.placeCaption);
+            this.Controls.Add(this.comboBox5);
+            this.Controls.Add(this.button9);
+            this.Controls.Add(this.subCategoryCaption);
+            this.Controls.Add(this.comboBox2);
+            this.Controls.Add(this.button4);
+            this.Controls.Add(this.typeCaption);
+            this.Controls.Add(this.comboBox3);
+            this.Controls.Add(this.subCategoryTypeCaption);
+            this.Controls.Add(this.comboBox6);
+            this.Controls.Add(this.panel6);
+            this.Controls.Add(this.reportGrid);
+            this.Controls.Add(this.amountCaption);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.igstCaption);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.sgstCaption);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.cgstCaption);
+            this.Controls.Add(this.cgstTotalLabel);
+            this.Controls.Add(this.creditCaption);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.searchLabel);
+            this.Controls.Add(this.label17);
+            this.Controls.Add(this.label18);
+            this.Controls.Add(this.label20);
+            this.Controls.Add(this.label24);
+            this.Name = "GstSalesReportForm";
+            this.Text = "GST Output Register (Receipts)";
+            ((System.ComponentModel.ISupportInitialize)(this.reportGrid)).EndInit();
+            this.panel6.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label fromCaption;
+        private System.Windows.Forms.DateTimePicker fromDatePicker;
+        private System.Windows.Forms.Label toCaption;
+        private System.Windows.Forms.DateTimePicker toDatePicker;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Label loadingLabel;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.Windows.Forms.Label sacCaption;
+        private System.Windows.Forms.ComboBox comboBox4;
+        private System.Windows.Forms.Button button10;
+        private System.Windows.Forms.Label placeCaption;
+        private System.Windows.Forms.ComboBox comboBox5;
+        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.Label subCategoryCaption;
+        private System.Windows.Forms.ComboBox comboBox2;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Label typeCaption;
+        private System.Windows.Forms.ComboBox comboBox3;
+        private System.Windows.Forms.Label subCategoryTypeCaption;
+        private System.Windows.Forms.ComboBox comboBox6;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.Button button12;
+        private System.Windows.Forms.Button button13;
+        private System.Windows.Forms.DataGridView reportGrid;
+        private System.Windows.Forms.Label amountCaption;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label igstCaption;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label sgstCaption;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label cgstCaption;
+        private System.Windows.Forms.Label cgstTotalLabel;
+        private System.Windows.Forms.Label creditCaption;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label searchLabel;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label24;
+        private System.ComponentModel.BackgroundWorker backgroundWorker1;
+    }
+}
