@@ -62,6 +62,8 @@ namespace SOFT
             this.salesInvoice2PrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.billOfSupplyPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.balanceSheetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gstInputRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gstOutputRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -252,7 +254,9 @@ namespace SOFT
             this.stockValueMenuItem,
             this.trialBalanceMenuItem,
             this.tradingProfitLossMenuItem,
-            this.balanceSheetMenuItem});
+            this.balanceSheetMenuItem,
+            this.gstInputRegisterMenuItem,
+            this.gstOutputRegisterMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -303,6 +307,18 @@ namespace SOFT
             this.balanceSheetMenuItem.Name = "balanceSheetMenuItem";
             this.balanceSheetMenuItem.Text = "Trading, P&&L and Balance Sheet";
             this.balanceSheetMenuItem.Click += new System.EventHandler(this.balanceSheetMenuItem_Click);
+            // 
+            // gstInputRegisterMenuItem
+            // 
+            this.gstInputRegisterMenuItem.Name = "gstInputRegisterMenuItem";
+            this.gstInputRegisterMenuItem.Text = "GST Input Register";
+            this.gstInputRegisterMenuItem.Click += new System.EventHandler(this.gstInputRegisterMenuItem_Click);
+            // 
+            // gstOutputRegisterMenuItem
+            // 
+            this.gstOutputRegisterMenuItem.Name = "gstOutputRegisterMenuItem";
+            this.gstOutputRegisterMenuItem.Text = "GST Output Register";
+            this.gstOutputRegisterMenuItem.Click += new System.EventHandler(this.gstOutputRegisterMenuItem_Click);
             // 
             // Form11
             // 
@@ -356,5 +372,7 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem salesInvoice2PrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem billOfSupplyPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem balanceSheetMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem gstInputRegisterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem gstOutputRegisterMenuItem;
     }
 }

@@ -157,5 +157,15 @@ namespace SOFT
         {
             new LedgerForm().Show();
         }
+
+        private void gstInputRegisterMenuItem_Click(object sender, EventArgs e)
+        {
+            new GstReportForm().Show();
+        }
+
+        private void gstOutputRegisterMenuItem_Click(object sender, EventArgs e)
+        {
+            new GstSalesReportForm().Show();
+        }
     }
 }
