@@ -53,6 +53,7 @@ namespace SOFT
             this.trialBalanceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deliveryChallanPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tradingProfitLossMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.purchaseReturnsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -204,7 +205,8 @@ namespace SOFT
             this.reportsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.stockValueMenuItem,
             this.trialBalanceMenuItem,
-            this.tradingProfitLossMenuItem});
+            this.tradingProfitLossMenuItem,
+            this.purchaseReturnsMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -231,6 +233,12 @@ namespace SOFT
             this.tradingProfitLossMenuItem.Name = "tradingProfitLossMenuItem";
             this.tradingProfitLossMenuItem.Text = "Trading and Profit && Loss";
             this.tradingProfitLossMenuItem.Click += new System.EventHandler(this.tradingProfitLossMenuItem_Click);
+            // 
+            // purchaseReturnsMenuItem
+            // 
+            this.purchaseReturnsMenuItem.Name = "purchaseReturnsMenuItem";
+            this.purchaseReturnsMenuItem.Text = "Purchase Returns";
+            this.purchaseReturnsMenuItem.Click += new System.EventHandler(this.purchaseReturnsMenuItem_Click);
             // 
             // Form11
             // 
@@ -275,5 +283,6 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deliveryChallanPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tradingProfitLossMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem purchaseReturnsMenuItem;
     }
 }

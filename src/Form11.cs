@@ -112,5 +112,10 @@ namespace SOFT
         {
             new ExcelExportForm().Show();
         }
+
+        private void purchaseReturnsMenuItem_Click(object sender, EventArgs e)
+        {
+            new PurchaseReportForm().Show();
+        }
     }
 }

@@ -17,10 +17,6 @@ using System.Security;
 using System.Linq;
 using Microsoft.Reporting.WinForms;
 
-using PdfSharp.Pdf;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf.IO;
-
 namespace SOFT
 {
     public partial class PurchaseReportForm : Form

@@ -5,9 +5,6 @@ using System.Data.SQLite;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using PdfSharp.Pdf;
-using PdfSharp.Pdf.Printing;
-using PdfSharp.Drawing;
 
 namespace SOFT
 {
@@ -144,6 +141,29 @@ namespace SOFT
                 MessageBox.Show("Some error may occur. Try again. Avoid multiple Clicks.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
+
+        // The progress shown while a report loads, as in StockValueForm: about one second in
+        // 100 steps, after which the bar and the loading label are hidden again.
+        private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            for (int i = 1; i <= 100; i++)
+            {
+                System.Threading.Thread.Sleep(10);
+                backgroundWorker1.ReportProgress(i);
+            }
+        }
+
+        private void backgroundWorker1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+        {
+            progressBar1.Value = e.ProgressPercentage;
+            loadingLabel.Text = e.ProgressPercentage.ToString() + "%";
+            if (e.ProgressPercentage == 100)
+            {
+                progressBar1.Visible = false;
+                loadingLabel.Visible = false;
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

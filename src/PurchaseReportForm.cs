@@ -10,9 +10,18 @@ using System.IO.IsolatedStorage;
 using System.Security.Principal;
 using Microsoft.Win32;
 
-
+namespace SOFT
+{
 public partial class PurchaseReportForm : System.Windows.Forms.Form
 {
+    // Cleared by every report; the grid is bound to each report's own table.
+    private DataTable reportTable = new DataTable();
+
+    public PurchaseReportForm()
+    {
+        InitializeComponent();
+    }
+
     /// <summary>
     /// Loads the invoice register for the chosen party and date range into reportGrid and fills the
     /// six total labels. The SELECT list order fixes every index used below: the headers 0 to 11
@@ -410,4 +419,5 @@ public partial class PurchaseReportForm : System.Windows.Forms.Form
             MessageBox.Show("Some error may occur. Try again. Avoid multiple Clicks.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
+}
 }
