@@ -64,6 +64,7 @@ namespace SOFT
             this.balanceSheetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gstInputRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gstOutputRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.purchaseReturnsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -256,7 +257,8 @@ namespace SOFT
             this.tradingProfitLossMenuItem,
             this.balanceSheetMenuItem,
             this.gstInputRegisterMenuItem,
-            this.gstOutputRegisterMenuItem});
+            this.gstOutputRegisterMenuItem,
+            this.purchaseReturnsMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -320,6 +322,12 @@ namespace SOFT
             this.gstOutputRegisterMenuItem.Text = "GST Output Register";
             this.gstOutputRegisterMenuItem.Click += new System.EventHandler(this.gstOutputRegisterMenuItem_Click);
             // 
+            // purchaseReturnsMenuItem
+            // 
+            this.purchaseReturnsMenuItem.Name = "purchaseReturnsMenuItem";
+            this.purchaseReturnsMenuItem.Text = "Purchase Returns";
+            this.purchaseReturnsMenuItem.Click += new System.EventHandler(this.purchaseReturnsMenuItem_Click);
+            // 
             // Form11
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -374,5 +382,6 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem balanceSheetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem gstInputRegisterMenuItem;
         private System.Windows.Forms.ToolStripMenuItem gstOutputRegisterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem purchaseReturnsMenuItem;
     }
 }

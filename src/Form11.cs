@@ -167,5 +167,10 @@ namespace SOFT
         {
             new GstSalesReportForm().Show();
         }
+
+        private void purchaseReturnsMenuItem_Click(object sender, EventArgs e)
+        {
+            new PurchaseReportForm().Show();
+        }
     }
 }
