@@ -508,6 +508,7 @@ namespace SOFT
             this.checkBox2.Name = "checkBox2";
             this.checkBox2.TabIndex = 30;
             this.checkBox2.Text = "State";
+            this.checkBox2.CheckedChanged += new System.EventHandler(this.StateCheckedChanged);
             // 
             // checkBox3
             // 
@@ -516,6 +517,7 @@ namespace SOFT
             this.checkBox3.Name = "checkBox3";
             this.checkBox3.TabIndex = 31;
             this.checkBox3.Text = "Inter State";
+            this.checkBox3.CheckedChanged += new System.EventHandler(this.StateCheckedChanged);
             // 
             // sacCaptionLabel
             // 

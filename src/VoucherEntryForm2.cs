@@ -51,6 +51,15 @@ namespace SOFT
         }
 
         /// <summary>
+        /// label38 is stored as the GST line's State / Inter State, which the GST output register
+        /// matches; it takes the name of the box that is ticked.
+        /// </summary>
+        private void StateCheckedChanged(object sender, EventArgs e)
+        {
+            label38.Text = checkBox3.Checked ? checkBox3.Text : checkBox2.Text;
+        }
+
+        /// <summary>
         /// Builds the full receipt number the receipt print looks for: prefix/number/suffix, with
         /// no "/" beside an empty prefix or suffix.
         /// </summary>

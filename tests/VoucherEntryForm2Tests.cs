@@ -164,6 +164,8 @@ namespace SOFT.Tests
                 new[] { exempt["A12"], exempt["Gstin"], exempt["A25"], exempt["Voucher"], exempt["A17"], exempt["Sac"], exempt["A68"] });
             Assert.Equal(new object[] { "1000", "0", "90", "90", "0", "9", "9", "998311", "Kolkata", "19AAACA1234A1Z5", "1180", "2" },
                 new[] { taxed["A12"], taxed["A14"], taxed["A17"], taxed["A20"], taxed["A67"], taxed["A68"], taxed["A69"], taxed["Sac"], taxed["Place"], taxed["Gstin"], taxed["A25"], taxed["Voucher"] });
+            // The kind the GST output register's STATE and INTER STATE reports match.
+            Assert.Equal("State", Query("select sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim from egee").Rows[1][0]);
         }
 
         [Fact]
