@@ -61,52 +61,61 @@ namespace SOFT
         }
 
         /// <summary>
-        /// Typing here empties textBox4, and then loads the customer's saved row into the form.
+        /// Typing here empties textBox4, and then loads the item's saved row into the form.
         /// </summary>
         private void textBox5_TextChanged_1(object sender, EventArgs e)
         {
             if (textBox5.Text.Length > 0)
             {
                 textBox4.Text = "";
-                SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
-                // LIKE treats % and _ typed in the customer box as wildcards, and SQLite matches
-                // ASCII letters regardless of case.
-                SQLiteCommand command = new SQLiteCommand("SELECT * FROM oneegee where sniifiqiybjlvnlkebasfoutqergwrpqhwiyim like @customer", connection);
-                command.Parameters.AddWithValue("@customer", customerComboBox.Text);
-                try
-                {
-                    connection.Open(); SQLiteDataReader reader = command.ExecuteReader();
-                    // Each matching row overwrites the same fields, so the last row wins. With no
-                    // match, every field keeps its earlier value.
-                    while (reader.Read())
-                    {
-                        string oneeGee = reader["sniifiiybjlvnlkbasufohtqergrprqhwiyim"].ToString();
-                        oneeGeeCombo.Text = oneeGee;
-                        string customer = reader["sniifiqiybjlvnlkebasfoutqergwrpqhwiyim"].ToString();
-                        // The customer box is overwritten with the stored spelling of the name.
-                        customerComboBox.Text = customer;
-                        string oneeGeeKey = reader["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"].ToString();
-                        oneeGeeKeyCombo.Text = oneeGeeKey;
-                        string oneeGeeLabel = reader["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"].ToString();
-                        oneeGeeLabelCombo.Text = oneeGeeLabel;
-                        string amount = reader["sniifiqybjlkiknlkaasfourervfrwrperqhwiyim"].ToString();
-                        amountComboBox.Text = amount;
-                        string oneeGeeCode = reader["snifiybjkiknlkashrswfouhtqerwperqhwiyim"].ToString();
-                        oneeGeeCodeCombo.Text = oneeGeeCode;
-                        string discount = reader["sniiffqybjkinlkasfuhtqherwrtperwqhwiyim"].ToString();
-                        discountComboBox.Text = discount;
-                        string oneeGeeExtra = reader["sniifaqyjliknkaafsouhqferwrgperqhjwiyim"].ToString();
-                        oneeGeeExtraCombo.Text = oneeGeeExtra;
-                        string oneeGeeAlt = reader["sniifaqyjliqwsxsouhqferwrgperqhjwiyim"].ToString();
-                        oneeGeeAltCombo.Text = oneeGeeAlt;
-                    }
-                    connection.Close();
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
+                LoadItem(sender, e);
+            }
+        }
 
+        /// <summary>
+        /// Loads the saved row of the item whose code is typed (customerComboBox) into the form:
+        /// unit, rate, the three GST rates, HSN and discount %. The item code box runs it as it is
+        /// typed.
+        /// </summary>
+        private void LoadItem(object sender, EventArgs e)
+        {
+            SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+            // LIKE treats % and _ typed in the customer box as wildcards, and SQLite matches
+            // ASCII letters regardless of case.
+            SQLiteCommand command = new SQLiteCommand("SELECT * FROM oneegee where sniifiqiybjlvnlkebasfoutqergwrpqhwiyim like @customer", connection);
+            command.Parameters.AddWithValue("@customer", customerComboBox.Text);
+            try
+            {
+                connection.Open(); SQLiteDataReader reader = command.ExecuteReader();
+                // Each matching row overwrites the same fields, so the last row wins. With no
+                // match, every field keeps its earlier value.
+                while (reader.Read())
+                {
+                    string oneeGee = reader["sniifiiybjlvnlkbasufohtqergrprqhwiyim"].ToString();
+                    oneeGeeCombo.Text = oneeGee;
+                    string customer = reader["sniifiqiybjlvnlkebasfoutqergwrpqhwiyim"].ToString();
+                    // The customer box is overwritten with the stored spelling of the name.
+                    customerComboBox.Text = customer;
+                    string oneeGeeKey = reader["sniifiqiybjvnlkbasfsouhqergwrperqhwiyim"].ToString();
+                    oneeGeeKeyCombo.Text = oneeGeeKey;
+                    string oneeGeeLabel = reader["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"].ToString();
+                    oneeGeeLabelCombo.Text = oneeGeeLabel;
+                    string amount = reader["sniifiqybjlkiknlkaasfourervfrwrperqhwiyim"].ToString();
+                    amountComboBox.Text = amount;
+                    string oneeGeeCode = reader["snifiybjkiknlkashrswfouhtqerwperqhwiyim"].ToString();
+                    oneeGeeCodeCombo.Text = oneeGeeCode;
+                    string discount = reader["sniiffqybjkinlkasfuhtqherwrtperwqhwiyim"].ToString();
+                    discountComboBox.Text = discount;
+                    string oneeGeeExtra = reader["sniifaqyjliknkaafsouhqferwrgperqhjwiyim"].ToString();
+                    oneeGeeExtraCombo.Text = oneeGeeExtra;
+                    string oneeGeeAlt = reader["sniifaqyjliqwsxsouhqferwrgperqhjwiyim"].ToString();
+                    oneeGeeAltCombo.Text = oneeGeeAlt;
+                }
+                connection.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -601,7 +601,7 @@ namespace SOFT
             this.customerComboBox.Name = "customerComboBox";
             this.customerComboBox.Size = new System.Drawing.Size(90, 20);
             this.customerComboBox.TabIndex = 49;
-            this.customerComboBox.TextChanged += new System.EventHandler(this.SearchCheckedChanged);
+            this.customerComboBox.TextChanged += new System.EventHandler(this.LoadItem);
             this.customerComboBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.SearchComboBoxKeyPress);
             this.customerComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiqiybjrtytykbasfouhtqeregwbrhperqhwiyim_KeyDown);
             // 

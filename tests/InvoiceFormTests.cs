@@ -128,6 +128,9 @@ namespace SOFT.Tests
         public void SavesACreditInvoiceWithinTheState()
         {
             InvoiceForm form = CreditInvoice();
+            // The item code fills the item's unit and rate.
+            Set(form, "customerComboBox", "101");
+            Assert.Equal(new[] { "PCS", "10" }, new[] { Get(form, "oneeGeeKeyCombo"), Get(form, "oneeGeeLabelCombo") });
             EnterLine(form, "101", "Pen", "10", "2");
             Assert.Equal("0", Get(form, "amountComboBox"));
             Assert.Equal("1.80", Get(form, "secondTaxTextBox"));
