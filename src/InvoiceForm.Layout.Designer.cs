@@ -1134,7 +1134,7 @@ namespace SOFT
             this.roundOffIncomeLabel.Location = new System.Drawing.Point(427, 654);
             this.roundOffIncomeLabel.Name = "roundOffIncomeLabel";
             this.roundOffIncomeLabel.TabIndex = 111;
-            this.roundOffIncomeLabel.Text = "Round Off Income";
+            this.roundOffIncomeLabel.Text = "Round_Off_Income";
             // 
             // roundOffExpenseLabelCaption
             // 
@@ -1150,7 +1150,7 @@ namespace SOFT
             this.roundOffExpenseLabel.Location = new System.Drawing.Point(547, 654);
             this.roundOffExpenseLabel.Name = "roundOffExpenseLabel";
             this.roundOffExpenseLabel.TabIndex = 113;
-            this.roundOffExpenseLabel.Text = "Round Off Expenditure";
+            this.roundOffExpenseLabel.Text = "Round_Off_Expenses";
             // 
             // roundOffPartyLabelCaption
             // 

@@ -208,7 +208,7 @@ namespace SOFT.Tests
 
             Assert.Equal("23.60", Lines(InvoiceNo + " = '1'").Single()[LineTotal]);
             DataRow[] roundOff = Lines("sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim = '1'");
-            Assert.Equal(new[] { "Round Off Income", "Debtors" }, roundOff.Select(r => r[Ledger]).ToArray());
+            Assert.Equal(new[] { "Round_Off_Income", "Debtors" }, roundOff.Select(r => r[Ledger]).ToArray());
             Assert.Equal("0.40", roundOff[0]["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"]);
             Assert.Equal("0.40", roundOff[1]["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"]);
             Assert.Equal("2", Get(form, "combinedTextBox"));
@@ -237,7 +237,7 @@ namespace SOFT.Tests
             EnterLine(form, "102", "Ink", "5", "4");
             Click(form, "SaveInvoice");
             Assert.Equal("22.40", Lines(InvoiceNo + " = '2'").Single()[LineTotal]);
-            Assert.Equal(2, Lines("sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim in ('Round Off Expenditure', 'Debtors') and " + InvoiceNo + " is null").Length);
+            Assert.Equal(2, Lines("sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim in ('Round_Off_Expenses', 'Debtors') and " + InvoiceNo + " is null").Length);
             Assert.Equal("3", Get(form, "combinedTextBox"));
         }
 
