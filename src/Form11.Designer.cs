@@ -59,6 +59,7 @@ namespace SOFT
             this.salesInvoice2PrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.billOfSupplyPrintMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.balanceSheetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.salesReturnsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -228,7 +229,8 @@ namespace SOFT
             this.stockValueMenuItem,
             this.trialBalanceMenuItem,
             this.tradingProfitLossMenuItem,
-            this.balanceSheetMenuItem});
+            this.balanceSheetMenuItem,
+            this.salesReturnsMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -255,6 +257,12 @@ namespace SOFT
             this.tradingProfitLossMenuItem.Name = "tradingProfitLossMenuItem";
             this.tradingProfitLossMenuItem.Text = "Trading and Profit && Loss";
             this.tradingProfitLossMenuItem.Click += new System.EventHandler(this.tradingProfitLossMenuItem_Click);
+            // 
+            // salesReturnsMenuItem
+            // 
+            this.salesReturnsMenuItem.Name = "salesReturnsMenuItem";
+            this.salesReturnsMenuItem.Text = "Sales Returns";
+            this.salesReturnsMenuItem.Click += new System.EventHandler(this.salesReturnsMenuItem_Click);
             // 
             // salesInvoicePrintMenuItem
             // 
@@ -329,5 +337,6 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem salesInvoice2PrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem billOfSupplyPrintMenuItem;
         private System.Windows.Forms.ToolStripMenuItem balanceSheetMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem salesReturnsMenuItem;
     }
 }

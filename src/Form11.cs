@@ -142,5 +142,10 @@ namespace SOFT
         {
             new LedgerForm().Show();
         }
+
+        private void salesReturnsMenuItem_Click(object sender, EventArgs e)
+        {
+            new SalesReportForm2().Show();
+        }
     }
 }

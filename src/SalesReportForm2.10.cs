@@ -11,12 +11,24 @@ namespace SOFT
 {
     public partial class SalesReportForm2 : Form
     {
-        /// <summary>
-        /// Handler for one report button: clears the filter label, starts the background worker for
-        /// the loading indicator, loads matching sales lines into reportGrid, then writes the
-        /// column totals into the summary labels.
-        /// </summary>
+        // INVOICE SALES RETURNS (Customer has no GSTIN).
+        private void button21_Click(object sender, EventArgs e)
+        {
+            InvoiceReturnsWithoutGstin("sniifiqiybjlvnlkbaytredqeregwrperqhwiyim");
+        }
+
+        // INVOICE SALES RETURNS (Consignee has no GSTIN).
         private void button22_Click(object sender, EventArgs e)
+        {
+            InvoiceReturnsWithoutGstin("sniifiqiybjlvnlkbasliortqeregwrperqhwiyim");
+        }
+
+        /// <summary>
+        /// The invoice returns whose GSTIN column is empty: clears the filter label, starts the
+        /// background worker for the loading indicator, loads matching sales lines into reportGrid,
+        /// then writes the column totals into the summary labels.
+        /// </summary>
+        private void InvoiceReturnsWithoutGstin(string gstinColumn)
         {
             try
             {
@@ -76,7 +88,7 @@ namespace SOFT
                     " and date between '" + fromDatePicker.Value.ToString("yyyy-MM-dd") + "' and '" + toDatePicker.Value.ToString("yyyy-MM-dd") + "'" +
                     " and sniifiqiybjlvnlkbastyqeregwrperqhwiyim like '%_'"+
                     " and date between '" + fromDatePicker.Value.ToString("yyyy-MM-dd") + "' and '" + toDatePicker.Value.ToString("yyyy-MM-dd") + "'"+
-                    " and sniifiqiybjlvnlkbasliortqeregwrperqhwiyim like @filter" +
+                    " and " + gstinColumn + " like @filter" +
                     " and date between '" + fromDatePicker.Value.ToString("yyyy-MM-dd") + "' and '" + toDatePicker.Value.ToString("yyyy-MM-dd") + "' Order by Date ",myconn1111);
                 // The customer value goes through a parameter and is matched with LIKE, so it is
                 // compared as a pattern rather than spliced into the SQL text.

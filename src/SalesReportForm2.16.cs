@@ -217,8 +217,8 @@ namespace SOFT
         }
 
         /// <summary>
-        /// Runs the same steps as button34_Click, so any change to the query, column order or
-        /// totals has to be made in both handlers to keep them alike.
+        /// Runs the same steps as button34_Click, with the customer's GSTIN empty as well as the
+        /// consignee's.
         /// </summary>
         private void button35_Click(object sender, EventArgs e)
         {
@@ -263,7 +263,7 @@ namespace SOFT
                         "iqiykopertseextxwqzyuoerwrpiyim from egee  where sniizfiqiybjlvnlkbasfouhtqergwperhwiyim like @customer and " +
                         "date between @fromDate and @toDate" +
                         " and sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim like '%_' and date between @fromDate and @toDate and sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim like " +
-                        "@label19 and date between @fromDate and @toDate and sniifiqiybjlvnlkbasliortqeregwrperqhwiyim like @label26 and date" +
+                        "@label19 and date between @fromDate and @toDate and sniifiqiybjlvnlkbasliortqeregwrperqhwiyim like @label26 and sniifiqiybjlvnlkbaytredqeregwrperqhwiyim like @label26 and date" +
                         " between @fromDate and @toDate Order by Date ", conn);
                     asd.SelectCommand.Parameters.AddWithValue("@customer", customerFilterLabel.Text);
                     asd.SelectCommand.Parameters.AddWithValue("@fromDate", fromDatePicker.Value.ToString("yyyy-MM-dd"));

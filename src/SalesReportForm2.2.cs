@@ -4,9 +4,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
 using System.ComponentModel;
-using PdfSharp.Pdf;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf.IO;
 
 namespace SOFT
 {
@@ -15,6 +12,14 @@ namespace SOFT
 
         private void SearchButtonClick(object sender, EventArgs e)
         {
+            SearchReturns("sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim", searchTextBox.Text);
+        }
+
+        /// <summary>
+        /// Lists the returns of the period whose column matches the text of a search box.
+        /// </summary>
+        private void SearchReturns(string column, string text)
+        {
             
             try
             {
@@ -22,7 +27,7 @@ namespace SOFT
                 discountTotalLabel.Visible = true;
                 discountTotalLabel.Text = "0";
                 // An empty box stops the search before the worker starts or any totals are reset.
-                if (searchTextBox.Text == "")
+                if (text == "")
                 {
                     MessageBox.Show("      Please insert Number .");
                 }
@@ -58,11 +63,12 @@ namespace SOFT
                 SQLiteConnection reportConnection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                 // The result order is fixed by this SELECT list. Index 0 is Date, and the header
                 // and sum indexes below depend on the column positions.
-                SQLiteDataAdapter reportAdapter = new SQLiteDataAdapter("select Date,sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim,sniifiqiybjvnlkbasfsouhqergwrperqhwiyim,sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim,sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim,sniifiqibjvnlkbasfoutqeyrwrerqhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim,sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim,sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim,sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,sniifiiybjlvnlkbasufohtqergrprqhwiyim,sniifiqiybjlvnlkebasfoutqergwrpqhwiyim,sniifiqiybjlvnlkbastyqeregwrperqhwiyim,sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim,sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim,sniifiqiysskkbaoerwrpiyim,sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim,sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim from egee  where sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim like @search and date between @fromDate and @toDate Order by Date ", reportConnection);
+                SQLiteDataAdapter reportAdapter = new SQLiteDataAdapter("select Date,sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim,sniifiqiybjvnlkbasfsouhqergwrperqhwiyim,sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim,sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim,sniifiqibjvnlkbasfoutqeyrwrerqhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim,sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim,sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim,sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,sniifiiybjlvnlkbasufohtqergrprqhwiyim,sniifiqiybjlvnlkebasfoutqergwrpqhwiyim,sniifiqiybjlvnlkbastyqeregwrperqhwiyim,sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim,sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim,sniifiqiysskkbaoerwrpiyim,sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim,sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim from egee  where sniizfiqiybjlvnlkbasfouhtqergwperhwiyim like @customer and " + column + " like @search and date between @fromDate and @toDate Order by Date ", reportConnection);
                 // With no wildcard in the entered text, LIKE acts as an exact match. For ASCII
                 // letters it is case-insensitive in SQLite. A % or _ typed by the user still works
                 // as a wildcard.
-                reportAdapter.SelectCommand.Parameters.AddWithValue("@search", searchTextBox.Text);
+                reportAdapter.SelectCommand.Parameters.AddWithValue("@search", text);
+                reportAdapter.SelectCommand.Parameters.AddWithValue("@customer", customerFilterLabel.Text);
                 // Dates are passed as yyyy-MM-dd strings, so a text comparison sorts them in
                 // calendar order. BETWEEN includes both end days. Stored dates need the same
                 // format for this to match.
@@ -232,6 +238,69 @@ namespace SOFT
             if (e.KeyCode == Keys.Enter)
 
                 searchButton.PerformClick();
+        }
+
+        // VIEW lists every return of the period; the other searches narrow the same list by the
+        // text of their own box.
+        private void ViewButtonClick(object sender, EventArgs e)
+        {
+            SearchReturns("sniizfiqiybjlvnlkbasfouhtqergwperhwiyim", customerFilterLabel.Text);
+        }
+
+        // The box under "SEARCH ( ITEM )".
+        private void ApplyPartyFilterButtonClick(object sender, EventArgs e)
+        {
+            SearchReturns("sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim", partyFilterComboBox.Text);
+        }
+
+        private void button17_Click(object sender, EventArgs e)
+        {
+            SearchReturns("sniifiqiybjlvnlkbastyqeregwrperqhwiyim", textBox1.Text);
+        }
+
+        private void button18_Click(object sender, EventArgs e)
+        {
+            SearchReturns("sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim", textBox2.Text);
+        }
+
+        // "CASH/ SALES RETURNS": the returns of one mode of transaction.
+        private void CashReturnSearchButtonClick(object sender, EventArgs e)
+        {
+            SearchReturns("sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim", cashReturnComboBox.Text);
+        }
+
+        private void CreditCustomerSearchButtonClick(object sender, EventArgs e)
+        {
+            SearchReturns("sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim", comboBox4.Text);
+        }
+
+        private void button19_Click(object sender, EventArgs e)
+        {
+            SearchReturns("sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim", comboBox5.Text);
+        }
+
+        private void ItemCodeComboBoxKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                applyModeFilterButton.PerformClick();
+        }
+
+        private void PartyFilterComboBoxKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                applyPartyFilterButton.PerformClick();
+        }
+
+        private void CashReturnComboBoxKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                cashReturnSearchButton.PerformClick();
+        }
+
+        private void ToDatePickerKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                viewButton.PerformClick();
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace SOFT
 
 		private Label label26;
 
-		private DataTable reportTable;
+		private DataTable reportTable = new DataTable();
 
 		private void button42_Click(object sender, EventArgs e)
 		{

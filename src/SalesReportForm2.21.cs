@@ -18,32 +18,32 @@ namespace SOFT
             try
             {
 
-                abbaqad.Visible = true;
+                loadingLabel.Visible = true;
                 // RunWorkerAsync throws InvalidOperationException while the worker is still busy
                 // from an earlier click. The outer catch then shows the "Avoid multiple Clicks"
                 // message, and nothing below this line runs, so the grid and totals stay as they
                 // were.
                 backgroundWorker1.RunWorkerAsync();
                 progressBar1.Show();
-                sniifiqiuikolkbasfouhtqisegwrperqhwiyim.Text = "0";
+                discountTotalLabel.Text = "0";
                 label10.Visible = true;
-                sniifiqiuikolkbasfouhtqisegwrperqhwiyim.Visible = true;
+                discountTotalLabel.Visible = true;
 
                 SQLiteConnection connectionString1 = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                 SQLiteDataAdapter dataAdapter1 = new SQLiteDataAdapter("select sum(sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim) from egee", connectionString1);
                 DataTable dsAll1 = new DataTable();
                 dataAdapter1.Fill(dsAll1);
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.DataSource = dsAll1;
+                reportGrid.DataSource = dsAll1;
 
-                dt.Clear();
+                reportTable.Clear();
                 // The totals are reset first because the loops below only write a label after a
                 // cell parses. With no rows, or no parsable cells, each label keeps this "0".
-                sniifiquyiiuoojlvnlkbasfouhtquseregwrperqhwiyim.Text = "0";
-                sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text = "0";
-                sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text = "0";
-                sniifiqiybjtytrylkbasfouhtqreregwrperqhwiyim.Text = "0";
-                sniifiukjhgfdjlvnlkbasfouhtqahregwrperqhwiyim.Text = "0";
-                sniifiqivfghhlvnlkbasfouhtqtrhgwrperqhwiyim.Text = "0";
+                totalAmountLabel.Text = "0";
+                igstTotalLabel.Text = "0";
+                sgstTotalLabel.Text = "0";
+                cgstTotalLabel.Text = "0";
+                taxTotalLabel.Text = "0";
+                amountTotalLabel.Text = "0";
 
                 // Fill opens the connection itself when it is closed and closes it again
                 // afterwards. The relative "Soft.db" path is resolved against the process's
@@ -57,33 +57,33 @@ namespace SOFT
                 SQLiteDataAdapter dataAdapter = new SQLiteDataAdapter("select sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvnlkbastyqeregwrperqhwiyim,Date,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim,sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim,sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim,sniifiqiykopertseextxwqzyuoerwrpiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim from egee  where sniizfiqiybjlvnlkbasfouhtqergwperhwiyim like @party and date between @fromDate and @toDate and sniifiqiybjlvnlkbastyqeregwrperqhwiyim like '%_' and date between @fromDate and @toDate and sniifiqiybjlvnlkbaytredqeregwrperqhwiyim like @gstin and date between @fromDate and @toDate Order by Date ", connectionString);
                 // No wildcards are added around the party text, so this is an exact match unless
                 // the text itself holds % or _. SQLite's LIKE ignores case for ASCII letters.
-                dataAdapter.SelectCommand.Parameters.AddWithValue("@party", sniifiqiffgybjllkbasfouhtqeregwnorperqhwiyim.Text);
-                dataAdapter.SelectCommand.Parameters.AddWithValue("@fromDate", sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd"));
-                dataAdapter.SelectCommand.Parameters.AddWithValue("@toDate", sniifidoiolgobhdtpsgodreddtpacbgwiyim.Value.ToString("yyyy-MM-dd"));
+                dataAdapter.SelectCommand.Parameters.AddWithValue("@party", customerFilterLabel.Text);
+                dataAdapter.SelectCommand.Parameters.AddWithValue("@fromDate", fromDatePicker.Value.ToString("yyyy-MM-dd"));
+                dataAdapter.SelectCommand.Parameters.AddWithValue("@toDate", toDatePicker.Value.ToString("yyyy-MM-dd"));
                 // @gstin is used with LIKE, so % or _ in label26's text act as wildcards. An empty
                 // label matches only empty values, and the rule above already drops those.
                 dataAdapter.SelectCommand.Parameters.AddWithValue("@gstin", label26.Text);
 
                 DataTable dsAll = new DataTable();
                 dataAdapter.Fill(dsAll);
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.DataSource = dsAll;
+                reportGrid.DataSource = dsAll;
 
                 // These indexes follow the order of the select list above. If a column is added or
                 // reordered in the query, both this block and the Cells[] indexes in the loops
                 // must change with it. Fewer than 12 columns makes Columns[i] throw, and the outer
                 // catch handles it.
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[0].HeaderText = "Customer's GSTIN No.";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[1].HeaderText = "Invoice No.";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[2].HeaderText = "Date";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[3].HeaderText = "Total Amount";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[4].HeaderText = "Amount";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[5].HeaderText = "IGST";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[6].HeaderText = "SGST";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[7].HeaderText = "CGST";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[8].HeaderText = "Place of Supply";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[9].HeaderText = "IGST%";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[10].HeaderText = "SGST%";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[11].HeaderText = "CGST%";
+                reportGrid.Columns[0].HeaderText = "Customer's GSTIN No.";
+                reportGrid.Columns[1].HeaderText = "Invoice No.";
+                reportGrid.Columns[2].HeaderText = "Date";
+                reportGrid.Columns[3].HeaderText = "Total Amount";
+                reportGrid.Columns[4].HeaderText = "Amount";
+                reportGrid.Columns[5].HeaderText = "IGST";
+                reportGrid.Columns[6].HeaderText = "SGST";
+                reportGrid.Columns[7].HeaderText = "CGST";
+                reportGrid.Columns[8].HeaderText = "Place of Supply";
+                reportGrid.Columns[9].HeaderText = "IGST%";
+                reportGrid.Columns[10].HeaderText = "SGST%";
+                reportGrid.Columns[11].HeaderText = "CGST%";
 
                 try
                 { 
@@ -92,7 +92,7 @@ namespace SOFT
                  // Stops one row short because the grid's last row is the blank new-row
                  // placeholder when AllowUserToAddRows is on. If that setting is turned off, the
                  // last real row is left out of every total.
-                 for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                 for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                  { 
                   // Each cell is parsed on its own. A DBNull cell gives "" and makes Double.Parse
                   // throw FormatException, and a null Value throws NullReferenceException. Either
@@ -101,55 +101,55 @@ namespace SOFT
                   { 
                     // Double.Parse uses the current culture, so the stored text must use the same
                     // decimal separator as the machine running the form.
-                    finaltot += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[3].Value.ToString()); 
+                    finaltot += Double.Parse(reportGrid.Rows[i1].Cells[3].Value.ToString()); 
                     // "00.00" gives at least two integer digits and exactly two decimals. For
                     // example, 5.5 shows as "05.50" and 1234.567 as "1234.57".
-                    sniifiquyiiuoojlvnlkbasfouhtquseregwrperqhwiyim.Text = finaltot.ToString("00.00");
+                    totalAmountLabel.Text = finaltot.ToString("00.00");
                   } 
                   catch
                   {}
                 } 
                 double finaltotIGST = 0; 
-                for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                 { 
                   try 
                   { 
-                    finaltotIGST += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[5].Value.ToString()); 
-                    sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text = finaltotIGST.ToString("00.00");
+                    finaltotIGST += Double.Parse(reportGrid.Rows[i1].Cells[5].Value.ToString()); 
+                    igstTotalLabel.Text = finaltotIGST.ToString("00.00");
                     } catch{}
                 } 
                 double finaltotSGST = 0; 
-                for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                 { 
                   try 
                   { 
-                    finaltotSGST += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[6].Value.ToString()); 
-                    sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text = finaltotSGST.ToString("00.00");
+                    finaltotSGST += Double.Parse(reportGrid.Rows[i1].Cells[6].Value.ToString()); 
+                    sgstTotalLabel.Text = finaltotSGST.ToString("00.00");
 
                   } 
                   catch
                   {}
                 } 
                 double finaltotCGST = 0; 
-                for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                 { 
                   try 
                   { 
-                    finaltotCGST += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[7].Value.ToString()); 
-                    sniifiqiybjtytrylkbasfouhtqreregwrperqhwiyim.Text = finaltotCGST.ToString("00.00");
+                    finaltotCGST += Double.Parse(reportGrid.Rows[i1].Cells[7].Value.ToString()); 
+                    cgstTotalLabel.Text = finaltotCGST.ToString("00.00");
 
                   } 
                   catch
                   {}
                 }
                 double finaltotAMT = 0; 
-                for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                 { 
                   try 
                   {
                       
-                    finaltotAMT += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[4].Value.ToString()); 
-                    sniifiqivfghhlvnlkbasfouhtqtrhgwrperqhwiyim.Text = finaltotAMT.ToString("00.00");
+                    finaltotAMT += Double.Parse(reportGrid.Rows[i1].Cells[4].Value.ToString()); 
+                    amountTotalLabel.Text = finaltotAMT.ToString("00.00");
                   } 
                   catch
                   {}
@@ -161,7 +161,7 @@ namespace SOFT
                 // millions can be off in the cents. A label holding text that float.Parse rejects
                 // shows the parse error message here.
                 try
-                { sniifiukjhgfdjlvnlkbasfouhtqahregwrperqhwiyim.Text = (float.Parse(sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text) + float.Parse(sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text) + float.Parse(sniifiqiybjtytrylkbasfouhtqreregwrperqhwiyim.Text)).ToString("00.00");
+                { taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
                 }
                 catch (Exception ex)
                 {
@@ -190,107 +190,107 @@ namespace SOFT
             try
             {
 
-                abbaqad.Visible = true;
+                loadingLabel.Visible = true;
                 backgroundWorker1.RunWorkerAsync();
                 progressBar1.Show();
-                sniifiqiuikolkbasfouhtqisegwrperqhwiyim.Text = "0";
+                discountTotalLabel.Text = "0";
                 label10.Visible = true;
-                sniifiqiuikolkbasfouhtqisegwrperqhwiyim.Visible = true;
+                discountTotalLabel.Visible = true;
 
 
                 SQLiteConnection connectionString1 = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                 SQLiteDataAdapter dataAdapter1 = new SQLiteDataAdapter("select sum(sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim) from egee", connectionString1);
                 DataTable dsAll1 = new DataTable();
                 dataAdapter1.Fill(dsAll1);
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.DataSource = dsAll1;
+                reportGrid.DataSource = dsAll1;
 
-                dt.Clear();
-                sniifiquyiiuoojlvnlkbasfouhtquseregwrperqhwiyim.Text = "0";
-                sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text = "0";
-                sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text = "0";
-                sniifiqiybjtytrylkbasfouhtqreregwrperqhwiyim.Text = "0";
-                sniifiukjhgfdjlvnlkbasfouhtqahregwrperqhwiyim.Text = "0";
-                sniifiqivfghhlvnlkbasfouhtqtrhgwrperqhwiyim.Text = "0";
+                reportTable.Clear();
+                totalAmountLabel.Text = "0";
+                igstTotalLabel.Text = "0";
+                sgstTotalLabel.Text = "0";
+                cgstTotalLabel.Text = "0";
+                taxTotalLabel.Text = "0";
+                amountTotalLabel.Text = "0";
                 SQLiteConnection connectionString = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                 // Differs from the invoice query in two places. The second column is the bill of
                 // supply number, and the GSTIN condition is LIKE '%_' instead of @gstin.
                 SQLiteDataAdapter dataAdapter = new SQLiteDataAdapter("select sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim,Date,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim,sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim,sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim,sniifiqiykopertseextxwqzyuoerwrpiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim from egee  where sniizfiqiybjlvnlkbasfouhtqergwperhwiyim like @party and date between @fromDate and @toDate and sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim like '%_' and date between @fromDate and @toDate and sniifiqiybjlvnlkbaytredqeregwrperqhwiyim like '%_' and date between @fromDate and @toDate Order by Date ", connectionString);
-                dataAdapter.SelectCommand.Parameters.AddWithValue("@party", sniifiqiffgybjllkbasfouhtqeregwnorperqhwiyim.Text);
-                dataAdapter.SelectCommand.Parameters.AddWithValue("@fromDate", sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd"));
-                dataAdapter.SelectCommand.Parameters.AddWithValue("@toDate", sniifidoiolgobhdtpsgodreddtpacbgwiyim.Value.ToString("yyyy-MM-dd"));
+                dataAdapter.SelectCommand.Parameters.AddWithValue("@party", customerFilterLabel.Text);
+                dataAdapter.SelectCommand.Parameters.AddWithValue("@fromDate", fromDatePicker.Value.ToString("yyyy-MM-dd"));
+                dataAdapter.SelectCommand.Parameters.AddWithValue("@toDate", toDatePicker.Value.ToString("yyyy-MM-dd"));
 
                 DataTable dsAll = new DataTable();
                 dataAdapter.Fill(dsAll);
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.DataSource = dsAll;
+                reportGrid.DataSource = dsAll;
 
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[0].HeaderText = "Customer's GSTIN No.";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[1].HeaderText = "Bill Of Supply No.";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[2].HeaderText = "Date";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[3].HeaderText = "Total Amount";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[4].HeaderText = "Amount";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[5].HeaderText = "IGST";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[6].HeaderText = "SGST";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[7].HeaderText = "CGST";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[8].HeaderText = "Place of Supply";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[9].HeaderText = "IGST%";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[10].HeaderText = "SGST%";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[11].HeaderText = "CGST%";
+                reportGrid.Columns[0].HeaderText = "Customer's GSTIN No.";
+                reportGrid.Columns[1].HeaderText = "Bill Of Supply No.";
+                reportGrid.Columns[2].HeaderText = "Date";
+                reportGrid.Columns[3].HeaderText = "Total Amount";
+                reportGrid.Columns[4].HeaderText = "Amount";
+                reportGrid.Columns[5].HeaderText = "IGST";
+                reportGrid.Columns[6].HeaderText = "SGST";
+                reportGrid.Columns[7].HeaderText = "CGST";
+                reportGrid.Columns[8].HeaderText = "Place of Supply";
+                reportGrid.Columns[9].HeaderText = "IGST%";
+                reportGrid.Columns[10].HeaderText = "SGST%";
+                reportGrid.Columns[11].HeaderText = "CGST%";
                 try
                 {
                     //find out the sum
                     double finaltot = 0;
-                    for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                    for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                     {
                         try
                         {
-                            finaltot += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[3].Value.ToString());
-                            sniifiquyiiuoojlvnlkbasfouhtquseregwrperqhwiyim.Text = finaltot.ToString("00.00");
+                            finaltot += Double.Parse(reportGrid.Rows[i1].Cells[3].Value.ToString());
+                            totalAmountLabel.Text = finaltot.ToString("00.00");
                         }
                         catch
                         { }
                     }
                     double finaltotIGST = 0;
-                    for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                    for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                     {
                         try
                         {
-                            finaltotIGST += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[5].Value.ToString());
-                            sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text = finaltotIGST.ToString("00.00");
+                            finaltotIGST += Double.Parse(reportGrid.Rows[i1].Cells[5].Value.ToString());
+                            igstTotalLabel.Text = finaltotIGST.ToString("00.00");
                         }
                         catch
                         { }
                     }
                     double finaltotSGST = 0;
-                    for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                    for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                     {
                         try
                         {
-                            finaltotSGST += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[6].Value.ToString());
-                            sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text = finaltotSGST.ToString("00.00");
+                            finaltotSGST += Double.Parse(reportGrid.Rows[i1].Cells[6].Value.ToString());
+                            sgstTotalLabel.Text = finaltotSGST.ToString("00.00");
 
                         }
                         catch
                         { }
                     }
                     double finaltotCGST = 0;
-                    for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                    for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                     {
                         try
                         {
-                            finaltotCGST += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[7].Value.ToString());
-                            sniifiqiybjtytrylkbasfouhtqreregwrperqhwiyim.Text = finaltotCGST.ToString("00.00");
+                            finaltotCGST += Double.Parse(reportGrid.Rows[i1].Cells[7].Value.ToString());
+                            cgstTotalLabel.Text = finaltotCGST.ToString("00.00");
 
                         }
                         catch
                         { }
                     }
                     double finaltotAMT = 0;
-                    for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                    for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                     {
                         try
                         {
-                            finaltotAMT += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[4].Value.ToString());
-                            sniifiqivfghhlvnlkbasfouhtqtrhgwrperqhwiyim.Text = finaltotAMT.ToString("00.00");
+                            finaltotAMT += Double.Parse(reportGrid.Rows[i1].Cells[4].Value.ToString());
+                            amountTotalLabel.Text = finaltotAMT.ToString("00.00");
                         }
                         catch
                         { }
@@ -298,7 +298,7 @@ namespace SOFT
                     }
                     try
                     {
-                        sniifiukjhgfdjlvnlkbasfouhtqahregwrperqhwiyim.Text = (float.Parse(sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text) + float.Parse(sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text) + float.Parse(sniifiqiybjtytrylkbasfouhtqreregwrperqhwiyim.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -333,109 +333,109 @@ namespace SOFT
             try
             {
 
-                abbaqad.Visible = true;
+                loadingLabel.Visible = true;
                 backgroundWorker1.RunWorkerAsync();
                 progressBar1.Show();
-                sniifiqiuikolkbasfouhtqisegwrperqhwiyim.Text = "0";
+                discountTotalLabel.Text = "0";
                 label10.Visible = true;
-                sniifiqiuikolkbasfouhtqisegwrperqhwiyim.Visible = true;
+                discountTotalLabel.Visible = true;
 
                 SQLiteConnection connectionString1 = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                 SQLiteDataAdapter dataAdapter1 = new SQLiteDataAdapter("select sum(sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim) from egee", connectionString1);
                 DataTable dsAll1 = new DataTable();
                 dataAdapter1.Fill(dsAll1);
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.DataSource = dsAll1;
+                reportGrid.DataSource = dsAll1;
 
-                dt.Clear();
-                sniifiquyiiuoojlvnlkbasfouhtquseregwrperqhwiyim.Text = "0";
-                sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text = "0";
-                sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text = "0";
-                sniifiqiybjtytrylkbasfouhtqreregwrperqhwiyim.Text = "0";
-                sniifiukjhgfdjlvnlkbasfouhtqahregwrperqhwiyim.Text = "0";
-                sniifiqivfghhlvnlkbasfouhtqtrhgwrperqhwiyim.Text = "0";
+                reportTable.Clear();
+                totalAmountLabel.Text = "0";
+                igstTotalLabel.Text = "0";
+                sgstTotalLabel.Text = "0";
+                cgstTotalLabel.Text = "0";
+                taxTotalLabel.Text = "0";
+                amountTotalLabel.Text = "0";
                 SQLiteConnection connectionString = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                 // Same as the bill of supply query above, except the GSTIN column is matched
                 // against @gstin, so the parameter bound below is required.
                 SQLiteDataAdapter dataAdapter = new SQLiteDataAdapter("select sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim,Date,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim,sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim,sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim,sniifiqiykopertseextxwqzyuoerwrpiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim from egee  where sniizfiqiybjlvnlkbasfouhtqergwperhwiyim like @party and date between @fromDate and @toDate and sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim like '%_' and date between @fromDate and @toDate and sniifiqiybjlvnlkbaytredqeregwrperqhwiyim like @gstin and date between @fromDate and @toDate Order by Date ", connectionString);
-                dataAdapter.SelectCommand.Parameters.AddWithValue("@party", sniifiqiffgybjllkbasfouhtqeregwnorperqhwiyim.Text);
-                dataAdapter.SelectCommand.Parameters.AddWithValue("@fromDate", sniifolgobhdtpdopsgodredtpbgaliyim.Value.ToString("yyyy-MM-dd"));
-                dataAdapter.SelectCommand.Parameters.AddWithValue("@toDate", sniifidoiolgobhdtpsgodreddtpacbgwiyim.Value.ToString("yyyy-MM-dd"));
+                dataAdapter.SelectCommand.Parameters.AddWithValue("@party", customerFilterLabel.Text);
+                dataAdapter.SelectCommand.Parameters.AddWithValue("@fromDate", fromDatePicker.Value.ToString("yyyy-MM-dd"));
+                dataAdapter.SelectCommand.Parameters.AddWithValue("@toDate", toDatePicker.Value.ToString("yyyy-MM-dd"));
                 // Without this binding the query's @gstin would have no value and Fill would
                 // throw, which the outer catch reports.
                 dataAdapter.SelectCommand.Parameters.AddWithValue("@gstin", label26.Text);
 
                 DataTable dsAll = new DataTable();
                 dataAdapter.Fill(dsAll);
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.DataSource = dsAll;
+                reportGrid.DataSource = dsAll;
 
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[0].HeaderText = "Customer's GSTIN No.";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[1].HeaderText = "Bill Of Supply No.";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[2].HeaderText = "Date";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[3].HeaderText = "Total Amount";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[4].HeaderText = "Amount";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[5].HeaderText = "IGST";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[6].HeaderText = "SGST";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[7].HeaderText = "CGST";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[8].HeaderText = "Place of Supply";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[9].HeaderText = "IGST%";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[10].HeaderText = "SGST%";
-                sniifiloiosdgbhodpsoposeredgbalbhwiyim.Columns[11].HeaderText = "CGST%";
+                reportGrid.Columns[0].HeaderText = "Customer's GSTIN No.";
+                reportGrid.Columns[1].HeaderText = "Bill Of Supply No.";
+                reportGrid.Columns[2].HeaderText = "Date";
+                reportGrid.Columns[3].HeaderText = "Total Amount";
+                reportGrid.Columns[4].HeaderText = "Amount";
+                reportGrid.Columns[5].HeaderText = "IGST";
+                reportGrid.Columns[6].HeaderText = "SGST";
+                reportGrid.Columns[7].HeaderText = "CGST";
+                reportGrid.Columns[8].HeaderText = "Place of Supply";
+                reportGrid.Columns[9].HeaderText = "IGST%";
+                reportGrid.Columns[10].HeaderText = "SGST%";
+                reportGrid.Columns[11].HeaderText = "CGST%";
                 try
                 {
                     //find out the sum
                     double finaltot = 0;
-                    for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                    for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                     {
                         try
                         {
-                            finaltot += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[3].Value.ToString());
-                            sniifiquyiiuoojlvnlkbasfouhtquseregwrperqhwiyim.Text = finaltot.ToString("00.00");
+                            finaltot += Double.Parse(reportGrid.Rows[i1].Cells[3].Value.ToString());
+                            totalAmountLabel.Text = finaltot.ToString("00.00");
                         }
                         catch
                         { }
                     }
                     double finaltotIGST = 0;
-                    for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                    for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                     {
                         try
                         {
-                            finaltotIGST += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[5].Value.ToString());
-                            sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text = finaltotIGST.ToString("00.00");
+                            finaltotIGST += Double.Parse(reportGrid.Rows[i1].Cells[5].Value.ToString());
+                            igstTotalLabel.Text = finaltotIGST.ToString("00.00");
                         }
                         catch
                         { }
                     }
                     double finaltotSGST = 0;
-                    for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                    for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                     {
                         try
                         {
-                            finaltotSGST += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[6].Value.ToString());
-                            sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text = finaltotSGST.ToString("00.00");
+                            finaltotSGST += Double.Parse(reportGrid.Rows[i1].Cells[6].Value.ToString());
+                            sgstTotalLabel.Text = finaltotSGST.ToString("00.00");
 
                         }
                         catch
                         { }
                     }
                     double finaltotCGST = 0;
-                    for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                    for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                     {
                         try
                         {
-                            finaltotCGST += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[7].Value.ToString());
-                            sniifiqiybjtytrylkbasfouhtqreregwrperqhwiyim.Text = finaltotCGST.ToString("00.00");
+                            finaltotCGST += Double.Parse(reportGrid.Rows[i1].Cells[7].Value.ToString());
+                            cgstTotalLabel.Text = finaltotCGST.ToString("00.00");
 
                         }
                         catch
                         { }
                     }
                     double finaltotAMT = 0;
-                    for (int i1 = 0; i1 < sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows.Count - 1; ++i1)
+                    for (int i1 = 0; i1 < reportGrid.Rows.Count - 1; ++i1)
                     {
                         try
                         {
-                            finaltotAMT += Double.Parse(sniifiloiosdgbhodpsoposeredgbalbhwiyim.Rows[i1].Cells[4].Value.ToString());
-                            sniifiqivfghhlvnlkbasfouhtqtrhgwrperqhwiyim.Text = finaltotAMT.ToString("00.00");
+                            finaltotAMT += Double.Parse(reportGrid.Rows[i1].Cells[4].Value.ToString());
+                            amountTotalLabel.Text = finaltotAMT.ToString("00.00");
                         }
                         catch
                         { }
@@ -443,7 +443,7 @@ namespace SOFT
                     }
                     try
                     {
-                        sniifiukjhgfdjlvnlkbasfouhtqahregwrperqhwiyim.Text = (float.Parse(sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim.Text) + float.Parse(sniifiqiybjlvnlkkjsfouhtqneregwrperqhwiyim.Text) + float.Parse(sniifiqiybjtytrylkbasfouhtqreregwrperqhwiyim.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -465,6 +465,29 @@ namespace SOFT
                 MessageBox.Show("Some error may occur. Try again. Avoid multiple Clicks.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
              }
+        // The progress shown while a report loads, as in StockValueForm: about one second in 100
+        // steps, after which the bar and the loading label are hidden again.
+        private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            for (int i = 1; i <= 100; i++)
+            {
+                System.Threading.Thread.Sleep(10);
+                backgroundWorker1.WorkerReportsProgress = true;
+                backgroundWorker1.ReportProgress(i);
+            }
+        }
+
+        private void backgroundWorker1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+        {
+            progressBar1.Value = e.ProgressPercentage;
+            loadingLabel.Text = e.ProgressPercentage.ToString() + "%";
+            if (e.ProgressPercentage == 100)
+            {
+                progressBar1.Visible = false;
+                loadingLabel.Visible = false;
+            }
+        }
+
         /// <summary>
         /// Frees the designer's component container when it exists. It stays null when the form
         /// holds no such components.

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using PdfSharp.Pdf.IO;
 using System.Runtime.InteropServices;
 using Microsoft.Reporting.WinForms;
 

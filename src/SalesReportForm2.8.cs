@@ -4,15 +4,12 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Security.Principal;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.CodeDom.Compiler;
 using System.Resources;
 using System.CodeDom;
 using Microsoft.CSharp;
 using System.Data.SQLite;
 using Microsoft.Reporting.WinForms;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 
 namespace SOFT
 {
@@ -349,9 +346,51 @@ namespace SOFT
 
         }
 
+        // The search lists offer what the stored sales returns hold.
         private void ReportFormLoad(object sender, EventArgs e)
         {
+            FillList(itemCodeComboBox, "sniifiqiybjlvnlkebasfoutqergwrpqhwiyim");
+            FillList(partyFilterComboBox, "sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim");
+            FillList(cashReturnComboBox, "sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim");
+            FillList(comboBox4, "sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim");
+            FillList(comboBox5, "sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim");
+        }
 
+        private void FillList(ComboBox list, string column)
+        {
+            using (var connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;"))
+            {
+                SQLiteDataAdapter adapter = new SQLiteDataAdapter("select distinct " + column + " from egee where sniizfiqiybjlvnlkbasfouhtqergwperhwiyim like @customer and " + column + " like '%_'", connection);
+                adapter.SelectCommand.Parameters.AddWithValue("@customer", customerFilterLabel.Text);
+                DataTable table = new DataTable();
+                adapter.Fill(table);
+                foreach (DataRow row in table.Rows)
+                {
+                    list.Items.Add(row[0].ToString());
+                }
+            }
+        }
+
+        // Nothing in the form says what REVERSE, the hidden INVOICE SEARCH button with its two
+        // boxes, the hidden search box and button20 do; they do nothing.
+        private void ReverseButtonClick(object sender, EventArgs e)
+        {
+        }
+
+        private void InvoiceSearchButtonClick(object sender, EventArgs e)
+        {
+        }
+
+        private void StartVoucherTextBoxKeyPress(object sender, KeyPressEventArgs e)
+        {
+        }
+
+        private void HiddenSearchTextBoxKeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void button20_Click(object sender, EventArgs e)
+        {
         }
 
         private void panel5_Paint(object sender, PaintEventArgs e)
@@ -525,6 +564,20 @@ namespace SOFT
                 {
                     button39.PerformClick();
                 }
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Runs the GSTIN report picked in the fourth list by clicking its hidden button, as the
+        /// other lists do.
+        /// </summary>
+        private void comboBox6_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Button[] reports = { button41, button44, button43, button42, button46, button45, button21, button22, button23, button24, button25, button26, button27, button28, button29, button30, button31, button32, button33, button34, button35, button36, button37, button38 };
+            try
+            {
+                reports[comboBox6.SelectedIndex].PerformClick();
             }
             catch { }
         }

@@ -204,7 +204,7 @@ namespace SOFT
             this.exportButton.TabIndex = 17;
             this.exportButton.Text = "EXPORT TO EXCEL";
             this.exportButton.UseVisualStyleBackColor = false;
-            this.exportButton.Click += new EventHandler(this.ExportButtonClick);
+            this.exportButton.Click += new EventHandler(this.ExportToExcelClick);
             // 
             // closeButton
             // 
@@ -239,7 +239,7 @@ namespace SOFT
             this.reportGrid.Size = new Size(1880, 447);
             this.reportGrid.TabIndex = 4;
             this.reportGrid.TabStop = false;
-            this.reportGrid.CellContentClick += new DataGridViewCellEventHandler(this.ReportGridCellContentClick);
+            this.reportGrid.CellContentClick += new DataGridViewCellEventHandler(this.reportGrid_CellContentClick);
             // 
             // hiddenDatePicker
             // 
@@ -862,7 +862,7 @@ namespace SOFT
             this.fromDatePicker.Name = "fromDatePicker";
             this.fromDatePicker.Size = new Size(259, 23);
             this.fromDatePicker.TabIndex = 1;
-            this.fromDatePicker.ValueChanged += new EventHandler(this.FromDatePickerValueChanged);
+            this.fromDatePicker.ValueChanged += new EventHandler(this.fromDatePicker_ValueChanged);
             // 
             // discountTotalLabel
             // 
@@ -924,7 +924,7 @@ namespace SOFT
             this.partyFilterComboBox.Size = new Size(266, 26);
             this.partyFilterComboBox.Sorted = true;
             this.partyFilterComboBox.TabIndex = 7;
-            this.partyFilterComboBox.SelectedIndexChanged += new EventHandler(this.PartyFilterComboBoxSelectedIndexChanged);
+            this.partyFilterComboBox.SelectedIndexChanged += new EventHandler(this.partyFilterComboBox_SelectedIndexChanged);
             this.partyFilterComboBox.KeyDown += new KeyEventHandler(this.PartyFilterComboBoxKeyDown);
             // 
             // label4
@@ -946,7 +946,7 @@ namespace SOFT
             this.itemCodeComboBox.Size = new Size(274, 26);
             this.itemCodeComboBox.Sorted = true;
             this.itemCodeComboBox.TabIndex = 6;
-            this.itemCodeComboBox.SelectedIndexChanged += new EventHandler(this.ItemCodeComboBoxSelectedIndexChanged);
+            this.itemCodeComboBox.SelectedIndexChanged += new EventHandler(this.itemCodeComboBox_SelectedIndexChanged);
             this.itemCodeComboBox.KeyDown += new KeyEventHandler(this.ItemCodeComboBoxKeyDown);
             // 
             // label8
@@ -1346,7 +1346,7 @@ namespace SOFT
             this.label19.Name = "label19";
             this.label19.Size = new Size(163, 17);
             this.label19.TabIndex = 34;
-            this.label19.Text = "STATE SALES RETURN";
+            this.label19.Text = "State";
             // 
             // label20
             // 
@@ -1355,7 +1355,7 @@ namespace SOFT
             this.label20.Name = "label20";
             this.label20.Size = new Size(208, 17);
             this.label20.TabIndex = 35;
-            this.label20.Text = "INTER STATE SALES RETURN";
+            this.label20.Text = "Inter_State";
             // 
             // panel9
             // 
@@ -1906,5 +1906,130 @@ namespace SOFT
             this.PerformLayout();
 
         }
+
+        private System.ComponentModel.IContainer components = null;
+        private Button viewButton;
+        private Button viewAmountButton;
+        private Button exportButton;
+        private Button closeButton;
+        private DateTimePicker hiddenDatePicker;
+        private Label label1;
+        private Label label5;
+        private Label label6;
+        private Label label7;
+        private Label label9;
+        private Label label11;
+        private Label label12;
+        private Label label2;
+        private Label label3;
+        private Panel panel1;
+        private Panel panel14;
+        private ComboBox comboBox5;
+        private Button button19;
+        private Label label25;
+        private Panel panel13;
+        private ComboBox comboBox4;
+        private Button creditCustomerSearchButton;
+        private Label label13;
+        private Panel panel12;
+        private Label label24;
+        private Label label23;
+        private TextBox textBox2;
+        private Button cashReturnSearchButton;
+        private Button button18;
+        private TextBox textBox1;
+        private Label label14;
+        private Button button17;
+        private Label label18;
+        private Label label15;
+        private TextBox searchTextBox;
+        private ComboBox cashReturnComboBox;
+        private Button searchButton;
+        private Panel panel10;
+        private ComboBox comboBox6;
+        private Label label33;
+        private ComboBox comboBox3;
+        private Label label31;
+        private Panel panel8;
+        private ComboBox comboBox2;
+        private Label label29;
+        private Label label30;
+        private ComboBox comboBox1;
+        private Panel panel4;
+        private Label label17;
+        private Label label16;
+        private ComboBox partyFilterComboBox;
+        private Label label4;
+        private ComboBox itemCodeComboBox;
+        private Label label8;
+        private Panel panel3;
+        private Panel panel2;
+        private Button reverseButton;
+        private TextBox hiddenSearchTextBox;
+        private Panel panel7;
+        private Button button8;
+        private Button button7;
+        private Panel panel6;
+        private Button button2;
+        private Button button13;
+        private Label label22;
+        private Button button6;
+        private Button button12;
+        private Button button10;
+        private Button button5;
+        private Panel panel5;
+        private Button button14;
+        private Label label21;
+        private Button button9;
+        private Button button1;
+        private Button button3;
+        private Button button4;
+        private Button button11;
+        private Button applyModeFilterButton;
+        private Button applyPartyFilterButton;
+        private TextBox startVoucherTextBox;
+        private TextBox endVoucherTextBox;
+        private Button invoiceSearchButton;
+        private Label hiddenValueLabel1;
+        private Label hiddenValueLabel2;
+        private Label label20;
+        private Panel panel9;
+        private Button button15;
+        private Button button16;
+        private Panel panel11;
+        private Button button20;
+        private Button button21;
+        private Button button22;
+        private Button button23;
+        private Button button24;
+        private Button button25;
+        private Button button26;
+        private Button button27;
+        private Button button28;
+        private Button button29;
+        private Button button30;
+        private Button button31;
+        private Button button32;
+        private Button button33;
+        private Button button34;
+        private Button button35;
+        private Button button36;
+        private Button button37;
+        private Button button38;
+        private Panel panel15;
+        private Label label45;
+        private Button button41;
+        private Button button42;
+        private Button button43;
+        private Button button44;
+        private Button button45;
+        private Button button46;
+        private Panel panel16;
+        private Button button39;
+        private Button button40;
+        private Button button47;
+        private Button button48;
+        private Button button49;
+        private Panel panel17;
     }
 }

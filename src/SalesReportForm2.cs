@@ -1,13 +1,17 @@
 using System;
 using System.Data;
 using System.Data.SQLite;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace SOFT
 {
     public partial class SalesReportForm2 : Form
     {
+        public SalesReportForm2()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Loads every record for the chosen customer between the two dates and fills the amount,
         /// tax and discount totals from the grid cells, not from the database.
@@ -183,9 +187,7 @@ namespace SOFT
         {
             try
             {
-                // Creates the COM object from its class ID. The cast succeeds only if that class
-                // exposes the Excel Application interface.
-                Microsoft.Office.Interop.Excel._Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                Microsoft.Office.Interop.Excel._Application application = new Microsoft.Office.Interop.Excel.Application();
                 Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Add(Type.Missing);
                 Microsoft.Office.Interop.Excel._Worksheet worksheet = null;
                 // Made visible before filling, so the sheet is seen filling in and stays open
