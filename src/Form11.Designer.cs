@@ -65,6 +65,7 @@ namespace SOFT
             this.gstInputRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gstOutputRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.purchaseReturnsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.salesReturnsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -258,7 +259,8 @@ namespace SOFT
             this.balanceSheetMenuItem,
             this.gstInputRegisterMenuItem,
             this.gstOutputRegisterMenuItem,
-            this.purchaseReturnsMenuItem});
+            this.purchaseReturnsMenuItem,
+            this.salesReturnsMenuItem});
             this.reportsMenu.Name = "reportsMenu";
             this.reportsMenu.Text = "Reports";
             // 
@@ -285,6 +287,12 @@ namespace SOFT
             this.tradingProfitLossMenuItem.Name = "tradingProfitLossMenuItem";
             this.tradingProfitLossMenuItem.Text = "Trading and Profit && Loss";
             this.tradingProfitLossMenuItem.Click += new System.EventHandler(this.tradingProfitLossMenuItem_Click);
+            // 
+            // salesReturnsMenuItem
+            // 
+            this.salesReturnsMenuItem.Name = "salesReturnsMenuItem";
+            this.salesReturnsMenuItem.Text = "Sales Returns";
+            this.salesReturnsMenuItem.Click += new System.EventHandler(this.salesReturnsMenuItem_Click);
             // 
             // salesInvoicePrintMenuItem
             // 
@@ -383,5 +391,6 @@ namespace SOFT
         private System.Windows.Forms.ToolStripMenuItem gstInputRegisterMenuItem;
         private System.Windows.Forms.ToolStripMenuItem gstOutputRegisterMenuItem;
         private System.Windows.Forms.ToolStripMenuItem purchaseReturnsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem salesReturnsMenuItem;
     }
 }

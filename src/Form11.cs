@@ -172,5 +172,10 @@ namespace SOFT
         {
             new PurchaseReportForm().Show();
         }
+
+        private void salesReturnsMenuItem_Click(object sender, EventArgs e)
+        {
+            new SalesReportForm2().Show();
+        }
     }
 }
