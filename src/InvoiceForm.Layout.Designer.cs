@@ -103,7 +103,6 @@ namespace SOFT
             this.referenceTextBox = new System.Windows.Forms.TextBox();
             this.detailTextBoxCaption = new System.Windows.Forms.Label();
             this.detailTextBox = new System.Windows.Forms.TextBox();
-            this.narrationTextBoxCaption = new System.Windows.Forms.Label();
             this.narrationTextBox = new System.Windows.Forms.TextBox();
             this.dueDateTextBoxCaption = new System.Windows.Forms.Label();
             this.dueDateTextBox = new System.Windows.Forms.TextBox();
@@ -919,7 +918,7 @@ namespace SOFT
             this.detailTextBoxCaption.Location = new System.Drawing.Point(112, 290);
             this.detailTextBoxCaption.Name = "detailTextBoxCaption";
             this.detailTextBoxCaption.TabIndex = 86;
-            this.detailTextBoxCaption.Text = "Details";
+            this.detailTextBoxCaption.Text = "Narration";
             // 
             // detailTextBox
             // 
@@ -929,20 +928,15 @@ namespace SOFT
             this.detailTextBox.TabIndex = 87;
             this.detailTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiqiybjlvnlkbouherttqeregworperqhwiyim_KeyDown);
             // 
-            // narrationTextBoxCaption
-            // 
-            this.narrationTextBoxCaption.AutoSize = true;
-            this.narrationTextBoxCaption.Location = new System.Drawing.Point(212, 290);
-            this.narrationTextBoxCaption.Name = "narrationTextBoxCaption";
-            this.narrationTextBoxCaption.TabIndex = 88;
-            this.narrationTextBoxCaption.Text = "Narration";
-            // 
             // narrationTextBox
             // 
             this.narrationTextBox.Location = new System.Drawing.Point(212, 306);
             this.narrationTextBox.Name = "narrationTextBox";
             this.narrationTextBox.Size = new System.Drawing.Size(100, 20);
             this.narrationTextBox.TabIndex = 89;
+            // The entry type of every line this form saves, which the reports match.
+            this.narrationTextBox.Text = "Sales";
+            this.narrationTextBox.Visible = false;
             // 
             // dueDateTextBoxCaption
             // 
@@ -1796,7 +1790,6 @@ namespace SOFT
             this.Controls.Add(this.referenceTextBox);
             this.Controls.Add(this.detailTextBoxCaption);
             this.Controls.Add(this.detailTextBox);
-            this.Controls.Add(this.narrationTextBoxCaption);
             this.Controls.Add(this.narrationTextBox);
             this.Controls.Add(this.dueDateTextBoxCaption);
             this.Controls.Add(this.dueDateTextBox);
@@ -1986,7 +1979,6 @@ namespace SOFT
         private System.Windows.Forms.TextBox referenceTextBox;
         private System.Windows.Forms.Label detailTextBoxCaption;
         private System.Windows.Forms.TextBox detailTextBox;
-        private System.Windows.Forms.Label narrationTextBoxCaption;
         private System.Windows.Forms.TextBox narrationTextBox;
         private System.Windows.Forms.Label dueDateTextBoxCaption;
         private System.Windows.Forms.TextBox dueDateTextBox;

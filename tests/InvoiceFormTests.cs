@@ -147,6 +147,8 @@ namespace SOFT.Tests
             Assert.Equal(new[] { "1.20", "1.20" }, new[] { lines[1][Cgst], lines[1][Sgst] });
             Assert.All(lines, l => Assert.Equal("Acme", l[CustomerName]));
             Assert.All(lines, l => Assert.Equal("Debtors", l[Ledger]));
+            // The entry type the year-end reports match.
+            Assert.All(lines, l => Assert.Equal("Sales", l["sniizfiqiybjlvnlkbasfouhtqergwperhwiyim"]));
             Assert.All(lines, l => Assert.Equal("0.00", l[Igst]));
             // The invoice total goes into the last line.
             Assert.Equal("46.00", lines[1]["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"]);
