@@ -8,57 +8,6 @@ namespace SOFT
 {
     public partial class InvoiceForm : Form
     {
-        /// <summary>
-        /// The grid's columns: Date and egee's columns, read by name when the lines are saved, in
-        /// the order of InsertRecordForm's table, where the grid's column 24 is the line total
-        /// that the Remove Item button adds up.
-        /// </summary>
-        static readonly string[] lineColumns =
-        {
-            "Date", "sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim", "sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim",
-            "sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim", "sniifiqiybjlvnlkbajsfouhtqergwrpeqhwiyim", "sniifiqiyjlvnlkbasfophthqergwrperqhwiyim",
-            "sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim", "sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim", "sniifiqiynbjlvnlkbrsfoudhtqergwrprqhwiyim",
-            "sniifiqiybjvnlkbasfsouhqergwrperqhwiyim", "sniifqiyblvnlkbafojuhtqergwrperqhwiyim", "sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim",
-            "sniifiqiybjlvnlkbasoeuhtqrgwrpmwerqhwiyim", "sniifiqibjvnlkbasfoutqeyrwrerqhwiyim", "sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim",
-            "sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim", "sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim", "sniifiqiyqbjlnlkbasfouhtqergwrqperwiyim",
-            "sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim", "sniifiqiybjlvnkbasfouhtqergwperqhwiyim", "sniifiqiybjlvnlkbwasfouhtqergwpewrqhwyim",
-            "sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim", "sniifiqiybjlvnlkbasnfouhtqergwperqwiyim", "sniifiqiyqbjlnjkklkbasftqergwrqperwiyim",
-            "sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim", "sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim", "sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim",
-            "sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim", "sniizfiqiybjlvnlkbasfouhtqergwperhwiyim", "sniifiqiypbjlvnlkbasfoutqergwperqhwiyim",
-            "sniifiqiyjlvnlkbasfouhotqergwrperqwiyim", "sniifiiybjlvnlkbasufohtqergrprqhwiyim", "sniifiqiybjlvnlkebasfoutqergwrpqhwiyim",
-            "sniifiqiybjlvnlkoastfouhtqergwrerqhwiyim", "sniifiqiybjlvtnlkbaisfouhtqerwrperqhwiyim", "sniifiqiybjlvnlkaksfouhtqergwperqhwiyim",
-            "sniifiqiybjvnlkbasfyouhtqergrperqhwiyim", "sniifiqiyblvnlkbasmfouhqergwrperqhwiyim", "sniifiqiybjlvafnlkbasfouhtqergwerqhwiyim",
-            "sniifiiybjlvnlkbasfouhtqergiwrprqhwiyim", "sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim", "sniifiqiybjlvnlkbasfoufhtqergwrperhwyim",
-            "sniifiqibjlvnlkbsfdouhtqergwrpeqhwiyim", "sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim", "sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim",
-            "sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim", "sniifiqiybjvnlkkbasfoudfsfiuoerwrpiyim", "sniifiqiybjvnlkbasfyuhtqergwrpperqhwiyim",
-            "sniifiqiybjlvafnlkbawplsetrvzqsoergwerqhwiyim", "sniifiiybjlvnlkbasfoasdrewfqupocvzrgiwrprqhwiyim", "sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim",
-            "sniifiqiybjlvnlkbaewsafwtpolwhtqergwrperhwyim", "sniifiqibjlvnlkbtypwsdarthtqergwrpeqhwiyim", "sniifiqybjlyufwretsuhtqerwerpewrqhwiyim",
-            "sniifiqiybnnlkekswedgtwewrrqwerwrptysqeqhwiyim", "sniifiqiyerdffgftddlkkbasfkjjghkswrpeqhwiyim", "sniifiqiybjvnlkkbalkopertsewuyuoerwrpiyim",
-            "sniifiqisweednlkbasfyuhtfgwesdtyrpperqhwiyim", "sniifiqiykopertsewuyuoerwrpiyim", "sniifiqikkbaafsdwreoerwrpiyim",
-            "sniifiqkkbalkswetytioyuoerwrpiyim", "sniifiqiykwuyuoerwrpiyim", "sniifiqiysskkbaoerwrpiyim",
-            "sniifiesrasweiooiuoerwrpiyim", "sniifiqiybasduyuoereewwrpiyim", "sniifiqfasdaewriopasdweruiorwrpiyim",
-            "sniifiqksadaweroyuoerwrpiyim", "sniifiqiyextertsewuyuoerwrpiyim", "sniifiqiykextjqzrtsewuyuoerwrpiyim",
-            "sniifiqiykopertextqaxwuyuoerwrpiyim", "sniifiqiykopertseextxwqzyuoerwrpiyim", "sniifiqiykopertseextqwtxzawyuoerwrpiyim",
-            "sniifiqiykopeqwextxauyuoerwrpiyim", "sniifiqiykopwxextqzqwwuyuoerwrpiyim", "sniifiqiykopertextqwxapowquoerwrpiyim",
-            "sniifiqiykopertsqzxextqwzxoerwrpiyim", "sniifiqiykopertextqazxwquoerwrpiyim", "sniifiqiybqwazxnlkbausfouhtqejrgqwazxrhwiyim",
-            "sniifiqiybjlvnazxqlkbausfouhtqejqwazzrperhwiyim", "sniifiqiybzzzxqqzaxkbausfouhtqejrazgwrperhwiyim", "sniifiqiyzzxqqzaqqqkbausfouhtqejrgwrperhwiyim",
-            "sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim", "sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim", "sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim",
-            "sniifiqiybjlvnlkbausfouhtqqqzzxzzqperhwiyim", "sniifiqiybjlvnlkbausfouhtqazxzqzqqqerhwiyim", "sniifiqiybjlvnlkbausfouhtqexxzzqqazzzperhwiyim",
-            "sniifiqiybjlvnlkbausfouwqxzaqqqrperhwiyim", "sniifiqiybjlvnlkbausfozxzzqqzzgwrperhwiyim", "sniifiqiybjlvnlkbausfouhtqazxzqqqrperhwiyim",
-            "sniifiqiybjlvnlkbausfouazxqawqgwrperhwiyim", "sniifiqiybjlvnlkbausfouhqaxwqarperhwiyim", "sniifiqiybjlxzqlkbausfouqwazjrgwrperhwiyim",
-            "sniifiqiybjlvnlkbausfouhqazxaqperhwiyim", "sniifiqiybjlvnlkbausfouhqazxwqwrperhwiyim", "sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim",
-            "sniifiqiybjlvnlkbausfoqzxjrgwrperhwiyim", "sniifiqiybjlvnlkbpolupfoqzxjqwazpperhwiyim", "sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim",
-            "sniifiqiybjlvnlkbausfoqwazplopxpoqwrperhwiyim", "sniifiqiybjlvnlkbausfoqwazploipwqqqzzxiyim", "sniifiqiybjlvnlkbausplopxpoqwrperhwiyim",
-            "sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim", "sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim", "sniifiqiybjlvnlkbausfoqwazpoqwrperhwiyim",
-            "sniifiqiybjnlkbausfoqwazploqwrperhwiyim", "sniiqiybjlvnlausfoqwazplxpoqwrperhwiyim", "sniifiqiybjnlkbauoqwazplopxporperhwiyim",
-            "sniifiqijlvnlausfoqwazplopxpwrperhwiyim", "sniifiqiybjlvnbausfoqwplopxpoqperhwiyim", "sniifiqijlvnkbausfoqzplopxporperhwiyim",
-            "sniifiqbjllkbausfoqwazppxpoqwrrhwiyim", "sniifiiyblvlkbasfoqwazppxpoqwrphwiyim", "sniifiqiybjlvnkbaufoqwzpoppoqwrrhwiyim",
-            "sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim", "sniifiqiybjlvnlkbaytredqeregwrperqhwiyim", "sniifiqiybjlvnlkbasliortqeregwrperqhwiyim",
-            "sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim", "sniifiqiybjlvnlkbastyqeregwrperqhwiyim", "sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim",
-            "sniifiqiybjlvnlkbasfpghdfeqeregwrperqhwiyim", "sniifiqiybjlvnlkbasrtyiperegwrperqhwiyim", "sniifiqiybjlvnlkbaslsewtriqeregwrperqhwiyim",
-            "sniifiqiybjlvnlkbasfprlswtfqeregwrperqhwiyim", "sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim"
-        };
-
         /// <summary>The lines of the invoice being entered, shown in itemsGrid.</summary>
         DataTable dt = new DataTable();
         /// <summary>The line last added; Save writes the invoice total into it.</summary>
@@ -69,7 +18,7 @@ namespace SOFT
         public InvoiceForm()
         {
             InitializeComponent();
-            foreach (string column in lineColumns)
+            foreach (string column in Database.EntryColumns)
             {
                 dt.Columns.Add(column);
             }
