@@ -29,19 +29,8 @@ namespace SOFT.Tests
             Find<TextBox>(misc, "companyNameTextBox").Text = "Own Traders";
             Find<TextBox>(misc, "companyStateTextBox").Text = "West Bengal - 19";
             Find<Button>(misc, "saveCompanyButton").PerformClick();
-            ItemForm items = Open<ItemForm>("itemsMenuItem");
-            foreach (string[] item in new[] { new[] { "101", "Bolt 10 mm", "12.50" }, new[] { "102", "Nut 10 mm", "4" } })
-            {
-                Find<TextBox>(items, "itemCodeTextBox").Text = item[0];
-                Find<TextBox>(items, "itemNameTextBox").Text = item[1];
-                Find<TextBox>(items, "unitTextBox").Text = "PCS";
-                Find<TextBox>(items, "rateTextBox").Text = item[2];
-                Find<TextBox>(items, "hsnTextBox").Text = "7318";
-                Find<TextBox>(items, "igstTextBox").Text = "18";
-                Find<TextBox>(items, "cgstTextBox").Text = "9";
-                Find<TextBox>(items, "sgstTextBox").Text = "9";
-                Find<Button>(items, "saveItemButton").PerformClick();
-            }
+            SaveItem("101", "Bolt 10 mm", "12.50", "7318", "18", "9", "9");
+            SaveItem("102", "Nut 10 mm", "4", "7318", "18", "9", "9");
             return Open<DeliveryChallanForm>("deliveryChallanMenuItem");
         }
 

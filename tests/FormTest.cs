@@ -53,6 +53,20 @@ namespace SOFT.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
+        /// <summary>Saves one item through Masters → Items, with the unit PCS.</summary>
+        protected void SaveItem(string code, string name, string rate, string hsn, string igst, string cgst, string sgst, string discount = "0")
+        {
+            ItemForm form = Open<ItemForm>("itemsMenuItem");
+            string[] boxes = { "itemCodeTextBox", "itemNameTextBox", "unitTextBox", "rateTextBox", "hsnTextBox", "igstTextBox", "cgstTextBox", "sgstTextBox", "discountTextBox" };
+            string[] values = { code, name, "PCS", rate, hsn, igst, cgst, sgst, discount };
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                Find<TextBox>(form, boxes[i]).Text = values[i];
+            }
+            Find<Button>(form, "saveItemButton").PerformClick();
+            form.Close();
+        }
+
         protected static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();

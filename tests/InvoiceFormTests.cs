@@ -24,20 +24,6 @@ namespace SOFT.Tests
         const string CustomerName = "sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim";
         const string Ledger = "sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim";
 
-        void SaveItem(string code, string name, string rate, string igst, string cgst, string sgst)
-        {
-            ItemForm form = Open<ItemForm>("itemsMenuItem");
-            Find<TextBox>(form, "itemCodeTextBox").Text = code;
-            Find<TextBox>(form, "itemNameTextBox").Text = name;
-            Find<TextBox>(form, "unitTextBox").Text = "PCS";
-            Find<TextBox>(form, "rateTextBox").Text = rate;
-            Find<TextBox>(form, "igstTextBox").Text = igst;
-            Find<TextBox>(form, "cgstTextBox").Text = cgst;
-            Find<TextBox>(form, "sgstTextBox").Text = sgst;
-            Find<Button>(form, "saveItemButton").PerformClick();
-            form.Close();
-        }
-
         void SaveCustomer(string name, string gstin)
         {
             MiscForm form = Open<MiscForm>("miscMenuItem");
@@ -81,8 +67,8 @@ namespace SOFT.Tests
         /// <summary>Opens the sales form for a credit invoice to Acme within the state.</summary>
         InvoiceForm CreditInvoice()
         {
-            SaveItem("101", "Pen", "10", "18", "9", "9");
-            SaveItem("102", "Ink", "5", "12", "6", "6");
+            SaveItem("101", "Pen", "10", "", "18", "9", "9");
+            SaveItem("102", "Ink", "5", "", "12", "6", "6");
             SaveCustomer("Acme", "19AAACA1234A1Z5");
             InvoiceForm form = Open<InvoiceForm>("salesMenuItem");
             Tick(form, "autoCombineCheck");
@@ -109,7 +95,7 @@ namespace SOFT.Tests
         [Fact]
         public void OpensWithTheNextNumbersAndFilledLists()
         {
-            SaveItem("101", "Pen", "10", "18", "9", "9");
+            SaveItem("101", "Pen", "10", "", "18", "9", "9");
             SaveCustomer("Acme", "19AAACA1234A1Z5");
             Insert("egee", new Dictionary<string, object> { [InvoiceNo] = "7", [BosNo] = "3", ["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = "Bank" });
 
@@ -159,7 +145,7 @@ namespace SOFT.Tests
         [Fact]
         public void SavesACashBillOfSupplyWithoutGst()
         {
-            SaveItem("101", "Pen", "10", "18", "9", "9");
+            SaveItem("101", "Pen", "10", "", "18", "9", "9");
             InvoiceForm form = Open<InvoiceForm>("salesMenuItem");
             Tick(form, "creditCheckBox");
             Tick(form, "clearCategoryCheckBox");

@@ -33,23 +33,10 @@ namespace SOFT.Tests
             Find<TextBox>(misc, "supplierGstinTextBox").Text = "19AAACB1234B1Z3";
             Find<Button>(misc, "saveSupplierButton").PerformClick();
             misc.Close();
-            Item("B10", "Bolt 10 mm", "12.50", "18", "9", "9");
-            Item("N10", "Nut 10 mm", "4", "12", "6", "6");
+            SaveItem("B10", "Bolt 10 mm", "12.50", "", "18", "9", "9");
+            SaveItem("N10", "Nut 10 mm", "4", "", "12", "6", "6");
             Messages.Clear();
             return Open<PurchaseEntryForm>("purchaseEntryMenuItem");
-        }
-
-        void Item(string code, string name, string rate, string igst, string cgst, string sgst)
-        {
-            ItemForm form = Open<ItemForm>("itemsMenuItem");
-            string[] boxes = { "itemCodeTextBox", "itemNameTextBox", "unitTextBox", "rateTextBox", "igstTextBox", "cgstTextBox", "sgstTextBox" };
-            string[] values = { code, name, "PCS", rate, igst, cgst, sgst };
-            for (int i = 0; i < boxes.Length; i++)
-            {
-                Find<TextBox>(form, boxes[i]).Text = values[i];
-            }
-            Find<Button>(form, "saveItemButton").PerformClick();
-            form.Close();
         }
 
         static void Check(Form form, string checkBox)

@@ -26,21 +26,8 @@ namespace SOFT.Tests
             MiscFormTests.Fill(misc, "company", "Own Traders", "4 Park Street", "Kolkata - 700016", "West Bengal - 19", "98303", "o@own.in", "19AAACO1234C1Z1");
             Find<Button>(misc, "saveCompanyButton").PerformClick();
             misc.Close();
-            ItemForm items = Open<ItemForm>("itemsMenuItem");
-            foreach (string[] item in new[] { new[] { "101", "Bolt", "100", "10" }, new[] { "102", "Nut", "50", "0" } })
-            {
-                Find<TextBox>(items, "itemCodeTextBox").Text = item[0];
-                Find<TextBox>(items, "itemNameTextBox").Text = item[1];
-                Find<TextBox>(items, "unitTextBox").Text = "PCS";
-                Find<TextBox>(items, "rateTextBox").Text = item[2];
-                Find<TextBox>(items, "hsnTextBox").Text = "7318";
-                Find<TextBox>(items, "igstTextBox").Text = "18";
-                Find<TextBox>(items, "cgstTextBox").Text = "9";
-                Find<TextBox>(items, "sgstTextBox").Text = "9";
-                Find<TextBox>(items, "discountTextBox").Text = item[3];
-                Find<Button>(items, "saveItemButton").PerformClick();
-            }
-            items.Close();
+            SaveItem("101", "Bolt", "100", "7318", "18", "9", "9", "10");
+            SaveItem("102", "Nut", "50", "7318", "18", "9", "9");
             Messages.Clear();
         }
 
