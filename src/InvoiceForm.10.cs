@@ -101,11 +101,15 @@ namespace SOFT
                     string oneeGeeLabel = reader["sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim"].ToString();
                     oneeGeeLabelCombo.Text = oneeGeeLabel;
                     string amount = reader["sniifiqybjlkiknlkaasfourervfrwrperqhwiyim"].ToString();
-                    amountComboBox.Text = amount;
+                    // The rates that the ticked State (IGST), IGST 0, Inter State (CGST and SGST)
+                    // or Bill of Supply (all three) leaves out are set to 0 here: the boxes'
+                    // TextChanged handlers zero them too, but Mono raises no TextChanged when a
+                    // rate equals the one its box last selected.
+                    amountComboBox.Text = resetCheckBox.Checked || percentResetCheckBox.Checked || creditCheckBox.Checked ? "0" : amount;
                     string oneeGeeCode = reader["snifiybjkiknlkashrswfouhtqerwperqhwiyim"].ToString();
-                    oneeGeeCodeCombo.Text = oneeGeeCode;
+                    oneeGeeCodeCombo.Text = lockCheckBox.Checked || creditCheckBox.Checked ? "0" : oneeGeeCode;
                     string discount = reader["sniiffqybjkinlkasfuhtqherwrtperwqhwiyim"].ToString();
-                    discountComboBox.Text = discount;
+                    discountComboBox.Text = lockCheckBox.Checked || creditCheckBox.Checked ? "0" : discount;
                     string oneeGeeExtra = reader["sniifaqyjliknkaafsouhqferwrgperqhjwiyim"].ToString();
                     oneeGeeExtraCombo.Text = oneeGeeExtra;
                     string oneeGeeAlt = reader["sniifaqyjliqwsxsouhqferwrgperqhjwiyim"].ToString();

@@ -22,6 +22,16 @@ namespace SOFT
             {
                 dt.Columns.Add(column);
             }
+            // The grid titles its columns by position (10 Quantity, 12 Rate, 16 IGST, 19 SGST,
+            // 22 CGST) and hides the columns 39, 40, 36, 37 and 47 where the lines keep these
+            // values, so each of these pairs changes places; the lines are saved by column name.
+            int[,] titled = { { 10, 39 }, { 12, 40 }, { 16, 36 }, { 19, 37 }, { 22, 47 } };
+            for (int i = 0; i < titled.GetLength(0); i++)
+            {
+                DataColumn hidden = dt.Columns[titled[i, 0]];
+                dt.Columns[titled[i, 1]].SetOrdinal(titled[i, 0]);
+                hidden.SetOrdinal(titled[i, 1]);
+            }
             // Mono's DataGridView shows one row too few once rows are added to a bound table that is
             // empty, so the grid lets go of dt when it is cleared and takes it again with the
             // first line added.

@@ -69,12 +69,18 @@ namespace SOFT.Tests
         {
             SaveItem("101", "Pen", "10", "", "18", "9", "9");
             SaveItem("102", "Ink", "5", "", "12", "6", "6");
+            return CreditInvoiceTo("resetCheckBox");
+        }
+
+        /// <summary>Opens the sales form for a credit invoice to Acme, State or Inter State as ticked.</summary>
+        InvoiceForm CreditInvoiceTo(string sale)
+        {
             SaveCustomer("Acme", "19AAACA1234A1Z5");
             InvoiceForm form = Open<InvoiceForm>("salesMenuItem");
             Tick(form, "autoCombineCheck");
             Tick(form, "clearCodeCheck");
             Set(form, "categoryComboBox", "Acme");
-            Tick(form, "resetCheckBox");
+            Tick(form, sale);
             return form;
         }
 
@@ -173,6 +179,71 @@ namespace SOFT.Tests
             EnterLine(form, "101", "Pen", "10", "2");
 
             Assert.Equal(new[] { "3.60", "0.00", "0.00", "23.60" }, new[] { Get(form, "firstTaxTextBox"), Get(form, "secondTaxTextBox"), Get(form, "thirdTaxTextBox"), Get(form, "totalAmountTextBox") });
+        }
+
+        /// <summary>Saves A1 and C3 at 18 % and B2 at 12 % with 5 % discount, and opens a credit invoice.</summary>
+        InvoiceForm InvoiceOfIssueItems(string sale)
+        {
+            SaveItem("A1", "Bag", "12.50", "", "18", "9", "9");
+            SaveItem("B2", "Cap", "4", "", "12", "6", "6", "5");
+            SaveItem("C3", "Pin", "2.50", "", "18", "9", "9");
+            return CreditInvoiceTo(sale);
+        }
+
+        [Fact]
+        public void SecondLineOfTheSameRateFollowsTheTickedSale()
+        {
+            InvoiceForm form = InvoiceOfIssueItems("resetCheckBox");
+            // A State invoice, then an Inter State one, each of A1 and C3 (both 18 %).
+            foreach (string sale in new[] { "resetCheckBox", "lockCheckBox" })
+            {
+                Find<CheckBox>(form, "resetCheckBox").Checked = sale == "resetCheckBox";
+                Tick(form, sale);
+                Set(form, "categoryComboBox", "Acme");
+                EnterLine(form, "A1", "Bag", "12.50", "2");
+                Click(form, "enterButton");
+                EnterLine(form, "C3", "Pin", "2.50", "4");
+                Click(form, "enterButton");
+                Assert.Equal("41.30", Get(form, "amountLabel"));
+                Click(form, "controlButton");
+            }
+
+            DataRow c3 = Lines(InvoiceNo + " = '1' and " + ItemCode + " = 'C3'").Single();
+            Assert.Equal(new object[] { "0.00", "0.90", "0.90", "11.80" }, new[] { c3[Igst], c3[Cgst], c3[Sgst], c3[LineTotal] });
+            c3 = Lines(InvoiceNo + " = '2' and " + ItemCode + " = 'C3'").Single();
+            Assert.Equal(new object[] { "1.80", "0.00", "0.00", "11.80" }, new[] { c3[Igst], c3[Cgst], c3[Sgst], c3[LineTotal] });
+        }
+
+        [Fact]
+        public void ReversesAnInterStateLineAsSaved()
+        {
+            InvoiceForm form = InvoiceOfIssueItems("lockCheckBox");
+            EnterLine(form, "B2", "Cap", "4", "5");
+            Click(form, "enterButton");
+            Click(form, "controlButton");
+            Set(form, "categoryComboBox", "Acme");
+            EnterLine(form, "B2", "Cap", "4", "5");
+            Set(form, "textBox5", "1");
+            Click(form, "saveReturnButton");
+
+            DataRow saved = Lines(InvoiceNo + " = '1'").Single();
+            Assert.Equal(new object[] { "2.28", "0.00", "0.00", "21.28" }, new[] { saved[Igst], saved[Cgst], saved[Sgst], saved[LineTotal] });
+            DataRow reversal = Lines("sniifiqiybjlvnlkqazxwplooqzxjrgplqahwiyim = '1'").Single();
+            Assert.Equal(new object[] { "-2.28", "0.00", "0.00", "-21.28" }, new[] { reversal[Igst], reversal[Cgst], reversal[Sgst], reversal[LineTotal] });
+        }
+
+        [Fact]
+        public void GridShowsEachValueUnderItsHeader()
+        {
+            InvoiceForm form = InvoiceOfIssueItems("resetCheckBox");
+            EnterLine(form, "A1", "Bag", "12.50", "2");
+            Click(form, "enterButton");
+
+            DataGridView grid = Find<DataGridView>(form, "itemsGrid");
+            string[] shown = new[] { "Quantity", "Rate", "IGST", "SGST", "CGST", "Total Amount" }
+                .Select(h => grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Visible && c.HeaderText == h))
+                .Select(c => grid.Rows[0].Cells[c.Index].Value.ToString()).ToArray();
+            Assert.Equal(new[] { "2", "12.50", "0.00", "2.25", "2.25", "29.50" }, shown);
         }
 
         [Fact]
