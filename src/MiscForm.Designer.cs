@@ -95,10 +95,17 @@ namespace SOFT
             this.saveCompanyButton = new System.Windows.Forms.Button();
             this.quotationGroupBox = new System.Windows.Forms.GroupBox();
             this.quotationNumberPanel = new SOFT.NumberPanel();
+            this.otherPartyGroupBox = new System.Windows.Forms.GroupBox();
+            this.otherPartyNameLabel = new System.Windows.Forms.Label();
+            this.otherPartyNameTextBox = new System.Windows.Forms.TextBox();
+            this.otherPartyCategoryLabel = new System.Windows.Forms.Label();
+            this.otherPartyCategoryTextBox = new System.Windows.Forms.TextBox();
+            this.saveOtherPartyButton = new System.Windows.Forms.Button();
             this.customerGroupBox.SuspendLayout();
             this.supplierGroupBox.SuspendLayout();
             this.companyGroupBox.SuspendLayout();
             this.quotationGroupBox.SuspendLayout();
+            this.otherPartyGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
             // customerNameLabel
@@ -546,6 +553,48 @@ namespace SOFT
             this.quotationGroupBox.Name = "quotationGroupBox";
             this.quotationGroupBox.Size = new System.Drawing.Size(380, 80);
             this.quotationGroupBox.Text = "QUOTATION No.";
+            // 
+            // otherPartyNameLabel
+            // 
+            this.otherPartyNameLabel.AutoSize = true;
+            this.otherPartyNameLabel.Location = new System.Drawing.Point(10, 28);
+            this.otherPartyNameLabel.Name = "otherPartyNameLabel";
+            this.otherPartyNameLabel.Text = "Party Name";
+            // 
+            // otherPartyNameTextBox
+            // 
+            this.otherPartyNameTextBox.Location = new System.Drawing.Point(110, 25);
+            this.otherPartyNameTextBox.Name = "otherPartyNameTextBox";
+            this.otherPartyNameTextBox.Size = new System.Drawing.Size(160, 20);
+            // 
+            // otherPartyCategoryLabel
+            // 
+            this.otherPartyCategoryLabel.AutoSize = true;
+            this.otherPartyCategoryLabel.Location = new System.Drawing.Point(10, 56);
+            this.otherPartyCategoryLabel.Name = "otherPartyCategoryLabel";
+            this.otherPartyCategoryLabel.Text = "Category";
+            // 
+            // otherPartyCategoryTextBox
+            // 
+            this.otherPartyCategoryTextBox.Location = new System.Drawing.Point(110, 53);
+            this.otherPartyCategoryTextBox.Name = "otherPartyCategoryTextBox";
+            this.otherPartyCategoryTextBox.Size = new System.Drawing.Size(160, 20);
+            // 
+            // saveOtherPartyButton
+            // 
+            this.saveOtherPartyButton.Location = new System.Drawing.Point(10, 85);
+            this.saveOtherPartyButton.Name = "saveOtherPartyButton";
+            this.saveOtherPartyButton.Size = new System.Drawing.Size(150, 25);
+            this.saveOtherPartyButton.Text = "SAVE PARTY";
+            this.saveOtherPartyButton.UseVisualStyleBackColor = true;
+            this.saveOtherPartyButton.Click += new System.EventHandler(this.saveOtherPartyButton_Click);
+            // 
+            // otherPartyGroupBox
+            // 
+            this.otherPartyGroupBox.Location = new System.Drawing.Point(310, 390);
+            this.otherPartyGroupBox.Name = "otherPartyGroupBox";
+            this.otherPartyGroupBox.Size = new System.Drawing.Size(380, 120);
+            this.otherPartyGroupBox.Text = "OTHER PARTY DETAILS";
             this.customerGroupBox.Controls.Add(this.customerNameLabel);
             this.customerGroupBox.Controls.Add(this.customerNameTextBox);
             this.customerGroupBox.Controls.Add(this.customerAddressLabel);
@@ -609,6 +658,11 @@ namespace SOFT
             this.companyGroupBox.Controls.Add(this.companyGstinTextBox);
             this.companyGroupBox.Controls.Add(this.saveCompanyButton);
             this.quotationGroupBox.Controls.Add(this.quotationNumberPanel);
+            this.otherPartyGroupBox.Controls.Add(this.otherPartyNameLabel);
+            this.otherPartyGroupBox.Controls.Add(this.otherPartyNameTextBox);
+            this.otherPartyGroupBox.Controls.Add(this.otherPartyCategoryLabel);
+            this.otherPartyGroupBox.Controls.Add(this.otherPartyCategoryTextBox);
+            this.otherPartyGroupBox.Controls.Add(this.saveOtherPartyButton);
             // 
             // MiscForm
             // 
@@ -619,6 +673,7 @@ namespace SOFT
             this.Controls.Add(this.supplierGroupBox);
             this.Controls.Add(this.companyGroupBox);
             this.Controls.Add(this.quotationGroupBox);
+            this.Controls.Add(this.otherPartyGroupBox);
             this.Name = "MiscForm";
             this.Text = "Misc.";
             this.customerGroupBox.ResumeLayout(false);
@@ -629,6 +684,8 @@ namespace SOFT
             this.companyGroupBox.PerformLayout();
             this.quotationGroupBox.ResumeLayout(false);
             this.quotationGroupBox.PerformLayout();
+            this.otherPartyGroupBox.ResumeLayout(false);
+            this.otherPartyGroupBox.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -703,5 +760,11 @@ namespace SOFT
         private System.Windows.Forms.Button saveCompanyButton;
         private System.Windows.Forms.GroupBox quotationGroupBox;
         private SOFT.NumberPanel quotationNumberPanel;
+        private System.Windows.Forms.GroupBox otherPartyGroupBox;
+        private System.Windows.Forms.Label otherPartyNameLabel;
+        private System.Windows.Forms.TextBox otherPartyNameTextBox;
+        private System.Windows.Forms.Label otherPartyCategoryLabel;
+        private System.Windows.Forms.TextBox otherPartyCategoryTextBox;
+        private System.Windows.Forms.Button saveOtherPartyButton;
     }
 }

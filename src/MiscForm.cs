@@ -5,7 +5,8 @@ namespace SOFT
 {
     /// <summary>
     /// The Misc. form: customers with their consignees, suppliers and the own company, saved into
-    /// the master tables that the entry and print forms read, and the quotation number.
+    /// the master tables that the entry and print forms read, other parties with their category,
+    /// and the quotation number.
     /// </summary>
     public partial class MiscForm : Form
     {
@@ -21,7 +22,8 @@ namespace SOFT
 
         /// <summary>
         /// The customer's GSTIN goes into the three columns its readers use: the quotation's, the
-        /// invoice's search and the invoice's stored GSTIN; the consignee's into two.
+        /// invoice's search and the invoice's stored GSTIN; the consignee's into two. The customer
+        /// is also filed as a party under Debtors, the head the sales form gives it.
         /// </summary>
         private void saveCustomerButton_Click(object sender, EventArgs e)
         {
@@ -32,14 +34,16 @@ namespace SOFT
             }
             if (Database.Insert("sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim", new[] { "sniifiqiysdsrwdsqtsersuyuoerwrzpiyim", "sniifiqiybjfdsrereloipqowreoezrwrpiyim", "sniifisrewoioqzskswetytioyzuoerwrpiyim", "sniifiqiybjvnlksartswuyuoeqrwrpiyim", "sniifiesreewuyuqwzaezwqzwrpiyim", "sniifiqiybwawafdsqzqpzpouyuoerwzrpiyim", "sniifiqfsreqzwsapqzuyuzoqerwrpiyim", "sniifiqiyssaswrwpoqlkkbazoerwrpiyim", "sniifiqiybjlvnlkbasfou1qeregwrperqhwiyim", "sniifiqiysdsdwedwewelopisuyuoerwrzpiyim", "sniifiqiybjfdssdweioiopewweeoezrwrpiyim", "sniifisrewoioasdweiuoiolyzuoerwrpiyim", "sniifiqsadwerweruiolwzaqyuoeqrwrpiyim", "sniifiesreewuyuqwzaezwwewioplqzqaqzwrpiyim", "sniifiqiybwaasdeweriopiplzaqwouyuoerwzrpiyim", "sniifiqfszuyuzoqwqazxioplwqerwrpiyim", "sniifiqiybjlvnlkba2uhtqeregwrperqhwiyim" },
                 customerNameTextBox.Text, customerAddressTextBox.Text, customerCityTextBox.Text, customerStateTextBox.Text, customerPhoneTextBox.Text, customerEmailTextBox.Text, customerGstinTextBox.Text, customerGstinTextBox.Text, customerGstinTextBox.Text,
-                consigneeNameTextBox.Text, consigneeAddressTextBox.Text, consigneeCityTextBox.Text, consigneeStateTextBox.Text, consigneePhoneTextBox.Text, consigneeEmailTextBox.Text, consigneeGstinTextBox.Text, consigneeGstinTextBox.Text))
+                consigneeNameTextBox.Text, consigneeAddressTextBox.Text, consigneeCityTextBox.Text, consigneeStateTextBox.Text, consigneePhoneTextBox.Text, consigneeEmailTextBox.Text, consigneeGstinTextBox.Text, consigneeGstinTextBox.Text)
+                && SaveParty(customerNameTextBox.Text, "Debtors", customerStateTextBox.Text))
             {
                 MessageBox.Show("Customer Saved....");
             }
         }
 
         /// <summary>
-        /// The supplier's GSTIN goes into the print forms' column and the purchase form's.
+        /// The supplier's GSTIN goes into the print forms' column and the purchase form's. The
+        /// supplier is also filed as a party under Creditors, the head the purchase form gives it.
         /// </summary>
         private void saveSupplierButton_Click(object sender, EventArgs e)
         {
@@ -49,10 +53,40 @@ namespace SOFT
                 return;
             }
             if (Database.Insert("sniifiqidfsrqeeespwesdtyrpperqhwiyim", new[] { "sniifiqiysdsrwdsqtsersuyuoerwrzpiyim", "sniifiqiybjfdsrereloipqowreoezrwrpiyim", "sniifisrewoioqzskswetytioyzuoerwrpiyim", "sniifiqiybjvnlksartswuyuoeqrwrpiyim", "sniifiesreewuyuqwzaezwqzwrpiyim", "sniifiqiybwawafdsqzqpzpouyuoerwzrpiyim", "sniifiqfsreqzwsapqzuyuzoqerwrpiyim", "sniifiqiyssaswrwpoqlkkbazoerwrpiyim" },
-                supplierNameTextBox.Text, supplierAddressTextBox.Text, supplierCityTextBox.Text, supplierStateTextBox.Text, supplierPhoneTextBox.Text, supplierEmailTextBox.Text, supplierGstinTextBox.Text, supplierGstinTextBox.Text))
+                supplierNameTextBox.Text, supplierAddressTextBox.Text, supplierCityTextBox.Text, supplierStateTextBox.Text, supplierPhoneTextBox.Text, supplierEmailTextBox.Text, supplierGstinTextBox.Text, supplierGstinTextBox.Text)
+                && SaveParty(supplierNameTextBox.Text, "Creditors", supplierStateTextBox.Text))
             {
                 MessageBox.Show("Supplier Saved....");
             }
+        }
+
+        /// <summary>
+        /// An other party, such as a landlord, is filed only as a party, under the category typed
+        /// with it (e.g. Indirect_Expenses).
+        /// </summary>
+        private void saveOtherPartyButton_Click(object sender, EventArgs e)
+        {
+            if (otherPartyNameTextBox.Text == "" || otherPartyCategoryTextBox.Text == "")
+            {
+                MessageBox.Show("Please insert Party Name and Category....");
+                return;
+            }
+            if (SaveParty(otherPartyNameTextBox.Text, otherPartyCategoryTextBox.Text, ""))
+            {
+                MessageBox.Show("Party Saved....");
+            }
+        }
+
+        /// <summary>
+        /// Files a party with its category in the document table, where the ledger entry's name
+        /// list and category look-up and the vouchers' party lists read them: the name in the
+        /// lists' column and the look-up's, and the state in the column they match with "%",
+        /// which passes any text but no NULL.
+        /// </summary>
+        private static bool SaveParty(string name, string category, string state)
+        {
+            return Database.Insert("sniifiqiybjlvnoiqwqwdweqweqwelkbasfouhtqeregwrperqhwiyim", new[] { "sniifiqiybjlvnlkbasssderegwrperqhwiyim", "sniifiqiybjvnlkbaasdsawpowpoqwprpperqhwiyim", "sniifiqiyjlvnlasdwqepqweqgwrperqwiyim", "sniifiqiybjlvnlkwasasdeqwporgwrperqhwiyim" },
+                name, name, category, state);
         }
 
         /// <summary>

@@ -73,6 +73,37 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void SavedPartiesGetTheirCategoryInTheLedgerEntryAndTheVoucherPartyList()
+        {
+            MiscForm form = Open<MiscForm>("miscMenuItem");
+            Fill(form, "customer", "Ganga Stores", "1 Main Road", "Kolkata - 700001", "West Bengal - 19");
+            Click(form, "saveCustomerButton");
+            Fill(form, "supplier", "Hooghly Steel");
+            Click(form, "saveSupplierButton");
+            Find<TextBox>(form, "otherPartyNameTextBox").Text = "Landlord";
+            Find<TextBox>(form, "otherPartyCategoryTextBox").Text = "Indirect_Expenses";
+            Click(form, "saveOtherPartyButton");
+            Assert.Equal(new[] { "Customer Saved....", "Supplier Saved....", "Party Saved...." }, Messages);
+
+            LedgerEntryForm ledger = Open<LedgerEntryForm>("ledgerEntryMenuItem");
+            Assert.Contains("Landlord", Find<ComboBox>(ledger, "nameComboBox").Items.Cast<object>());
+            Find<ComboBox>(ledger, "nameComboBox").Text = "Hooghly Steel";
+            Assert.Equal("Creditors", Find<ComboBox>(ledger, "resultComboBox").Text);
+            foreach (string party in new[] { "Ganga Stores", "Landlord" })
+            {
+                Find<ComboBox>(ledger, "nameComboBox").Text = party;
+                Find<TextBox>(ledger, "FirstAmountBox").Text = "500";
+                Click(ledger, "partySaveButton");
+            }
+            DataTable entries = Query("select sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim, sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim from egee");
+            Assert.Equal(new[] { "Ganga Stores|Debtors", "Landlord|Indirect_Expenses" }, entries.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]));
+
+            ComboBox voucherParties = Find<ComboBox>(Open<TransactionEntryForm>("paymentVoucherMenuItem"), "ProductComboBox");
+            Assert.Contains("Landlord", voucherParties.Items.Cast<object>());
+            Assert.Contains("Hooghly Steel", voucherParties.Items.Cast<object>());
+        }
+
+        [Fact]
         public void SetsTheQuotationNumber()
         {
             // The quotation form's "QUOTATION No." label opens the Misc. form.
@@ -101,8 +132,10 @@ namespace SOFT.Tests
             Click(form, "saveCompanyButton");
             Find<TextBox>(form, "numberTextBox").Text = "four";
             Click(form, "saveNumberButton");
+            Find<TextBox>(form, "otherPartyCategoryTextBox").Text = "Indirect_Expenses";
+            Click(form, "saveOtherPartyButton");
 
-            Assert.Equal(new[] { "Please insert Customer Name....", "Please insert Supplier's Name....", "Please insert Company's Code and Name....", "Please insert Number...." }, Messages);
+            Assert.Equal(new[] { "Please insert Customer Name....", "Please insert Supplier's Name....", "Please insert Company's Code and Name....", "Please insert Number....", "Please insert Party Name and Category...." }, Messages);
             Assert.Equal(0L, Query("select (select count(*) from sniifiqidfsrqeweruhztfgwesdtyrpperqhwiyim) + (select count(*) from sniifiqidfsrqeeespwesdtyrpperqhwiyim) + (select count(*) from sniifiqisweednsdaeopessefwersderuhtfgwesdtyrpperqhwiyim) + (select count(*) from sniifiqiybjlvnoiqwqwdweqweqwelkbasfouhtqeregwrperqhwiyim)").Rows[0][0]);
         }
     }
