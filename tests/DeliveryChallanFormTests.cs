@@ -52,7 +52,7 @@ namespace SOFT.Tests
 
         static DataRow[] Saved()
         {
-            return Query("select * from " + Document + " where " + ItemName + " is not null order by " + ItemName).Rows.Cast<DataRow>().ToArray();
+            return Query("select * from " + Document + " where " + FullNumber + " is not null order by " + ItemName).Rows.Cast<DataRow>().ToArray();
         }
 
         [Fact]

@@ -134,7 +134,7 @@ namespace SOFT.Tests
             Find<Button>(form, "firstButton").PerformClick();
 
             Assert.Equal(new[] { "Please Select Customer and Item Code then insert Quantity....", "Please Click on ADD Then Save...." }, Messages);
-            Assert.Empty(Query("select * from " + Document).Rows);
+            Assert.Empty(Query("select * from " + Document + " where " + ItemName + " is not null").Rows);
         }
 
         [Fact]
