@@ -42,9 +42,10 @@ namespace SOFT
             con.Open();
             SQLiteDataReader dr = new SQLiteCommand("select max((sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim)+1),sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim,sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim from egee", con).ExecuteReader();
             dr.Read();
+            // The number goes first: only the suffix's change copies the code to the preview.
+            ItemCodeBox.Text = dr[0].ToString() == "" ? "1" : dr[0].ToString();
             PrefixTextBox.Text = dr[1].ToString();
             SuffixTextBox.Text = dr[2].ToString();
-            ItemCodeBox.Text = dr[0].ToString() == "" ? "1" : dr[0].ToString();
             dr.Close();
             con.Close();
         }

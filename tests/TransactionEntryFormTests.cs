@@ -105,11 +105,11 @@ namespace SOFT.Tests
         [Fact]
         public void OpensWithTheNextNumberAndFilledLists()
         {
-            Insert("egee", new Dictionary<string, object> { [Number] = "4", ["sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim"] = "PV", [Mode] = "HDFC Bank", [Category] = "Office Expenses", [SubCategory] = "Rent", [Code] = "PV/4" });
+            Insert("egee", new Dictionary<string, object> { [Number] = "4", ["sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim"] = "PV", ["sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim"] = "A", [Mode] = "HDFC Bank", [Category] = "Office Expenses", [SubCategory] = "Rent", [Code] = "PV/4/A" });
             Insert("sniifiqiybjlvnoiqwqwdweqweqwelkbasfouhtqeregwrperqhwiyim", new Dictionary<string, object> { ["sniifiqiybjlvnlkbasssderegwrperqhwiyim"] = "Ravi Traders", ["sniifiqiypbjlvasqweqepqeowperqhwiyim"] = "Repairs", ["sniifiqiybjlvnlkoqqqszxwwgwrerqhwiyim"] = "998713", ["sniifiqiybjlvnlkwasasdeqwporgwrperqhwiyim"] = "Q" });
             TransactionEntryForm form = OpenForm();
 
-            Assert.Equal(new[] { "PV", "5", "", "PV/5" }, new[] { Text(form, "PrefixTextBox"), Text(form, "ItemCodeBox"), Text(form, "SuffixTextBox"), Text(form, "CombinedTextBox") });
+            Assert.Equal(new[] { "PV", "5", "A", "PV/5/A", "PV/5/A" }, new[] { Text(form, "PrefixTextBox"), Text(form, "ItemCodeBox"), Text(form, "SuffixTextBox"), Text(form, "CombinedTextBox"), Text(form, "PreviewLabel") });
             // The code is built as the print builds the one it looks for.
             Type(form, "SuffixTextBox", "26");
             Assert.Equal(new[] { "PV/5/26", "PV/5/26" }, new[] { Text(form, "CombinedTextBox"), Text(form, "PreviewLabel") });
