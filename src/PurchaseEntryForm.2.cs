@@ -464,8 +464,9 @@ public partial class PurchaseEntryForm : Form
 
             // As with the first row, a row that no branch filled is not added.
             if (!dr.IsNull("Date")) dt.Rows.Add(dr);
-            // The grid shows the round-off rows, which the pass below reads.
-            itemGrid.DataSource = dt;
+            // The grid shows the round-off rows, which the pass below reads. Without any it stays
+            // unbound, so the next voucher's first line binds it afresh.
+            if (dt.Rows.Count > 0) itemGrid.DataSource = dt;
 
 
 
@@ -641,6 +642,9 @@ public partial class PurchaseEntryForm : Form
 
             priceComboBox.Text = "1";
             creditorComboBox.Text = "";
+            // Mono keeps the pick of a cleared combo box, so the same supplier picked again would
+            // fill nothing.
+            creditorComboBox.SelectedIndex = -1;
             partyTypeComboBox.Text = "";
             egeeLabelCombo.Text = "";
             totalTextBox.Text = "";

@@ -288,6 +288,9 @@ namespace SOFT
                 // rates and amounts go back to zero.
                 this.oneEgeeFourthCombo.Text = "";
                 this.oneEgeeTenthCombo.Text = "";
+                // Mono keeps a combo box's pick when its text is cleared and ignores the same item
+                // picked again, so the item and its code drop their picks too.
+                this.oneEgeeTenthCombo.SelectedIndex = -1;
                 this.itemComboBox.Text = "";
                 this.priceComboBox.Text = "1";
                 this.oneEgeeEighthCombo.Text = "";
@@ -304,6 +307,7 @@ namespace SOFT
                 this.cessLabel.Text = "0";
                 this.cessRateLabel.Text = "0";
                 this.firstComboBox.Text = "";
+                this.firstComboBox.SelectedIndex = -1;
                 this.noteTextBox.Text = "";
                 // When both boxes are checked, the first test clears stateCheckBox, so the second
                 // test sees it unchecked and interStateCheckBox stays checked.

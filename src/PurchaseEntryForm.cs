@@ -368,6 +368,9 @@ public partial class PurchaseEntryForm : Form
             if (interStateCheckBox.Checked) oneEgeeSixthCombo.Text = "0";
             if (interStateCheckBox.Checked) igstComboBox.Text = "0";
             if (interStateCheckBox.Checked) cgstComboBox.Enabled = true;
+            // In the state the IGST rate is zeroed here too: Mono raises no TextChanged, and so
+            // runs no CgstRateChanged, when the lookup sets the rate back to its selected item.
+            if (stateCheckBox.Checked) cgstComboBox.Text = "0";
             // Any text in textBox1 zeroes all three tax rates after the load, overriding the
             // values read from the database.
             if (textBox1.Text.Length > 0)

@@ -193,15 +193,20 @@ namespace SOFT.Tests
             return Open<PurchaseEntryForm>("purchaseEntryMenuItem");
         }
 
-        [Fact]
-        public void PurchaseReturnStoresTheNegatedRowAgainstAnEarlierPurchase()
+        /// <summary>Returns one of the item against voucher 1, invoice INV-7.</summary>
+        static void ReturnOne(Form form, string code, string item)
         {
-            PurchaseEntryForm form = AfterAPurchase();
             Credit(form);
             Type(form, "textBox2", "INV-7");
             Type(form, "textBox5", "1");
-            Line(form, "B10", "Bolt 10 mm", "1");
+            Line(form, code, item, "1");
             Click(form, "returnButton");
+        }
+
+        [Fact]
+        public void PurchaseReturnStoresTheNegatedRowAgainstAnEarlierPurchase()
+        {
+            ReturnOne(AfterAPurchase(), "B10", "Bolt 10 mm");
 
             Assert.Equal(new[] { "SAVED SUCCESSFULLY" }, Messages);
             DataRow row = Query(Stored + " desc").Rows[0];
@@ -224,6 +229,79 @@ namespace SOFT.Tests
 
             Assert.Equal(new[] { "Please insert correct Invoice Number. ....", "Please insert correct Voucher No. ...." }, Messages);
             Assert.Empty(Query(Stored).Rows.Cast<DataRow>().Where(r => r["Type"].Equals("Purchase_Return")));
+        }
+
+        /// <summary>Saves voucher 1, four bolts on invoice INV-7: 59.00, a total without paise.</summary>
+        static void SaveAVoucherWithoutPaise(PurchaseEntryForm form)
+        {
+            Credit(form);
+            Type(form, "textBox2", "INV-7");
+            Line(form, "B10", "Bolt 10 mm", "4");
+            Click(form, "removeButton");
+            Click(form, "saveButton");
+        }
+
+        [Fact]
+        public void EveryLineOfTheVoucherAfterOneWithoutPaiseIsStored()
+        {
+            PurchaseEntryForm form = OpenForm();
+            SaveAVoucherWithoutPaise(form);
+            Credit(form);
+            Line(form, "N10", "Nut 10 mm", "2");
+            Click(form, "removeButton");
+            Line(form, "B10", "Bolt 10 mm", "3");
+            Click(form, "removeButton");
+            Assert.Equal(2, Find<DataGridView>(form, "itemGrid").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            Click(form, "saveButton");
+
+            DataRow[] second = Query(Stored).Rows.Cast<DataRow>().Skip(1).ToArray();
+            Assert.Equal(new object[] { "Nut 10 mm", "Bolt 10 mm", DBNull.Value, DBNull.Value }, second.Select(r => r["Item"]));
+            Assert.Equal(new object[] { "53.22", "0.22" }, new[] { second[1]["Credit"], second[2]["Credit"] });
+        }
+
+        [Fact]
+        public void ReturnAfterAVoucherWithoutPaiseIsStored()
+        {
+            PurchaseEntryForm form = OpenForm();
+            SaveAVoucherWithoutPaise(form);
+            Messages.Clear();
+            ReturnOne(form, "N10", "Nut 10 mm");
+
+            Assert.Equal(new[] { "SAVED SUCCESSFULLY" }, Messages);
+            DataRow row = Query(Stored + " desc").Rows[0];
+            Assert.Equal(new object[] { "Nut 10 mm", "-1", "-04.48", "1" }, new[] { row["Item"], row["Quantity"], row["Total"], row["Voucher"] });
+        }
+
+        [Fact]
+        public void StateLineAfterAnotherOfTheSameRateCarriesNoIgst()
+        {
+            SaveItem("S4", "Screw 4 mm", "3", "", "18", "9", "9");
+            PurchaseEntryForm form = OpenForm();
+            Credit(form);
+            Line(form, "B10", "Bolt 10 mm", "3");
+            Click(form, "removeButton");
+            Line(form, "S4", "Screw 4 mm", "4");
+
+            Assert.Equal(new[] { "0", "12.00", "0.00", "1.08", "1.08", "14.16" }, Texts(form, "cgstComboBox", "amountLabel", "cgstLabel", "sgstLabel", "igstLabel", "totalTextBox"));
+        }
+
+        [Fact]
+        public void TheSameSupplierAndItemCanBePickedAgain()
+        {
+            PurchaseEntryForm form = OpenForm();
+            Check(form, "copyTextCheckBox");
+            Check(form, "stateCheckBox");
+            Find<ComboBox>(form, "creditorComboBox").SelectedItem = "Bolt Co";
+            Line(form, "B10", "Bolt 10 mm", "3");
+            Click(form, "removeButton");
+            Line(form, "B10", "Bolt 10 mm", "1");
+            Assert.Equal(new[] { "Bolt 10 mm", "PCS", "12.50" }, Texts(form, "oneEgeeTenthCombo", "itemComboBox", "oneEgeeEighthCombo"));
+            Click(form, "removeButton");
+            Click(form, "saveButton");
+            Find<ComboBox>(form, "creditorComboBox").SelectedItem = "Bolt Co";
+
+            Assert.Equal(new[] { "SAVED SUCCESSFULLY" }, Messages);
+            Assert.Equal(new[] { "Bolt Co", "19AAACB1234B1Z3" }, Texts(form, "creditorComboBox", "textBox3"));
         }
 
         [Fact]
