@@ -101,6 +101,8 @@ namespace SOFT
                                                     entryRow["sniifiqiybjlvnkbasfouhtqergwperqhwiyim"] = taxBox.Text;
                                                     entryRow["sniifiqiybjlvnlkbasnfouhtqergwperqwiyim"] = discountBox.Text;
                                                     entryRow["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = QuantityBox.Text;
+                                                    // The amount the year-end reports sum for the expense, income and capital heads.
+                                                    entryRow["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = QuantityBox.Text;
                                                     entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = discountBox.Text;
                                                     entryRow["sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim"] = FilterLabel.Text;
                                                     entryRow["sniifiqiyjlvnlkbasfouhotqergwrperqwiyim"] = QuantityBox.Text;

@@ -111,6 +111,8 @@ namespace SOFT
                 // referenceBox already holds the negated value here, for example "-250". The same
                 // text is stored in this column and again further down.
                 this.entryRow["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = this.referenceBox.Text;
+                // The amount the year-end reports sum for the expense, income and capital heads.
+                this.entryRow["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"] = this.referenceBox.Text;
                 this.entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = this.extraInfoBox.Text;
                 this.entryRow["sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim"] = this.statusLabel.Text;
                 this.entryRow["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = this.referenceBox.Text;

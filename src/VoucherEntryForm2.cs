@@ -222,6 +222,8 @@ namespace SOFT
                                                             entryRow["sniifiqiybjlvnkbasfouhtqergwperqhwiyim"] = remarksBox.Text;
 
                                                             entryRow["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = referenceBox.Text;
+                                                            // The amount the year-end reports sum for the expense, income and capital heads.
+                                                            entryRow["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"] = referenceBox.Text;
                                                             entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = (extraInfoBox.Text);
                                                             entryRow["sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim"] = statusLabel.Text;
 

@@ -208,7 +208,7 @@ namespace SOFT.Tests
 
             DataTable rows = Query(Stored);
             Assert.Equal(2, rows.Rows.Count);
-            Assert.Equal(new object[] { "Paper", "-250", "-250", "1" }, new[] { rows.Rows[0]["Details"], rows.Rows[0]["Amount"], rows.Rows[0]["A28"], rows.Rows[0]["Code"] });
+            Assert.Equal(new object[] { "Paper", "-250", "-250", "-250", "1" }, new[] { rows.Rows[0]["Details"], rows.Rows[0]["Amount"], rows.Rows[0]["A28"], rows.Rows[0]["GstAmount"], rows.Rows[0]["Code"] });
             Assert.Equal(new object[] { "AMC", "-118", "State", "2" }, new[] { rows.Rows[1]["Details"], rows.Rows[1]["GstAmount"], rows.Rows[1]["State"], rows.Rows[1]["Code"] });
         }
 

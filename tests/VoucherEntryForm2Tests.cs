@@ -195,8 +195,8 @@ namespace SOFT.Tests
 
             Assert.Contains("SAVED SUCCESSFULLY", Messages);
             DataRow row = Query(Stored).Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { "Acme", "-250", "-250", "1", "1", "Bank", "Bill 7", "Returned", "50", "Service Charges" },
-                new[] { row["Name"], row["A25"], row["A27"], row["Voucher"], row["Receipt"], row["Contra"], row["OnAccountOf"], row["A21"], row["Balance"], row["IncomeSubCategory"] });
+            Assert.Equal(new object[] { "Acme", "-250", "-250", "-250", "1", "1", "Bank", "Bill 7", "Returned", "50", "Service Charges" },
+                new[] { row["Name"], row["A25"], row["A27"], row["A12"], row["Voucher"], row["Receipt"], row["Contra"], row["OnAccountOf"], row["A21"], row["Balance"], row["IncomeSubCategory"] });
             Assert.Equal(new[] { "2", "0", "" }, new[] { Text(form, "voucherNumberBox"), Text(form, "balanceAmountBox"), Text(form, "referenceBox") });
             Assert.False(Find<CheckBox>(form, "negatedCheckBox").Checked);
         }
