@@ -27,29 +27,11 @@ namespace SOFT
 
                     else
                     {
-                        // These assignments go to dr, the current data row, not to the grid. They
-                        // take the values from the form's fields as they are before the reset
-                        // below clears them.
+                        // This assignment goes to dr, the current data row, not to the grid. It
+                        // takes the value from the form's field as it is before the reset below
+                        // clears it. Each line keeps its own total on the customer's or the
+                        // mode's side, as ADD stored it, so the invoice is counted once.
                         dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = extraFieldTextBox.Text;
-                        dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = sumLabel.Text;
-                        dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = sumLabel.Text;
-                        // These two overrides blank a stored value when the matching entry field
-                        // has text. Any exception here is ignored so that the save still goes
-                        // ahead.
-                        try
-                        {
-                            // A non-empty egeeMainCombo blanks the column that was just given
-                            // sumLabel's text.
-                            if (egeeMainCombo.Text.Length > 0)
-                                dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = "";
-                            // A non-empty payment box blanks the other column that took sumLabel's
-                            // text.
-                            if (ledgerTextBox.Text.Length > 0)
-                                dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = "";
-                        }
-                        catch
-                        {
-                        }
                         try
                         {
                             // New=False means the database file is not created here. Soft.db must

@@ -20,19 +20,9 @@ namespace SOFT
                 }
                 else
                 {
+                    // Each line keeps its own total on the customer's or the mode's side, as
+                    // ADD stored it, so the invoice is counted once.
                     dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = extraFieldTextBox.Text;
-                    dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = sumLabel.Text;
-                    dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = sumLabel.Text;
-                    try
-                    {
-                        if (egeeMainCombo.Text.Length > 0)
-                            dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = "";
-                        if (ledgerTextBox.Text.Length > 0)
-                            dr["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = "";
-                    }
-                    catch
-                    {
-                    }
                     try
                     {
                         System.Data.SQLite.SQLiteConnection soft = new System.Data.SQLite.SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");

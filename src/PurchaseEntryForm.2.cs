@@ -43,18 +43,9 @@ public partial class PurchaseEntryForm : Form
             }
 
 
+            // Each line keeps its own total on the supplier's or the mode's side, as ADD stored
+            // it, so the voucher is counted once.
             dr["sniifiqiybjlvbausfoqwazplopxpoqwrperhwiyim"] = refNoTextBox.Text;
-            dr["sniifiqiyjlvnlkbasfouhotqergwrperqwiyim"] = totalLabel.Text;
-            dr["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = totalLabel.Text;
-
-            // When egeeOwnCombo has text, this field is blanked instead of taking the total.
-            if (egeeOwnCombo.Text.Length > 0)
-            {
-                dr["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = "";
-            }
-
-            // When a party type is chosen, the other total field is blanked the same way.
-            if (partyTypeComboBox.Text.Length > 0) dr["sniifiqiyjlvnlkbasfouhotqergwrperqwiyim"] = "";
 
             try
             {

@@ -136,8 +136,8 @@ namespace SOFT.Tests
             // The entry type the year-end reports match.
             Assert.All(lines, l => Assert.Equal("Sales", l["sniizfiqiybjlvnlkbasfouhtqergwperhwiyim"]));
             Assert.All(lines, l => Assert.Equal("0.00", l[Igst]));
-            // The invoice total goes into the last line.
-            Assert.Equal("46.00", lines[1]["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"]);
+            // Each line carries its own total on the customer's side, so the invoice counts once.
+            Assert.Equal(new[] { "23.60", "22.40" }, lines.Select(l => l["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"]).ToArray());
             Assert.Equal("2", Get(form, "combinedTextBox"));
             Assert.Contains("SAVED SUCCESSFULLY", Messages);
         }
