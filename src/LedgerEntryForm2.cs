@@ -538,8 +538,9 @@ namespace SOFT
         /// View: fills the trial balance's captions from egee. The trading and profit-and-loss
         /// heads add up the year from datePicker34 to datePicker37, the balance-sheet heads every
         /// entry up to datePicker37. Each head's account name is its caption's text, matched with
-        /// LIKE, and its balance stands on the head's own side. Balance Difference takes up what
-        /// the two sides differ by, so the totals agree.
+        /// LIKE, and its balance stands on the head's own side; the debtors and creditors take every
+        /// account ending in Debtors or Creditors, as the sales and purchase forms write them.
+        /// Balance Difference takes up what the two sides differ by, so the totals agree.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -567,7 +568,7 @@ namespace SOFT
                 + Show(captionLabel25, Sum(trading, captionLabel14.Text))
                 + Show(captionLabel30, Sum(asset, captionLabel24.Text))
                 + Show(captionLabel46, Sum(asset, captionLabel42.Text))
-                + Show(captionLabel57, Sum(asset, captionLabel72.Text))
+                + Show(captionLabel57, Sum(asset, "%Debtors"))
                 + Show(captionLabel58, Sum(asset, captionLabel76.Text))
                 + Show(captionLabel59, Sum(asset, captionLabel78.Text))
                 + Show(captionLabel60b, Sum(mode, ""))
@@ -580,7 +581,7 @@ namespace SOFT
                 + Show(captionLabel27, -Sum(expense, captionLabel16.Text))
                 + Show(captionLabel28, -Sum(asset, captionLabel17.Text))
                 + Show(captionLabel29, -Sum(asset, captionLabel22.Text))
-                + Show(captionLabel31, -Sum(asset, captionLabel38.Text))
+                + Show(captionLabel31, -Sum(asset, "%Creditors"))
                 + Show(captionLabel45, -Sum(asset, captionLabel41.Text))
                 + Show(captionLabel63, -Sum(expense, label43.Text))
                 + Show(captionLabel64, -Sum(asset, captionLabel105.Text));

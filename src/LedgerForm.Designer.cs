@@ -1348,7 +1348,7 @@ namespace SOFT
             // 
             this.caption68.AutoSize = true;
             this.caption68.Name = "caption68";
-            this.caption68.Text = "Sundry_Creditors";
+            this.caption68.Text = "%Creditors";
             this.caption68.Visible = false;
             // 
             // caption79
@@ -1376,7 +1376,7 @@ namespace SOFT
             // 
             this.caption93.AutoSize = true;
             this.caption93.Name = "caption93";
-            this.caption93.Text = "Sundry_Debtors";
+            this.caption93.Text = "%Debtors";
             this.caption93.Visible = false;
             // 
             // caption99
