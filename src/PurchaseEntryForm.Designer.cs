@@ -1015,7 +1015,8 @@ namespace SOFT
             // 
             // remarksTextBox
             // 
-            // The entry types that the reports match: ADD stores Purchase, the purchase return Purchase_Return.
+            // The entry types that the reports match: ADD stores Purchase, and so does the purchase
+            // return, whose negated line the statements net out of the purchases.
             this.remarksTextBox.Location = new System.Drawing.Point(960, 620);
             this.remarksTextBox.Name = "remarksTextBox";
             this.remarksTextBox.Visible = false;
@@ -1030,7 +1031,7 @@ namespace SOFT
             this.returnRemarksTextBox.Visible = false;
             this.returnRemarksTextBox.Size = new System.Drawing.Size(40, 22);
             this.returnRemarksTextBox.TabIndex = 48;
-            this.returnRemarksTextBox.Text = "Purchase_Return";
+            this.returnRemarksTextBox.Text = "Purchase";
             // 
             // egeeLabelCombo
             // 

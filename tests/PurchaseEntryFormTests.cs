@@ -117,8 +117,8 @@ namespace SOFT.Tests
             Assert.Equal(new object[] { "2026-04-02", "Bolt Co", "Creditors", "Purchase", "Bolt 10 mm", "B10", "3", "12.50", "37.50", "0.00", "3.38", "3.38", "44.26", "1", "INV-7" },
                 new[] { bolt["Date"], bolt["Supplier"], bolt["Category"], bolt["Type"], bolt["Item"], bolt["Code"], bolt["Quantity"], bolt["Rate"], bolt["Amount"], bolt["Igst"], bolt["Sgst"], bolt["Cgst"], bolt["Total"], bolt["Voucher"], bolt["Invoice"] });
             Assert.Equal(new object[] { "Nut 10 mm", "2", "08.96" }, new[] { nut["Item"], nut["Quantity"], nut["Total"] });
-            // The last line carries the voucher's total on the supplier's credit side.
-            Assert.Equal(new object[] { "53.22", "" }, new[] { nut["Credit"], nut["ModeCredit"] });
+            // Each line carries its own total on the supplier's credit side, so the voucher counts once.
+            Assert.Equal(new object[] { "44.26", "08.96", "" }, new[] { bolt["Credit"], nut["Credit"], nut["ModeCredit"] });
             // The 0.22 paise go to the round-off income, against the supplier.
             Assert.Equal(new object[] { "Round_Off_Income", "0.22", "0.22", "1" }, new[] { roundOff["Category"], roundOff["Amount"], roundOff["Credit"], roundOff["VoucherNo"] });
             Assert.Equal(new object[] { "Creditors", "Bolt Co", "0.22", "0.22" }, new[] { party["Category"], party["Supplier"], party["Debit"], party["Total"] });
@@ -205,7 +205,7 @@ namespace SOFT.Tests
 
             Assert.Equal(new[] { "SAVED SUCCESSFULLY" }, Messages);
             DataRow row = Query(Stored + " desc").Rows[0];
-            Assert.Equal(new object[] { "Purchase_Return", "Bolt Co", "Bolt 10 mm", "-1", "-12.50", "-1.13", "-1.13", "-14.76", "-9", "-9", "1", "1", "INV-7" },
+            Assert.Equal(new object[] { "Purchase", "Bolt Co", "Bolt 10 mm", "-1", "-12.50", "-1.13", "-1.13", "-14.76", "-9", "-9", "1", "1", "INV-7" },
                 new[] { row["Type"], row["Supplier"], row["Item"], row["Quantity"], row["Amount"], row["Sgst"], row["Cgst"], row["Total"], row["SgstRate"], row["CgstRate"], row["Voucher"], row["VoucherNo"], row["Invoice"] });
         }
 
@@ -223,7 +223,7 @@ namespace SOFT.Tests
             Click(form, "returnButton");
 
             Assert.Equal(new[] { "Please insert correct Invoice Number. ....", "Please insert correct Voucher No. ...." }, Messages);
-            Assert.Empty(Query(Stored).Rows.Cast<DataRow>().Where(r => r["Type"].Equals("Purchase_Return")));
+            Assert.Empty(Query(Stored).Rows.Cast<DataRow>().Where(r => r["Quantity"].Equals("-1")));
         }
 
         [Fact]
