@@ -99,6 +99,17 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void TheYearEnteredThroughTheFormsGivesItsProfit()
+        {
+            EnterTheYear();
+
+            ExcelExportForm form = View(OpenForYear(), "0", "1000");
+
+            Assert.Equal(new[] { "4000.00", "150.00", "4650.00", "1500.00", "300.00", "700.00", "1900.00" },
+                new[] { "particularsNetLabel", "categoryNetLabel", "groupNetLabel", "grossProfitLabel", "fromNetLabel", "toNetLabel", "netProfitLabel" }.Select(l => Text(form, l)));
+        }
+
+        [Fact]
         public void ViewShowsTheTradingAccountGrossProfitAndNetProfit()
         {
             StoreYear(400, 250, 30, 10);

@@ -67,6 +67,91 @@ namespace SOFT.Tests
             form.Close();
         }
 
+        /// <summary>
+        /// The year 2025-26 entered through the forms: the owner's capital 50000 and a commission
+        /// of 700 received by bank; A1 × 20 and B2 × 8 bought on credit from Hooghly Steel (4000
+        /// and 600 GST); A1 × 15 at 150 and B2 × 6 at 400 sold on credit to Ganga Stores (4650 and
+        /// 693 GST); rent 300 and freight 150 paid by cheque.
+        /// </summary>
+        protected void EnterTheYear()
+        {
+            MiscForm misc = Open<MiscForm>("miscMenuItem");
+            Fill(misc, "customerNameTextBox", "Ganga Stores", "supplierNameTextBox", "Hooghly Steel", "companyCodeTextBox", "1", "companyNameTextBox", "Own Traders");
+            Click(misc, "saveCustomerButton", "saveSupplierButton", "saveCompanyButton");
+            misc.Close();
+            SaveItem("A1", "Angle", "100", "", "18", "9", "9");
+            SaveItem("B2", "Bar", "250", "", "12", "6", "6");
+
+            VoucherEntryForm2 receipt = Open<VoucherEntryForm2>("receiptVoucherMenuItem");
+            Find<DateTimePicker>(receipt, "entryDatePicker").Value = new DateTime(2025, 4, 1);
+            Tick(receipt, "checkBox4", "incomeOptionCheckBox");
+            Fill(receipt, "filteredComboBox", "Owner", "allItemsComboBox", "Bank", "altCategoryBox", "Capital_Account", "likeComboBox", "Capital", "referenceBox", "50000");
+            Click(receipt, "addButton");
+            Fill(receipt, "filteredComboBox", "Agent Co", "allItemsComboBox", "Bank", "altCategoryBox", "Indirect_Income", "likeComboBox", "Commission", "referenceBox", "700");
+            Click(receipt, "addButton", "postEntryButton");
+
+            PurchaseEntryForm purchase = Open<PurchaseEntryForm>("purchaseEntryMenuItem");
+            Find<DateTimePicker>(purchase, "datePicker").Value = new DateTime(2025, 5, 5);
+            Tick(purchase, "copyTextCheckBox", "stateCheckBox");
+            Fill(purchase, "creditorComboBox", "Hooghly Steel");
+            foreach (string[] line in new[] { new[] { "A1", "Angle", "20" }, new[] { "B2", "Bar", "8" } })
+            {
+                Find<ComboBox>(purchase, "firstComboBox").SelectedItem = line[0];
+                Find<ComboBox>(purchase, "oneEgeeTenthCombo").SelectedItem = line[1];
+                Fill(purchase, "priceComboBox", line[2]);
+                Click(purchase, "removeButton");
+            }
+            Click(purchase, "saveButton");
+
+            InvoiceForm sales = Open<InvoiceForm>("salesMenuItem");
+            Find<DateTimePicker>(sales, "invoiceDatePicker").Value = new DateTime(2025, 6, 10);
+            Tick(sales, "autoCombineCheck", "clearCodeCheck");
+            Fill(sales, "categoryComboBox", "Ganga Stores");
+            Tick(sales, "resetCheckBox");
+            foreach (string[] line in new[] { new[] { "A1", "Angle", "150", "15" }, new[] { "B2", "Bar", "400", "6" } })
+            {
+                Fill(sales, "customerComboBox", line[0], "oneeGeeValueCombo", line[1], "oneeGeeKeyCombo", "PCS", "oneeGeeLabelCombo", line[2], "focusCombo", line[3]);
+                Click(sales, "enterButton");
+            }
+            Click(sales, "controlButton");
+
+            TransactionEntryForm payment = Open<TransactionEntryForm>("paymentVoucherMenuItem");
+            Find<DateTimePicker>(payment, "DatePicker").Value = new DateTime(2025, 7, 1);
+            foreach (string[] line in new[] { new[] { "Rent", "Indirect_Expenses", "300" }, new[] { "Freight", "Direct_Expenses", "150" } })
+            {
+                Tick(payment, "ChequeCheckBox");
+                Fill(payment, "ProductComboBox", line[0], "BankComboBox", line[1], "StatusComboBox", line[0], "CategoryComboBox", "Bank", "PriceBox", line[0], "QuantityBox", line[2]);
+                Click(payment, "ConfirmButton");
+            }
+            Click(payment, "SearchButton");
+            Messages.Clear();
+        }
+
+        /// <summary>Types each text, given after its control's name.</summary>
+        static void Fill(Form form, params string[] namesAndTexts)
+        {
+            for (int i = 0; i < namesAndTexts.Length; i += 2)
+            {
+                Find<Control>(form, namesAndTexts[i]).Text = namesAndTexts[i + 1];
+            }
+        }
+
+        static void Tick(Form form, params string[] checkBoxes)
+        {
+            foreach (string name in checkBoxes)
+            {
+                Find<CheckBox>(form, name).Checked = true;
+            }
+        }
+
+        static void Click(Form form, params string[] buttons)
+        {
+            foreach (string name in buttons)
+            {
+                Find<Button>(form, name).PerformClick();
+            }
+        }
+
         protected static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();

@@ -100,6 +100,23 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void TheYearEnteredThroughTheFormsBalances()
+        {
+            EnterTheYear();
+
+            LedgerEntryForm2 form = View(OpenForYear(), "0");
+
+            // Purchase, Direct_Expenses, Indirect_Expenses, debtors and Cash and Bank on the debit side.
+            Assert.Equal(new[] { "4000.00", "150.00", "300.00", "5343.00", "50250.00" },
+                new[] { "captionLabel11", "captionLabel13", "captionLabel18", "captionLabel57", "captionLabel60b" }.Select(l => Text(form, l)));
+            // Capital_Account, Sales, Indirect_Income, creditors and GST on the credit side.
+            Assert.Equal(new[] { "50000.00", "4650.00", "700.00", "4600.00", "93.00" },
+                new[] { "captionLabel09", "captionLabel23", "captionLabel27", "captionLabel31", "captionLabel44" }.Select(l => Text(form, l)));
+            Assert.Equal("", Text(form, "captionLabel89") + Text(form, "captionLabel91"));
+            Assert.Equal(new[] { "60043.00", "60043.00" }, new[] { Text(form, "captionLabel65"), Text(form, "captionLabel66") });
+        }
+
+        [Fact]
         public void ViewRefusesAnEmptyOpeningStock()
         {
             Store("2025-06-01", Type, "Purchase", AmountA, 3000);

@@ -132,6 +132,24 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void TheYearEnteredThroughTheFormsGivesItsProfitAndABalancedSheet()
+        {
+            EnterTheYear();
+
+            LedgerForm form = View(OpenForYear(), "0", "1000");
+
+            // Direct_Expenses, gross profit, Indirect_Expenses, Indirect_Income and net profit.
+            Assert.Equal(new[] { "150.00", "1500.00", "300.00", "700.00", "1900.00" },
+                Texts(form, "caption23", "caption21", "sniifiloiolobhopsoposereccbalbhwiyim", "caption08", "caption46"));
+            // Capital, capital with the profit, creditors, GST and the liabilities' total.
+            Assert.Equal(new[] { "50000.00", "51900.00", "4600.00", "93.00", "56593.00" },
+                Texts(form, "caption49", "sniifiqiklsdfafafaffewehtqqerwiyim", "caption71", "caption121", "caption112"));
+            // Debtors, cash and bank, closing stock and the assets' total, with no difference.
+            Assert.Equal(new[] { "5343.00", "50250.00", "1000.00", "56593.00", "" },
+                Texts(form, "caption95", "caption114", "caption170", "caption54", "caption136"));
+        }
+
+        [Fact]
         public void ViewRefusesAMissingStockValue()
         {
             StoreTheYear();
