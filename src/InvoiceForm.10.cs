@@ -114,6 +114,9 @@ namespace SOFT
                     oneeGeeExtraCombo.Text = oneeGeeExtra;
                     string oneeGeeAlt = reader["sniifaqyjliqwsxsouhqferwrgperqhjwiyim"].ToString();
                     oneeGeeAltCombo.Text = oneeGeeAlt;
+                    // Nor does it raise one when the item's rate is the one last loaded, so the line's
+                    // amounts are worked out here.
+                    RecalculateExtendedAmount(sender, e);
                 }
                 connection.Close();
             }

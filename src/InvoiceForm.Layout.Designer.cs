@@ -357,6 +357,7 @@ namespace SOFT
             this.categoryComboBox.TabIndex = 18;
             this.categoryComboBox.TextChanged += new System.EventHandler(this.SearchComboBox_TextChanged);
             this.categoryComboBox.SelectedIndexChanged += new System.EventHandler(this.categoryComboBox_SelectedIndexChanged_1);
+            this.categoryComboBox.SelectedIndexChanged += new System.EventHandler(this.SearchComboBox_TextChanged);
             this.categoryComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim_KeyDown);
             // 
             // loadItemsCheckBox
@@ -383,6 +384,7 @@ namespace SOFT
             this.codeCombo.Size = new System.Drawing.Size(170, 20);
             this.codeCombo.TabIndex = 21;
             this.codeCombo.TextChanged += new System.EventHandler(this.sniifiqiybwawafdsqzqpzpouasdeewiyim_TextChanged);
+            this.codeCombo.SelectedIndexChanged += new System.EventHandler(this.sniifiqiybwawafdsqzqpzpouasdeewiyim_TextChanged);
             this.codeCombo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiqiybwawafdsqzqpzpouasdeewiyim_KeyDown);
             // 
             // searchTextBoxCaption
@@ -601,6 +603,7 @@ namespace SOFT
             this.customerComboBox.Size = new System.Drawing.Size(90, 20);
             this.customerComboBox.TabIndex = 49;
             this.customerComboBox.TextChanged += new System.EventHandler(this.LoadItem);
+            this.customerComboBox.SelectedIndexChanged += new System.EventHandler(this.LoadItem);
             this.customerComboBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.SearchComboBoxKeyPress);
             this.customerComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiqiybjrtytykbasfouhtqeregwbrhperqhwiyim_KeyDown);
             // 

@@ -43,6 +43,14 @@ namespace SOFT
                     itemsGrid.DataSource = dt;
                 }
             };
+            // Mono keeps a list's pick when its text is cleared after ADD or a save, so picking the
+            // same entry again changed nothing: a cleared list lets go of its pick. Picked again, an
+            // entry raises SelectedIndexChanged but no TextChanged, so the lists that load on
+            // TextChanged also load on SelectedIndexChanged.
+            foreach (ComboBox list in new[] { customerComboBox, oneeGeeValueCombo, categoryComboBox, codeCombo, egeeMainCombo })
+            {
+                list.TextChanged += delegate { if (list.Text == "") list.SelectedIndex = -1; };
+            }
             Fillcombo();
             number();
             anumber();

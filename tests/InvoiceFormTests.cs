@@ -54,6 +54,12 @@ namespace SOFT.Tests
             Find<Button>(form, name).PerformClick();
         }
 
+        /// <summary>Picks an entry from a list, as a click in its drop-down does.</summary>
+        static void Pick(Form form, string name, string item)
+        {
+            Find<ComboBox>(form, name).SelectedItem = item;
+        }
+
         /// <summary>Types an item code and picks the item, rate and quantity of one line.</summary>
         static void EnterLine(Form form, string code, string item, string rate, string quantity)
         {
@@ -418,5 +424,60 @@ namespace SOFT.Tests
             Assert.Single(Lines(InvoiceNo + " = '1'"));
             Assert.Equal(2, Lines("sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim = '1'").Length);
         }
+
+        [Fact]
+        public void LaterDocumentsInTheWindowTakeTheSamePicksFromTheLists()
+        {
+            SaveItem("101", "Pen", "10", "", "18", "9", "9");
+            SaveCustomer("Acme", "19AAACA1234A1Z5");
+            SaveCustomer("Walk-in", "19AAACW1234A1Z5");
+            Insert("egee", new Dictionary<string, object> { ["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = "Bank" });
+            InvoiceForm form = Open<InvoiceForm>("salesMenuItem");
+            Tick(form, "loadItemsCheckBox");
+            Tick(form, "autoCombineCheck");
+            Tick(form, "clearCodeCheck");
+            Tick(form, "resetCheckBox");
+            // Invoice 1 (Save), invoice 2 (Rounding-off Save) and a reversal of invoice 1, each
+            // of one pen (the quantity left at 1), with Acme, 101 and Pen picked from the lists.
+            foreach (string save in new[] { "controlButton", "altButton", "saveReturnButton" })
+            {
+                Pick(form, "categoryComboBox", "Acme");
+                Pick(form, "customerComboBox", "101");
+                Pick(form, "oneeGeeValueCombo", "Pen");
+                if (save == "saveReturnButton")
+                    Set(form, "textBox5", "1");
+                else
+                    Click(form, "enterButton");
+                Click(form, save);
+            }
+            // Two cash Bills of Supply to Walk-in by Bank (one-click Save, then ADD and Save), picked
+            // from the lists.
+            Tick(form, "creditCheckBox");
+            Tick(form, "clearCategoryCheckBox");
+            Tick(form, "lockCheckBox");
+            foreach (string save in new[] { "saveButton", "controlButton" })
+            {
+                Pick(form, "codeCombo", "Walk-in");
+                Assert.Equal("19AAACW1234A1Z5", Get(form, "textBox2"));
+                Pick(form, "egeeMainCombo", "Bank");
+                Pick(form, "customerComboBox", "101");
+                Pick(form, "oneeGeeValueCombo", "Pen");
+                Set(form, "focusCombo", "3");
+                if (save == "controlButton")
+                    Click(form, "enterButton");
+                Click(form, save);
+            }
+
+            DataRow[] sales = Lines(ItemCode + " = '101' order by rowid");
+            Assert.Equal(new[] { "1", "2", "", "", "" }, sales.Select(l => l[InvoiceNo].ToString()).ToArray());
+            Assert.Equal(new[] { "", "", "", "1", "2" }, sales.Select(l => l[BosNo].ToString()).ToArray());
+            Assert.Equal(new[] { "11.80", "11.80", "-11.80", "30.00", "30.00" }, sales.Select(l => l[LineTotal]).ToArray());
+            Assert.All(sales, l => Assert.Equal("Pen", l["sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim"]));
+            Assert.Equal(new[] { "Acme", "Acme", "Acme", "Walk-in", "Walk-in" }, sales.Select(l => l[CustomerName]).ToArray());
+            Assert.Equal(new[] { "Bank", "Bank" }, sales.Skip(3).Select(l => l["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"]).ToArray());
+            // The reversal keeps the GSTIN that picking Acme shows.
+            Assert.Equal("19AAACA1234A1Z5", sales[2]["sniifiqiybjlvnlkbaytredqeregwrperqhwiyim"]);
+        }
+    
     }
 }
