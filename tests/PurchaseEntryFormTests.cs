@@ -256,7 +256,8 @@ namespace SOFT.Tests
 
             DataRow[] second = Query(Stored).Rows.Cast<DataRow>().Skip(1).ToArray();
             Assert.Equal(new object[] { "Nut 10 mm", "Bolt 10 mm", DBNull.Value, DBNull.Value }, second.Select(r => r["Item"]));
-            Assert.Equal(new object[] { "53.22", "0.22" }, new[] { second[1]["Credit"], second[2]["Credit"] });
+            // Each line keeps its own total; the round-off is booked on both (53.22).
+            Assert.Equal(new object[] { "08.96", "44.26", "0.22" }, new[] { second[0]["Credit"], second[1]["Credit"], second[2]["Credit"] });
         }
 
         [Fact]
