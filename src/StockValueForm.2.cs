@@ -24,6 +24,7 @@ namespace SOFT
             sday.SelectCommand.Parameters.AddWithValue("@toDate", ToDatePicker.Value.ToString("yyyy-MM-dd"));
             DataTable dt = new DataTable();
             sday.Fill(dt);
+            KeepItemRows(dt);
             StockValueGrid.DataSource = dt;
 
             StockValueGrid.Columns[0].HeaderText = "Item Code";
@@ -44,17 +45,6 @@ namespace SOFT
             StockValueGrid.Columns[7].Visible = false;
             StockValueGrid.Columns[9].Visible = false;
             StockValueGrid.Columns[10].Visible = false;
-
-            // RowCount - 1 leaves out the grid's trailing new-row placeholder. After RemoveAt the
-            // next row shifts into index h, so h is stepped back to check that same index again.
-            for (int h = 0; h < StockValueGrid.RowCount - 1; h++)
-            {
-                if (StockValueGrid.Rows[h].Cells[0].Value.ToString() == "")
-                {
-                    StockValueGrid.Rows.RemoveAt(h);
-                    h--;
-                }
-            }
 
             for (int i = 0; i < StockValueGrid.Rows.Count - 1; i++)
             {

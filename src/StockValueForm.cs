@@ -12,6 +12,21 @@ namespace SOFT
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Drops the grouped rows without an item code (round-off rows, party amounts, voucher
+        /// lines) from a table whose first column is the item code, before a grid shows it.
+        /// </summary>
+        static void KeepItemRows(DataTable table)
+        {
+            for (int rowIndex = table.Rows.Count - 1; rowIndex >= 0; rowIndex--)
+            {
+                if (table.Rows[rowIndex][0].ToString() == "")
+                {
+                    table.Rows.RemoveAt(rowIndex);
+                }
+            }
+        }
+
         private void CalculateStockValue_Click(object sender, EventArgs e)
         {
             try
@@ -41,6 +56,7 @@ namespace SOFT
                 stockAdapter.SelectCommand.Parameters.AddWithValue("@toDate", ToDatePicker.Value.ToString("yyyy-MM-dd"));
                 DataTable stockTable = new DataTable();
                 stockAdapter.Fill(stockTable);
+                KeepItemRows(stockTable);
                 // The header texts below depend on the column order of the select list above.
                 // Reordering the query changes which heading each figure gets.
                 StockValueGrid.DataSource = stockTable;
@@ -54,17 +70,6 @@ namespace SOFT
                 StockValueGrid.Columns[7].HeaderText = "Damage/Loss";
                 StockValueGrid.Columns[8].HeaderText = "Stocks  (Between Period)";
 
-                // Removing a row shifts the later rows up, so the index steps back to look at the
-                // same position again. The bound of RowCount - 1 leaves out the grid's trailing
-                // new-row placeholder.
-                for (int rowIndex = 0; rowIndex < StockValueGrid.RowCount - 1; rowIndex++)
-                {
-                    if (StockValueGrid.Rows[rowIndex].Cells[0].Value.ToString() == "")
-                    {
-                        StockValueGrid.Rows.RemoveAt(rowIndex);
-                        rowIndex--;
-                    }
-                }
                 // DBNull cells are set to "0" first, because the double.Parse calls below would
                 // throw on them. The loop stops before the trailing new-row placeholder.
                 for (int rowSearch = 0; rowSearch < StockValueGrid.Rows.Count - 1; rowSearch++)

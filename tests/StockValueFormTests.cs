@@ -8,8 +8,8 @@ namespace SOFT.Tests
 {
     /// <summary>
     /// The stock value form sums each item's egee quantities and values the stock at the average
-    /// purchase price of the chosen period. The entries are stored with SQL while the forms that
-    /// write them are out of the build.
+    /// purchase price of the chosen period. Most entries are stored with SQL; the round-off test
+    /// saves its purchases through Entries > Purchase.
     /// </summary>
     public class StockValueFormTests : FormTest
     {
@@ -118,6 +118,48 @@ namespace SOFT.Tests
             StockValueForm form = OpenForApril();
             Find<Button>(form, button).PerformClick();
             Assert.Equal(new[] { new[] { "P1", "Pen", quantity, price } }, Rows(form, "StockValueGrid"));
+        }
+
+        /// <summary>Types one line of the open purchase voucher: the item code, its rate and the quantity.</summary>
+        static void PurchaseLine(Form form, string code, string rate, string quantity)
+        {
+            Find<ComboBox>(form, "firstComboBox").SelectedItem = code;
+            Find<ComboBox>(form, "oneEgeeTenthCombo").SelectedItem = code == "A1" ? "Apple" : "Bean";
+            Find<ComboBox>(form, "oneEgeeEighthCombo").Text = rate;
+            Find<ComboBox>(form, "priceComboBox").Text = quantity;
+            Find<Button>(form, "removeButton").PerformClick();
+        }
+
+        [Fact]
+        public void RoundOffRowsOfThePeriodAreLeftOutOfTheStockValue()
+        {
+            MiscForm misc = Open<MiscForm>("miscMenuItem");
+            Find<TextBox>(misc, "supplierNameTextBox").Text = "Farm Co";
+            Find<Button>(misc, "saveSupplierButton").PerformClick();
+            misc.Close();
+            SaveItem("A1", "Apple", "12", "", "18", "9", "9");
+            SaveItem("B2", "Bean", "4", "", "12", "6", "6");
+            PurchaseEntryForm purchase = Open<PurchaseEntryForm>("purchaseEntryMenuItem");
+            // Totals 172.96 and 187.60: each voucher stores round-off rows without an item code.
+            foreach (string[] voucher in new[] { new[] { "12", "7" }, new[] { "14", "5" } })
+            {
+                Find<DateTimePicker>(purchase, "datePicker").Value = new DateTime(2026, 4, 2);
+                Find<CheckBox>(purchase, "copyTextCheckBox").Checked = true;
+                Find<ComboBox>(purchase, "creditorComboBox").Text = "Farm Co";
+                Find<CheckBox>(purchase, "stateCheckBox").Checked = true;
+                PurchaseLine(purchase, "A1", voucher[0], "10");
+                PurchaseLine(purchase, "B2", "4", voucher[1]);
+                Find<Button>(purchase, "saveButton").PerformClick();
+            }
+            Assert.Equal(2, Query("select * from egee where sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim like 'Round_Off%'").Rows.Count);
+            Messages.Clear();
+
+            StockValueForm form = OpenForApril();
+            Find<Button>(form, "CalculateStockValue").PerformClick();
+
+            Assert.DoesNotContain("Some error may occur. Try again. Avoid multiple Clicks.", Messages);
+            Assert.Equal(new[] { new[] { "A1", "Apple", "20", "13", "260" }, new[] { "B2", "Bean", "12", "4", "48" } }, Rows(form, "AverageCostGrid"));
+            Assert.Equal("308.00", Find<Label>(form, "totalValueLabel").Text);
         }
 
         [Fact]
