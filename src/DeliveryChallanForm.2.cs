@@ -310,6 +310,9 @@ namespace SOFT
                         // Entry boxes and computed labels are blanked so old totals do not carry
                         // into the next entry.
                         this.GroupCombo.Text = "";
+                        // Mono keeps the picked code when the text is cleared; the same code picked
+                        // again would load nothing.
+                        this.GroupCombo.SelectedIndex = -1;
                         this.ModeCombo.Text = "";
                         this.SortCombo.Text = "";
                         this.NoteBox.Text = "";

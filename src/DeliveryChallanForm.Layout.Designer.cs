@@ -756,6 +756,8 @@ namespace SOFT
             // 
             // ItemsGrid
             // 
+            // Under Mono a grid with a new-row line shows no row added to dt after dt was cleared.
+            this.ItemsGrid.AllowUserToAddRows = false;
             this.ItemsGrid.Location = new System.Drawing.Point(12, 475);
             this.ItemsGrid.Name = "ItemsGrid";
             this.ItemsGrid.Size = new System.Drawing.Size(1038, 210);

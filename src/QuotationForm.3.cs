@@ -257,6 +257,9 @@ namespace SOFT
                         SelectList10.Enabled = true;
                         SelectList09.Enabled = true;
                         SearchComboBox.Text = "";
+                        // Mono keeps the picked code when the text is cleared; the same code picked
+                        // again would load nothing.
+                        SearchComboBox.SelectedIndex = -1;
                         SelectList06.Text = "";
                         LengthComboBox.Text = "";
                         textBox1.Text = "";

@@ -185,6 +185,9 @@ namespace SOFT
             // Inter State, it keeps the value loaded from the database.
             if (ManualModeCheckBox.Checked == true)
                 RateComboBox.Text = "0";
+            // Mono raises no TextChanged when a code is picked again after its text was cleared,
+            // and the typed-code lookup is the one that loads the discount.
+            SearchComboBox_TextChanged(sender, e);
         }
 
         /// <summary>

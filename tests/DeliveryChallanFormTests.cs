@@ -112,6 +112,26 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void ASecondChallanInTheSameWindowIsSavedWithItsLine()
+        {
+            DeliveryChallanForm form = OpenWithMasters();
+            Line(form, "101", "4");
+            Click(form, "SearchButton");
+            Click(form, "SaveButton");
+            // The same item code as the last line, picked again from the list.
+            Line(form, "101", "5");
+            Find<CheckBox>(form, "AlternateOptionCheck").Checked = true;
+            Assert.Equal("Bolt 10 mm", Text(form, "FilterCombo"));
+            Click(form, "SearchButton");
+            Assert.Single(Find<DataGridView>(form, "ItemsGrid").Rows.Cast<DataGridViewRow>());
+            Click(form, "SaveButton");
+
+            Assert.DoesNotContain("Please Click on ADD Then Save....", Messages);
+            Assert.Equal(new[] { "59.00", "73.75" }, Saved().Select(r => r["sniifiqiybjlvnlkgbalsdaldoeiwrerqhwiyim"]));
+            Assert.Equal(new[] { "1", "2" }, Saved().Select(r => r[FullNumber]));
+        }
+
+        [Fact]
         public void InterStateChallanTakesOnlyIgst()
         {
             DeliveryChallanForm form = OpenWithMasters();

@@ -114,6 +114,24 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void ASecondQuotationInTheSameWindowLoadsTheSameItemAgain()
+        {
+            EnterMasters();
+            QuotationForm form = Open<QuotationForm>("quotationMenuItem");
+            EnterLine(form, "101", "2");
+            Find<Button>(form, "fourthButton").PerformClick();
+            Find<Button>(form, "firstButton").PerformClick();
+            EnterLine(form, "101", "1");
+            Assert.Equal("Bolt", Text(form, "SelectList05"));
+            Find<Button>(form, "fourthButton").PerformClick();
+            Find<Button>(form, "firstButton").PerformClick();
+
+            DataTable saved = Query("select * from " + Document + " where " + ItemName + " is not null");
+            Assert.Equal(new[] { "1", "2" }, saved.Rows.Cast<DataRow>().Select(r => r["sniifiqiybjlvnlkgbwqxxzzqqwqzxlsdzxrerqhwiyim"]));
+            Assert.Equal(new[] { "212.40", "106.20" }, saved.Rows.Cast<DataRow>().Select(r => r["sniifiqiybjlvnlkgbalsdaldoeiwrerqhwiyim"]));
+        }
+
+        [Fact]
         public void InterStateQuotationTakesOnlyIgst()
         {
             EnterMasters();

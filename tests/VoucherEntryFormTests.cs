@@ -99,6 +99,23 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void ASecondVoucherInTheSameWindowStoresBothRows()
+        {
+            VoucherEntryForm form = OpenForm();
+            Credit(form, "Ganga Stores", "Sundry_Debtors", "incomeCheckBox", "0.40");
+            Click(form, "saveButton");
+            Check(form, "useAlternateCheckBox");
+            Check(form, "expenditureCheckBox");
+            Type(form, "amountTextBox", "0.35");
+            Click(form, "saveButton");
+
+            DataTable rows = Query(Stored);
+            Assert.Equal(new object[] { "Sundry_Debtors", "Round_Off_Income", "", "Round_Off_Expenses" },
+                rows.Rows.Cast<DataRow>().Select(r => r["Category"] is DBNull ? "" : r["Category"]).ToArray());
+            Assert.Equal(new object[] { "2", "0.35" }, new[] { rows.Rows[3]["Voucher"], rows.Rows[3]["A25"] });
+        }
+
+        [Fact]
         public void AnAddedLineIsSavedWithTheEntry()
         {
             VoucherEntryForm form = OpenForm();
