@@ -242,6 +242,9 @@ namespace SOFT
                         // Setting Text to an empty string clears both free text and any typed
                         // combo value.
                         SeriesFourthComboBox.Text = "";
+                        // Mono keeps the picked code when the text is cleared; the same code picked
+                        // again would load nothing.
+                        SeriesFourthComboBox.SelectedIndex = -1;
                         StatusAltComboBox.Text = "";
                         StatusComboBox.Text = "";
                         ReferenceTextBox.Text = "";

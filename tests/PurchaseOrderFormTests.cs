@@ -154,11 +154,14 @@ namespace SOFT.Tests
             Line(form, "101", "4");
             Click(form, "SearchButton");
             Click(form, "ExportButton");
-            Line(form, "102", "10");
+            // The same item code as the last line, picked again from the list.
+            Line(form, "101", "10");
             Click(form, "SearchButton");
             Click(form, "ExportButton");
 
-            Assert.Equal(new[] { "1", "2" }, Saved().Select(r => r[FullNumber]));
+            Assert.Equal(new[] { "1", "2" }, Saved().Select(r => r[FullNumber]).OrderBy(n => n));
+            DataRow second = Saved().Single(r => "2".Equals(r[FullNumber]));
+            Assert.Equal(new object[] { "Bolt 10 mm", "147.50" }, new[] { second[ItemName], second["sniifiqiybjlvnlkgbalsdaldoeiwrerqhwiyim"] });
         }
 
         [Fact]
