@@ -521,6 +521,9 @@ namespace SOFT
                 oneEgeeFourthCombo.Text = "";
 
                 oneEgeeTenthCombo.Text = "";
+                // Mono keeps a combo box's pick when its text is cleared and ignores the same item
+                // picked again, so the item, its code and (below) the supplier drop their picks too.
+                oneEgeeTenthCombo.SelectedIndex = -1;
 
 
 
@@ -548,6 +551,7 @@ namespace SOFT
                 cessRateLabel.Text = "0";
 
                 firstComboBox.Text = "";
+                firstComboBox.SelectedIndex = -1;
                 noteTextBox.Text = "";
 
                 // If both boxes are ticked, the state box is cleared and the inter-state box stays
@@ -736,6 +740,7 @@ cmd.Parameters.AddWithValue("@sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim", r.Cel
                             textBox5.Text = "";
                             priceComboBox.Text = "1";
                             creditorComboBox.Text = "";
+                            creditorComboBox.SelectedIndex = -1;
                             partyTypeComboBox.Text = "";
                             egeeLabelCombo.Text = "";
                             totalTextBox.Text = "";

@@ -137,6 +137,9 @@ public partial class PurchaseEntryForm : Form
         // picked.
         if (copyTextCheckBox.Checked) partyTypeComboBox.Text = "Creditors";
         if (copyTextCheckBox.Checked) creditorComboBox.Text = "";
+        // Mono keeps the pick of a cleared combo box, so the same supplier picked again would
+        // fill nothing.
+        if (copyTextCheckBox.Checked) creditorComboBox.SelectedIndex = -1;
         if (copyTextCheckBox.Checked) egeeOwnCombo.Text = "";
         if (copyTextCheckBox.Checked)
         {
@@ -160,6 +163,8 @@ public partial class PurchaseEntryForm : Form
         if (cashCheckBox.Checked)
         {
             creditorComboBox.Text = "";
+            // The Supplier box mirrors the supplier's pick, which Mono keeps under the text set here.
+            comboBox2.SelectedIndex = -1;
             // This copies "Cash", which was set just above, so the order of these lines matters.
             comboBox2.Text = egeeOwnCombo.Text;
             comboBox2.Enabled = true;

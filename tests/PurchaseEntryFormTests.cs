@@ -305,6 +305,49 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void AfterTheCashCreditTogglesAndAReturnTheSameSupplierAndItemAreLoadedAgain()
+        {
+            PurchaseEntryForm form = OpenForm();
+            ComboBox supplier = Find<ComboBox>(form, "creditorComboBox");
+            Check(form, "copyTextCheckBox");
+            Check(form, "stateCheckBox");
+            // Voucher 1 from Bolt Co, which the user first ticks as cash, then as credit again.
+            supplier.SelectedItem = "Bolt Co";
+            Check(form, "cashCheckBox");
+            Check(form, "copyTextCheckBox");
+            supplier.SelectedItem = "Bolt Co";
+            Type(form, "textBox2", "INV-7");
+            Line(form, "B10", "Bolt 10 mm", "3");
+            Click(form, "removeButton");
+            Click(form, "saveButton");
+            supplier.SelectedItem = "Bolt Co";
+            Check(form, "stateCheckBox");
+            Type(form, "textBox2", "INV-7");
+            Type(form, "textBox5", "1");
+            Line(form, "B10", "Bolt 10 mm", "1");
+            Click(form, "returnButton");
+            supplier.SelectedItem = "Bolt Co";
+            Check(form, "stateCheckBox");
+            Line(form, "B10", "Bolt 10 mm", "2");
+            Click(form, "removeButton");
+            Line(form, "N10", "Nut 10 mm", "2");
+            Click(form, "removeButton");
+            Click(form, "saveButton");
+            // A cash purchase shows the GSTIN of the supplier picked in the Supplier box.
+            Check(form, "cashCheckBox");
+            Find<ComboBox>(form, "comboBox2").SelectedItem = "Bolt Co";
+
+            Assert.Equal(new[] { "SAVED SUCCESSFULLY", "SAVED SUCCESSFULLY", "SAVED SUCCESSFULLY" }, Messages);
+            DataRow[] rows = Query(Stored).Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new object[] { "Bolt Co", "Purchase", "Purchase_Return" }, new[] { rows[0]["Supplier"], rows[0]["Type"], rows[3]["Type"] });
+            DataRow[] second = rows.Skip(4).ToArray();
+            Assert.Equal(new object[] { "Bolt 10 mm", "Nut 10 mm", DBNull.Value, DBNull.Value }, second.Select(r => r["Item"]));
+            Assert.Equal(new object[] { "Bolt Co", "B10", "12.50", "29.50", "38.46", "0.46" },
+                new[] { second[0]["Supplier"], second[0]["Code"], second[0]["Rate"], second[0]["Total"], second[1]["Credit"], second[2]["Credit"] });
+            Assert.Equal(new[] { "Bolt Co", "19AAACB1234B1Z3" }, Texts(form, "comboBox2", "textBox3"));
+        }
+
+        [Fact]
         public void RefusesALineWithoutSupplierAndASaveWithoutLines()
         {
             PurchaseEntryForm form = OpenForm();
