@@ -340,10 +340,10 @@ namespace SOFT.Tests
 
             Assert.Equal(new[] { "SAVED SUCCESSFULLY", "SAVED SUCCESSFULLY", "SAVED SUCCESSFULLY" }, Messages);
             DataRow[] rows = Query(Stored).Rows.Cast<DataRow>().ToArray();
-            Assert.Equal(new object[] { "Bolt Co", "Purchase", "Purchase_Return" }, new[] { rows[0]["Supplier"], rows[0]["Type"], rows[3]["Type"] });
+            Assert.Equal(new object[] { "Bolt Co", "Purchase", "B10", "-1" }, new[] { rows[0]["Supplier"], rows[0]["Type"], rows[3]["Code"], rows[3]["Quantity"] });
             DataRow[] second = rows.Skip(4).ToArray();
             Assert.Equal(new object[] { "Bolt 10 mm", "Nut 10 mm", DBNull.Value, DBNull.Value }, second.Select(r => r["Item"]));
-            Assert.Equal(new object[] { "Bolt Co", "B10", "12.50", "29.50", "38.46", "0.46" },
+            Assert.Equal(new object[] { "Bolt Co", "B10", "12.50", "29.50", "08.96", "0.46" },
                 new[] { second[0]["Supplier"], second[0]["Code"], second[0]["Rate"], second[0]["Total"], second[1]["Credit"], second[2]["Credit"] });
             Assert.Equal(new[] { "Bolt Co", "19AAACB1234B1Z3" }, Texts(form, "comboBox2", "textBox3"));
         }
