@@ -185,8 +185,8 @@ namespace SOFT
 
         /// <summary>
         /// Adds one row for the picked date with the label's amount in a fixed subset of fields,
-        /// then writes every grid row to egee in Soft.db. Any exception after the parse ends in the
-        /// empty catch, so the user gets no sign of a failed insert. A row already added to dt
+        /// then writes that new row to egee in Soft.db. Any exception after the parse ends in the
+        /// catch, which shows its message to the user. A row already added to dt
         /// stays in the grid after such a failure.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
@@ -194,7 +194,7 @@ namespace SOFT
             
             // This parse runs before the try and uses the current culture. Label text that is not
             // a number in that culture, such as one with a different decimal separator, raises
-            // FormatException out of this handler instead of reaching the empty catch. The label
+            // FormatException out of this handler instead of reaching the catch below. The label
             // starts as "0", which parses to 0.
             var der = double.Parse(label1.Text);
             try
@@ -250,9 +250,8 @@ namespace SOFT
                 // connection object serves every insert of this click.
                 SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                 // dt keeps every row added since the form opened, and the grid shows all of them,
-                // so each click inserts the whole grid again, not just the new row. After three
-                // clicks egee has received 1 + 2 + 3 = 6 rows, and the first row is among them
-                // three times.
+                // but the loop skips every row except the one added by this click, so each click
+                // inserts only its new row.
                 foreach (DataGridViewRow dataGridViewRow in (System.Collections.IEnumerable)dataGridView1.Rows)
                 {
                     // The insert names the first 115 of egee's 125 columns; the other ten stay
@@ -267,6 +266,7 @@ namespace SOFT
                     // behind it. Without this skip it would be inserted with the picker's date and
                     // NULL in every other field.
                     if (dataGridViewRow.IsNewRow) continue;
+                    if (((DataRowView)dataGridViewRow.DataBoundItem).Row != dr) continue;
 
                     // Rows added through this form always carry the formatted date text. The
                     // picker fallback applies only when the cell value is null, and then the full
@@ -276,7 +276,7 @@ namespace SOFT
                     // every name must match a placeholder in the query text. Each cell is looked
                     // up through a grid column generated from dt, so the name must also match a dt
                     // column. A name the grid lacks makes Cells throw ArgumentException, which
-                    // ends the loop in the empty catch.
+                    // ends the loop in the catch.
                     cmd.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim", dataGridViewRow.Cells["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"].Value ?? DBNull.Value);
                     cmd.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim", dataGridViewRow.Cells["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"].Value ?? DBNull.Value);
                     cmd.Parameters.AddWithValue("@sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim", dataGridViewRow.Cells["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"].Value ?? DBNull.Value);
@@ -394,14 +394,14 @@ namespace SOFT
                     // The connection is opened and closed once per row, and each insert stands
                     // alone with no transaction around the loop. If an insert throws, rows already
                     // written stay in egee and the remaining rows are not attempted. Close is not
-                    // reached, and the empty catch below discards the exception.
+                    // reached, and the catch below shows the exception's message.
                     connection.Open();
                     cmd.ExecuteNonQuery();
                     connection.Close();
                 }
 
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
     }
 }
