@@ -744,8 +744,8 @@ debitLabel.Text = (double.Parse(reference2Label.Text) +
 
                 
 
-                // zzz keeps codeLabel's value from before this pass, so the sign test below looks
-                // at the previous result, not the new one. This parse is outside any try, so a
+                // zzz keeps codeLabel's value from before this pass; the sign test below looks
+                // at the new result instead. This parse is outside any try, so a
                 // non-numeric codeLabel raises out of the handler; the reset at the start sets it
                 // to "0".
                 double zzz= double.Parse(codeLabel.Text);
@@ -759,9 +759,9 @@ debitLabel.Text = (double.Parse(reference2Label.Text) +
 
 
 
-                    // phoneLabel is flipped to positive only when the earlier codeLabel was
+                    // phoneLabel is flipped to positive only when the new codeLabel is
                     // negative. Otherwise it keeps the signed "0.00" text.
-                    if (zzz < 0)
+                    if (double.Parse(codeLabel.Text) < 0)
                         phoneLabel.Text = (double.Parse(codeLabel.Text) * -1).ToString();
 
 
