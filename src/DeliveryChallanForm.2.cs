@@ -359,20 +359,20 @@ namespace SOFT
                 // Each percentage figure is that percentage of the amount divided by 100; for
                 // example 18 on 200.00 gives 36.00.
                 this.TaxLabel.Text =
-                    (double.Parse(this.TypeCombo.Text) * (double.Parse(this.AmountBox.Text +
-                    double.Parse(this.HeaderLabel.Text).ToString()) / 100.0)).ToString("00.00");
+                    (double.Parse(this.TypeCombo.Text) * ((double.Parse(this.AmountBox.Text) +
+                    double.Parse(this.HeaderLabel.Text)) / 100.0)).ToString("00.00");
                 this.DiscountLabel.Text =
-                    (double.Parse(this.StatusCombo.Text) * (double.Parse(this.AmountBox.Text +
-                    double.Parse(this.HeaderLabel.Text).ToString()) / 100.0)).ToString("00.00");
+                    (double.Parse(this.StatusCombo.Text) * ((double.Parse(this.AmountBox.Text) +
+                    double.Parse(this.HeaderLabel.Text)) / 100.0)).ToString("00.00");
                 this.SubtotalLabel.Text =
-                    (double.Parse(this.CategoryCombo.Text) * (double.Parse(this.AmountBox.Text +
-                    double.Parse(this.HeaderLabel.Text).ToString()) / 100.0)).ToString("00.00");
+                    (double.Parse(this.CategoryCombo.Text) * ((double.Parse(this.AmountBox.Text) +
+                    double.Parse(this.HeaderLabel.Text)) / 100.0)).ToString("00.00");
                 // The grand total adds the amount and all three percentage figures.
                 this.TotalLabel.Text =
-                    (double.Parse(this.AmountBox.Text + double.Parse(this.HeaderLabel.Text).ToString()) +
-                    (double.Parse(this.TaxLabel.Text + double.Parse(this.HeaderLabel.Text).ToString()) +
-                    (double.Parse(this.DiscountLabel.Text + double.Parse(this.HeaderLabel.Text).ToString()) +
-                    double.Parse(this.SubtotalLabel.Text + double.Parse(this.HeaderLabel.Text).ToString())))).ToString("00.00");
+                    (double.Parse(this.AmountBox.Text) + double.Parse(this.HeaderLabel.Text) +
+                    (double.Parse(this.TaxLabel.Text) +
+                    (double.Parse(this.DiscountLabel.Text) +
+                    double.Parse(this.SubtotalLabel.Text)))).ToString("00.00");
             }
             catch
             {
