@@ -17,14 +17,14 @@ namespace SOFT
                 // and is swallowed by the empty catch. Fields already assigned keep their new
                 // text, and the rest keep their old text until a later edit parses cleanly.
                 AmountBox.Text = (double.Parse(CodeBox.Text) * double.Parse(SortCombo.Text)).ToString("00.00");
-                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
                 // Setting TotalLabel.Text raises TotalLabel_TextChanged, which runs this same
                 // calculation again. WinForms raises TextChanged only when the text actually
                 // changes, so a second pass with the same inputs writes identical strings and
                 // stops.
-                TotalLabel.Text = (double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(SubtotalLabel.Text + double.Parse(HeaderLabel.Text))).ToString("00.00");
+                TotalLabel.Text = (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text) + double.Parse(TaxLabel.Text) + double.Parse(DiscountLabel.Text) + double.Parse(SubtotalLabel.Text)).ToString("00.00");
             }
             catch (Exception)
             {
@@ -41,10 +41,10 @@ namespace SOFT
             try
             {
                 AmountBox.Text = (double.Parse(CodeBox.Text) * double.Parse(SortCombo.Text)).ToString("00.00");
-                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                TotalLabel.Text = (double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(SubtotalLabel.Text + double.Parse(HeaderLabel.Text))).ToString("00.00");
+                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                TotalLabel.Text = (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text) + double.Parse(TaxLabel.Text) + double.Parse(DiscountLabel.Text) + double.Parse(SubtotalLabel.Text)).ToString("00.00");
             }
             catch (Exception)
             {
@@ -63,10 +63,10 @@ namespace SOFT
             try
             {
                 AmountBox.Text = (double.Parse(CodeBox.Text) * double.Parse(SortCombo.Text)).ToString("00.00");
-                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                TotalLabel.Text = (double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(SubtotalLabel.Text + double.Parse(HeaderLabel.Text))).ToString("00.00");
+                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                TotalLabel.Text = (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text) + double.Parse(TaxLabel.Text) + double.Parse(DiscountLabel.Text) + double.Parse(SubtotalLabel.Text)).ToString("00.00");
             }
             catch (Exception)
             {
@@ -80,10 +80,10 @@ namespace SOFT
             {
          
                 AmountBox.Text = (double.Parse(CodeBox.Text) * double.Parse(SortCombo.Text)).ToString("00.00");
-                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                TotalLabel.Text = (double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(SubtotalLabel.Text + double.Parse(HeaderLabel.Text))).ToString("00.00");
+                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                TotalLabel.Text = (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text) + double.Parse(TaxLabel.Text) + double.Parse(DiscountLabel.Text) + double.Parse(SubtotalLabel.Text)).ToString("00.00");
             }
             catch (Exception)
             {
@@ -99,10 +99,10 @@ namespace SOFT
                 // It settles because an unchanged value raises no further event, but any user edit
                 // here is overwritten by the product of the two inputs.
                 AmountBox.Text = (double.Parse(CodeBox.Text) * double.Parse(SortCombo.Text)).ToString("00.00");
-                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                TotalLabel.Text = (double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(SubtotalLabel.Text + double.Parse(HeaderLabel.Text))).ToString("00.00");
+                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                TotalLabel.Text = (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text) + double.Parse(TaxLabel.Text) + double.Parse(DiscountLabel.Text) + double.Parse(SubtotalLabel.Text)).ToString("00.00");
             }
             catch (Exception)
             {
@@ -116,10 +116,10 @@ namespace SOFT
             {
               
                 AmountBox.Text = (double.Parse(CodeBox.Text) * double.Parse(SortCombo.Text)).ToString("00.00");
-                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
-                TotalLabel.Text = (double.Parse(AmountBox.Text + double.Parse(HeaderLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(HeaderLabel.Text)) + double.Parse(SubtotalLabel.Text + double.Parse(HeaderLabel.Text))).ToString("00.00");
+                TaxLabel.Text = ((double.Parse(TypeCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                DiscountLabel.Text = ((double.Parse(StatusCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                SubtotalLabel.Text = ((double.Parse(CategoryCombo.Text) * (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text))) / 100.0).ToString("00.00");
+                TotalLabel.Text = (double.Parse(AmountBox.Text) + double.Parse(HeaderLabel.Text) + double.Parse(TaxLabel.Text) + double.Parse(DiscountLabel.Text) + double.Parse(SubtotalLabel.Text)).ToString("00.00");
             }
             catch (Exception)
             {
