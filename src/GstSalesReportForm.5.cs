@@ -167,8 +167,8 @@ namespace SOFT
             try
             {
                 loadingLabel.Visible = true;
-                // When the worker is busy this throws. The empty catch at the end then swallows
-                // it, so the grid and totals stay as cleared, with no message.
+                // When the worker is busy this throws. The catch at the end then shows the error
+                // message, and the grid and totals stay as cleared.
                 backgroundWorker1.RunWorkerAsync();
                 progressBar1.Show();
                 cgstTotalLabel.Text = "0";
@@ -260,7 +260,11 @@ namespace SOFT
                     catch { }
                 }
             }
-            catch { }
+            catch (Exception)
+            {
+                MessageBox.Show("Some error may occur. Try again. Avoid multiple Clicks.", "Message",
+       MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -278,8 +282,8 @@ namespace SOFT
             try
             {
                 loadingLabel.Visible = true;
-                // As in button15_Click, a busy worker makes this throw into the empty catch, so
-                // nothing is loaded and no message is shown.
+                // As in button15_Click, a busy worker makes this throw into the catch at the end, so
+                // nothing is loaded and the error message is shown.
                 backgroundWorker1.RunWorkerAsync();
                 progressBar1.Show();
                 cgstTotalLabel.Text = "0";
@@ -369,7 +373,11 @@ namespace SOFT
                     catch { }
                 }
             }
-            catch { }
+            catch (Exception)
+            {
+                MessageBox.Show("Some error may occur. Try again. Avoid multiple Clicks.", "Message",
+       MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }
