@@ -42,7 +42,7 @@ namespace SOFT
                     {
                         loadingLabel.Visible = true;
                         // RunWorkerAsync throws InvalidOperationException if the worker is still
-                        // busy from an earlier click. The outer catch swallows it, so a second
+                        // busy from an earlier click. The outer catch reports it, so a second
                         // click in that state loads nothing and changes nothing but the reset
                         // labels.
                         backgroundWorker1.RunWorkerAsync();
@@ -189,9 +189,9 @@ namespace SOFT
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message);
                     }
                 }
 
@@ -364,9 +364,9 @@ namespace SOFT
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message);
                     }
                  }
 
@@ -379,7 +379,7 @@ namespace SOFT
         private void button19_Click(object sender, EventArgs e)
         {
 
-            // Totals start at 0, so no rows or a swallowed error shows zeros.
+            // Totals start at 0, so no rows or a failed load shows zeros.
             cgstTotalLabel.Text = "0";
             label11.Text = "0";
             label8.Text = "0";
@@ -534,9 +534,9 @@ namespace SOFT
                             }
                         }
                    }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message);
                     }
                  }
 
