@@ -213,8 +213,10 @@ namespace SOFT
                 {
                     egeeSecondCombo.Text = "";
                 }
+                reader.Close();
+                connection.Close();
             }
-            catch (Exception) { Close(); MessageBox.Show("Some error may occur. Try again. Avoid symbol.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         /// <summary>
