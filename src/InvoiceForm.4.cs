@@ -145,22 +145,26 @@ namespace SOFT
 				
 				try{
 				
-			// Each line runs in order, so if amount fails to parse, quantity is already negated
-			// and the remaining fields are not. The catch only shows the message; the row is still
-			// built from whatever the boxes then hold. returnCheckBox is set only when all four
-			// negations succeed.
-			focusCombo.Text = (Double.Parse(focusCombo.Text) * -1).ToString();
-			amountComboBox.Text=(Double.Parse(amountComboBox.Text) * -1).ToString();
-			oneeGeeCodeCombo.Text=(Double.Parse(oneeGeeCodeCombo.Text) * -1).ToString();
-			discountComboBox.Text =(Double.Parse(discountComboBox.Text) * -1).ToString();
+			// All four values are parsed before any box is changed, so a value that fails to
+			// parse leaves every box as typed. The catch shows the message and stops the save.
+			// returnCheckBox is set only when all four negations succeed.
+			double negQuantity = Double.Parse(focusCombo.Text) * -1;
+			double negAmount = Double.Parse(amountComboBox.Text) * -1;
+			double negCode = Double.Parse(oneeGeeCodeCombo.Text) * -1;
+			double negDiscount = Double.Parse(discountComboBox.Text) * -1;
+			focusCombo.Text = negQuantity.ToString();
+			amountComboBox.Text=negAmount.ToString();
+			oneeGeeCodeCombo.Text=negCode.ToString();
+			discountComboBox.Text =negDiscount.ToString();
 			returnCheckBox.Checked = true;
 				}
 				catch (Exception ex) {
 				MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
-				// Errors from here to the column setup are shown, and execution then continues to
-				// the grand total and the save loop. A row that failed part-way is not added to
-				// dt.
+				// Errors from here to the column setup are shown. A row that failed part-way is
+				// not added to dt; the negated boxes are restored and the save stops. Otherwise
+				// execution continues to the grand total and the save loop.
 				try {
 				dr = dt.NewRow();
 // The date is stored as text in yyyy-MM-dd form. The save loop falls back to the picker's DateTime
@@ -472,6 +476,13 @@ if (ledgerTextBox.Text.Length>0)
 					itemsGrid.Columns[124].Visible=false;
 				} catch (Exception ex) {
 				MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				if (dt.Rows.Count == 0) {
+					focusCombo.Text = (Double.Parse(focusCombo.Text) * -1).ToString();
+					amountComboBox.Text=(Double.Parse(amountComboBox.Text) * -1).ToString();
+					oneeGeeCodeCombo.Text=(Double.Parse(oneeGeeCodeCombo.Text) * -1).ToString();
+					discountComboBox.Text =(Double.Parse(discountComboBox.Text) * -1).ToString();
+					return;
+				}
 				}
 			
 				try {
@@ -731,7 +742,7 @@ if (ledgerTextBox.Text.Length>0)
 						label41.Text="";
 						label42.Text="";
 					}
-				// Shown whenever the loop finishes, including when the grid had no rows to insert.
+				// Shown whenever the loop finishes.
 				MessageBox.Show("SAVED SUCCESSFULLY");
 				} catch (Exception ex) {
 				MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
