@@ -137,8 +137,8 @@ namespace SOFT
 					dr["sniifiqiykopertseextxwqzyuoerwrpiyim"] = egeeSecondCombo.Text;
 					// The line total is base amount plus the three tax amounts. double.Parse
 					// throws on an empty or non-numeric box, such as text that was cleared by
-					// hand. The exception goes to the catch below, so no row is added, but the
-					// field resets after the catch still run.
+					// hand. The exception goes to the catch below, so no row is added and the
+					// click stops there with the line as typed.
 					totalValue = double.Parse(netAmountTextBox.Text) + double.Parse(firstTaxTextBox.Text) + double.Parse(secondTaxTextBox.Text) + double.Parse(thirdTaxTextBox.Text);
 					// The "00.00" format pads to at least two integer digits and rounds to two
 					// decimals. For example, 5.5 becomes "05.50", 1234.567 becomes "1234.57", and
@@ -314,9 +314,9 @@ namespace SOFT
 				catch (Exception ex)
 				{
 					MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					if (dr.RowState == System.Data.DataRowState.Detached)
+						return;
 				}
-				// These resets run whether or not the row was added, so a failed line has to be
-				// re-entered.
 				oneeGeeExtraCombo.Text = "";
 				oneeGeeValueCombo.Text = "";
 				oneeGeeKeyCombo.Text = "";
@@ -558,6 +558,11 @@ namespace SOFT
 				catch (Exception dbEx)
 				{
 					MessageBox.Show(dbEx.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					// The save stops with its error and the lines stay, this one's total added to
+					// the invoice's as ADD does, for any of the saves to retry.
+					amountLabel.Text = (double.Parse(amountLabel.Text) + totalValue).ToString("0.00");
+					sumLabel.Text = amountLabel.Text;
+					return;
 				}
 				// Clearing dt empties the bound grid, so the next invoice starts with no lines.
 				dt.Rows.Clear();
