@@ -146,14 +146,17 @@ namespace SOFT
                     if (!oneeGeeAltCombo.Items.Contains(reader["sniifaqyjliqwsxsouhqferwrgperqhjwiyim"].ToString()))
                         oneeGeeAltCombo.Items.Add(reader["sniifaqyjliqwsxsouhqferwrgperqhjwiyim"].ToString());
                 }
-                // Close is only reached when the loop ends without error; after a failure the
-                // connection stays open and the next Open throws, so every later table also shows
-                // an error.
+                // Each table's finally block also closes the connection after a failure, so the
+                // later tables can still open it.
                 conn.Close();
             }
             catch (Exception er)
             {
                 MessageBox.Show(er.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                conn.Close();
             }
 
             // cmd is rebuilt for every table because its text is set in the constructor; it reuses
@@ -183,6 +186,10 @@ namespace SOFT
             {
                 MessageBox.Show(er.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                conn.Close();
+            }
 
             // Every table after the first uses the same pattern: one column feeds one list, and a
             // missing column makes the reader throw, which ends that table's loop.
@@ -205,6 +212,10 @@ namespace SOFT
             {
                 MessageBox.Show(er.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                conn.Close();
+            }
 
             query = "select distinct * from sniifiqisweednsdaeopessefwersderuhtfgwesdtyrpperqhwiyim";
             cmd = new SQLiteCommand(query, conn);
@@ -225,6 +236,7 @@ namespace SOFT
             {
                 MessageBox.Show(er.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            conn.Dispose();
         }
     }
 }
