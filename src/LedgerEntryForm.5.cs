@@ -51,8 +51,8 @@ public partial class LedgerEntryForm : Form
 					// values are left alone.
 					try
 					{
-						// A blank or non-numeric box makes double.Parse throw. The empty catch
-						// swallows that, so the box keeps its text unchanged.
+						// A blank or non-numeric box makes double.Parse throw. A blank box is
+						// skipped and keeps its text; non-numeric text is passed on and reported.
 						if (double.Parse(firstTextBox.Text) > 0.0)
 						{
 							firstTextBox.Text = (double.Parse(firstTextBox.Text) * -1.0).ToString();
@@ -60,6 +60,7 @@ public partial class LedgerEntryForm : Form
 					}
 					catch
 					{
+						if (firstTextBox.Text != "") throw;
 					}
 					// This step must run after the one above. When secondTextBox holds a positive
 					// number, it replaces firstTextBox entirely. For example, first = 250 and
@@ -76,6 +77,7 @@ public partial class LedgerEntryForm : Form
 					}
 					catch
 					{
+						if (secondTextBox.Text != "") throw;
 					}
 					// The tax type comparison is exact and case sensitive, so "igst" or " IGST"
 					// matches none of the branches. Only the matching tax column receives the
@@ -102,8 +104,8 @@ public partial class LedgerEntryForm : Form
 					{
 					}
 					// This column is set for every row, whatever the tax type. It holds the text
-					// of firstTextBox after both signing steps, so it can be empty or non-numeric
-					// when both parses failed.
+					// of firstTextBox after both signing steps, so it can be empty when both boxes
+					// were blank.
 					dr["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = firstTextBox.Text;
 					// The row joins dt only after every column is set. Any earlier throw leaves dr
 					// out of dt, but the save below still runs over the rows already there.
@@ -118,6 +120,7 @@ public partial class LedgerEntryForm : Form
 					// the save block with the rows dt already holds.
 					MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
+				System.Collections.Generic.List<System.Data.DataRow> savedRows = new System.Collections.Generic.List<System.Data.DataRow>();
 				try
 				{
 					// New=False expects Soft.db to already exist. The same connection object is
@@ -287,6 +290,11 @@ public partial class LedgerEntryForm : Form
 							// later row fails, the rows already inserted stay in the database.
 							command.ExecuteNonQuery();
 							connect.Close();
+							System.Data.DataRowView boundView = row.DataBoundItem as System.Data.DataRowView;
+							if (boundView != null)
+							{
+								savedRows.Add(boundView.Row);
+							}
 							// The inputs are cleared after each inserted row, not once at the end.
 							// They are cleared at all only when at least one row was saved. The
 							// party, reference, account and tax type boxes are kept for the next
@@ -300,8 +308,7 @@ public partial class LedgerEntryForm : Form
 						}
 					}
 					// dt is emptied only after every row has been inserted. When the loop throws,
-					// dt keeps all its rows, including those already saved, and the next save
-					// inserts them again.
+					// the rows already saved are removed from dt and the rest are kept.
 					dt.Rows.Clear();
 					// This message also appears when the grid held no rows to save.
 					MessageBox.Show("SAVED SUCCESSFULLY");
@@ -309,8 +316,12 @@ public partial class LedgerEntryForm : Form
 				catch (Exception ex2)
 				{
 					MessageBox.Show(ex2.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-					// Only the form is repainted. dt and the inputs keep their current state, so
-					// the user can retry the save.
+					foreach (System.Data.DataRow savedRow in savedRows)
+					{
+						dt.Rows.Remove(savedRow);
+					}
+					// The form is repainted. dt keeps only the unsaved rows and the inputs keep
+					// their current state, so the user can retry the save.
 					Refresh();
 				}
 			}
