@@ -61,7 +61,9 @@ public partial class LedgerEntryForm : Form
             cmd.Parameters.AddWithValue("@party", nameComboBox.Text);
             cmd.Parameters.AddWithValue("@code", label39.Text);
 
-            SQLiteDataReader dr = cmd.ExecuteReader();
+            using (conn)
+            using (cmd)
+            using (SQLiteDataReader dr = cmd.ExecuteReader())
             if (dr.HasRows == true)
             {
 
