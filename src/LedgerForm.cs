@@ -1695,6 +1695,8 @@ namespace SOFT
                             {
                                 label49.Text = (double.Parse(label48.Text) - double.Parse(label50.Text)).ToString("0.00");
 
+                                label46.Visible = true;
+                                label49.Visible = true;
                                 label51.Visible = false;
                                 label50.Visible = false;
                                 label47.Visible = false;
@@ -1711,6 +1713,8 @@ namespace SOFT
                                 label51.Text = (double.Parse(label50.Text) - double.Parse(label48.Text)).ToString("0.00");
 
 
+                                label51.Visible = true;
+                                label47.Visible = true;
                                 label46.Visible = false;
                                 label48.Visible = false;
                                 label49.Visible = false;
