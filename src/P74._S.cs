@@ -186,21 +186,20 @@ namespace SOFT
                         textBox2.Text = r2[0].ToString();
                         textBox3.Text = r2[1].ToString();
                     }
-
+                    r2.Close();
+                    con.Close();
                 }
                 else
                 {
                     textBox2.Text = "";
                     textBox3.Text = "";
+                    r2.Close();
                     con.Close();
                 }
             }
             catch(Exception ex)
             {
-                // The form closes on any query failure, and the message is shown after it has
-                // closed.
-                Close();
-                MessageBox.Show("Some error may occur. Try again. Avoid symbol.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
