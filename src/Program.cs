@@ -34,7 +34,8 @@ namespace SOFT
         }
         private void showDecimalsCheckBox_CheckedChanged_1(object sender, System.EventArgs e)
         {
-            if (this.showDecimalsCheckBox.Checked)
+            double amount;
+            if (this.showDecimalsCheckBox.Checked && double.TryParse(this.label15.Text, out amount))
             {
                 // Worked example for 1234.56: the whole label shows 1234.56, fraction is 1234.56 -
                 // 1235 = -0.44, and the negated label shows 0.44. Math.Round uses banker's
@@ -588,9 +589,8 @@ namespace SOFT
             }
             catch (System.Exception)
             {
-                // On any lookup failure the form is closed first and the message is shown
-                // afterwards, so unsaved grid rows are lost.
-                this.Close();
+                // On any lookup failure the message is shown and the form stays open, so unsaved
+                // grid rows are kept.
                 System.Windows.Forms.MessageBox.Show("Some error may occur. Try again. Avoid symbol.", "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
@@ -624,7 +624,6 @@ namespace SOFT
             }
             catch (System.Exception)
             {
-                this.Close();
                 System.Windows.Forms.MessageBox.Show("Some error may occur. Try again. Avoid symbol.", "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
