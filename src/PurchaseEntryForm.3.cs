@@ -192,18 +192,23 @@ namespace SOFT
                 // becomes -9. These negated values are what the row stores below.
                 try
                 {
-                    priceComboBox.Text = (double.Parse(priceComboBox.Text) * -1).ToString();
+                    double quantityValue = double.Parse(priceComboBox.Text);
+                    double cgstValue = double.Parse(cgstComboBox.Text);
+                    double sgstValue = double.Parse(oneEgeeSixthCombo.Text);
+                    double igstValue = double.Parse(igstComboBox.Text);
 
-                    cgstComboBox.Text = (double.Parse(cgstComboBox.Text) * -1).ToString();
-                    oneEgeeSixthCombo.Text = (double.Parse(oneEgeeSixthCombo.Text) * -1).ToString();
-                    igstComboBox.Text = (double.Parse(igstComboBox.Text) * -1).ToString();
+                    priceComboBox.Text = (quantityValue * -1).ToString();
+
+                    cgstComboBox.Text = (cgstValue * -1).ToString();
+                    oneEgeeSixthCombo.Text = (sgstValue * -1).ToString();
+                    igstComboBox.Text = (igstValue * -1).ToString();
                 }
                 catch (System.Exception ex)
                 {
-                    // A parse failure only shows the message and execution continues. Fields
-                    // converted before the failing one stay negated, while the rest keep their
-                    // original text. The row is still built from that mix.
+                    // A parse failure shows the message and stops the save. No field is
+                    // negated unless all four parse.
                     MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
 
 
                 }
@@ -506,6 +511,11 @@ namespace SOFT
                 catch (System.Exception ex)
                 {
                     MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    priceComboBox.Text = (double.Parse(priceComboBox.Text) * -1).ToString();
+                    cgstComboBox.Text = (double.Parse(cgstComboBox.Text) * -1).ToString();
+                    oneEgeeSixthCombo.Text = (double.Parse(oneEgeeSixthCombo.Text) * -1).ToString();
+                    igstComboBox.Text = (double.Parse(igstComboBox.Text) * -1).ToString();
+                    return;
 
 
                 }
