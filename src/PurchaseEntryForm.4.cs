@@ -305,10 +305,11 @@ namespace SOFT
                                             }
                                             catch (Exception ex)
                                             {
-                                                // An error here only shows a message. Execution then
-                                                // continues to the running total, the round-off rows
-                                                // and the database save.
+                                                // An error here shows a message and stops the save
+                                                // before the running total, the round-off rows and
+                                                // the database save.
                                                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                                return;
                                             }
 
                                             try
@@ -417,13 +418,13 @@ namespace SOFT
                                                     dr["Date"] = entryDatePicker.Value.ToString("yyyy-MM-dd");
                                                     dr["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = label21.Text;
                                                 }
+                                                // The row is added only when a branch ran, so a zero
+                                                // fraction adds no row.
+                                                if ((copyTextCheckBox.Checked || cashCheckBox.Checked) && paisa != 0)
+                                                    dt.Rows.Add(dr);
                                             }
                                             catch
                                             { };
-                                            // The row is added whether or not a branch ran or the
-                                            // parse succeeded. A zero fraction therefore still
-                                            // adds a row holding only default values.
-                                            dt.Rows.Add(dr);
 
                                             // This second round-off row is the counterpart of the
                                             // first: it carries the same amount against the party
@@ -472,10 +473,11 @@ namespace SOFT
                                                     dr["sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim"] = egeeOwnCombo.Text;
                                                     dr["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"] = label21.Text;
                                                 }
+                                                if ((copyTextCheckBox.Checked || cashCheckBox.Checked) && paisa != 0)
+                                                    dt.Rows.Add(dr);
                                             }
                                             catch
                                             { };
-                                            dt.Rows.Add(dr);
 
 
                                             try
@@ -639,12 +641,15 @@ namespace SOFT
 
                                                 }
                                             }
-                                            catch
-                                            { };
+                                            catch (Exception ex)
+                                            {
+                                                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                                return;
+                                            };
 
                                             // Clearing dt also empties the bound grid. This
                                             // happens, and the success message below appears,
-                                            // whether or not the inserts above succeeded.
+                                            // only when the inserts above succeeded.
                                             dt.Rows.Clear();
                                             MessageBox.Show("SAVED SUCCESSFULLY");
 
