@@ -63,6 +63,7 @@ namespace SOFT
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                SCNN.Close();
             }
 
             // LIKE '%_' needs at least one character, so rows whose filter column is empty or NULL
@@ -88,6 +89,7 @@ namespace SOFT
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                SCNN.Close();
             }
 
 
@@ -120,6 +122,7 @@ namespace SOFT
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                SCNN.Close();
             }
 
 
