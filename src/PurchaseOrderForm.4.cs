@@ -329,18 +329,18 @@ namespace SOFT
 
                 // Assigning TotalLabel.Text from inside its own TextChanged handler raises this
                 // handler again if the text changes.
-                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text)) * (double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text))) / 100).ToString("00.00");
+                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text)) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100).ToString("00.00");
                 // The open share uses the same base as the line above, scaled by
                 // GroupSecondComboBox as a percentage.
-                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text)) * (double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text))) / 100).ToString("00.00");
+                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text)) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100).ToString("00.00");
                 // The closed share uses the same base again, scaled by KindSecondComboBox as a
                 // percentage.
-                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text)) * (double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text))) / 100).ToString("00.00");
+                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text)) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100).ToString("00.00");
 
                 // The pending figure adds the amount and the three shares. It relies on
                 // TotalLabel, OpenLabel and ClosedLabel having been set just above in this same
                 // call.
-                PendingLabel.Text = (double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) + (double.Parse(TotalLabel.Text + double.Parse(IdLabel.Text)) + (double.Parse(OpenLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(ClosedLabel.Text + double.Parse(IdLabel.Text))))).ToString("00.00");
+                PendingLabel.Text = (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text) + double.Parse(TotalLabel.Text) + double.Parse(OpenLabel.Text) + double.Parse(ClosedLabel.Text)).ToString("00.00");
 
             }
             catch
