@@ -22,13 +22,13 @@ namespace SOFT
          ).ToString("00.00");
                 // The three charge fields are filled in this order so that PendingLabel, assigned
                 // last, reads their freshly written texts.
-                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
                 // This is the same recomputation as in the other TextChanged handlers. All of them
                 // must change together, or the totals will differ depending on which field was
                 // edited.
-                PendingLabel.Text = (double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) + double.Parse(TotalLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(OpenLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(ClosedLabel.Text + double.Parse(IdLabel.Text))).ToString("00.00");
+                PendingLabel.Text = (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text) + double.Parse(TotalLabel.Text) + double.Parse(OpenLabel.Text) + double.Parse(ClosedLabel.Text)).ToString("00.00");
             }
             catch { }
 
@@ -41,10 +41,10 @@ namespace SOFT
                 AmountTextBox.Text = (
             (double.Parse(NoteTextBox.Text)) * (double.Parse(StatusComboBox.Text))
             ).ToString("00.00");
-                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                PendingLabel.Text = (double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) + double.Parse(TotalLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(OpenLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(ClosedLabel.Text + double.Parse(IdLabel.Text))).ToString("00.00");
+                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                PendingLabel.Text = (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text) + double.Parse(TotalLabel.Text) + double.Parse(OpenLabel.Text) + double.Parse(ClosedLabel.Text)).ToString("00.00");
             }
             catch { }
 
@@ -57,10 +57,10 @@ namespace SOFT
                 AmountTextBox.Text = (
             (double.Parse(NoteTextBox.Text)) * (double.Parse(StatusComboBox.Text))
             ).ToString("00.00");
-                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                PendingLabel.Text = (double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) + double.Parse(TotalLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(OpenLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(ClosedLabel.Text + double.Parse(IdLabel.Text))).ToString("00.00");
+                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                PendingLabel.Text = (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text) + double.Parse(TotalLabel.Text) + double.Parse(OpenLabel.Text) + double.Parse(ClosedLabel.Text)).ToString("00.00");
             }
             catch { }
 
@@ -73,10 +73,10 @@ namespace SOFT
                 AmountTextBox.Text = (
             (double.Parse(NoteTextBox.Text)) * (double.Parse(StatusComboBox.Text))
             ).ToString("00.00");
-                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                PendingLabel.Text = (double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) + double.Parse(TotalLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(OpenLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(ClosedLabel.Text + double.Parse(IdLabel.Text))).ToString("00.00");
+                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                PendingLabel.Text = (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text) + double.Parse(TotalLabel.Text) + double.Parse(OpenLabel.Text) + double.Parse(ClosedLabel.Text)).ToString("00.00");
             }
             catch { }
 
@@ -94,10 +94,10 @@ namespace SOFT
                 AmountTextBox.Text = (
             (double.Parse(NoteTextBox.Text)) * (double.Parse(StatusComboBox.Text))
             ).ToString("00.00");
-                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                PendingLabel.Text = (double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) + double.Parse(TotalLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(OpenLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(ClosedLabel.Text + double.Parse(IdLabel.Text))).ToString("00.00");
+                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                PendingLabel.Text = (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text) + double.Parse(TotalLabel.Text) + double.Parse(OpenLabel.Text) + double.Parse(ClosedLabel.Text)).ToString("00.00");
             }
             catch { }
 
@@ -110,10 +110,10 @@ namespace SOFT
                 AmountTextBox.Text = (
           (double.Parse(NoteTextBox.Text)) * (double.Parse(StatusComboBox.Text))
           ).ToString("00.00");
-                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
-                PendingLabel.Text = (double.Parse(AmountTextBox.Text + double.Parse(IdLabel.Text)) + double.Parse(TotalLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(OpenLabel.Text + double.Parse(IdLabel.Text)) + double.Parse(ClosedLabel.Text + double.Parse(IdLabel.Text))).ToString("00.00");
+                TotalLabel.Text = ((double.Parse(TypeSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                OpenLabel.Text = ((double.Parse(GroupSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                ClosedLabel.Text = ((double.Parse(KindSecondComboBox.Text) * (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text)) / 100)).ToString("00.00");
+                PendingLabel.Text = (double.Parse(AmountTextBox.Text) + double.Parse(IdLabel.Text) + double.Parse(TotalLabel.Text) + double.Parse(OpenLabel.Text) + double.Parse(ClosedLabel.Text)).ToString("00.00");
             }
             catch { }
 
