@@ -192,12 +192,12 @@ namespace SOFT
 
                     try
                     {
-                        // The tax sum re-parses the three formatted labels as float, so it works
+                        // The tax sum re-parses the three formatted labels as double, so it works
                         // on values already rounded to two decimals. For example, 10.00 + 4.50 +
                         // 4.50 gives "19.00". With no rows this loop never runs and the label
                         // stays "0". A parse failure here shows a message box once per remaining
                         // row.
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (Double.Parse(igstTotalLabel.Text) + Double.Parse(sgstTotalLabel.Text) + Double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
 
                     catch (Exception ghh)
@@ -374,9 +374,9 @@ namespace SOFT
 
                     try
                     {
-                        // Adds the rounded IGST, SGST and CGST label texts as float. It stays "0"
+                        // Adds the rounded IGST, SGST and CGST label texts as double. It stays "0"
                         // when the grid has no counted rows.
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (Double.Parse(igstTotalLabel.Text) + Double.Parse(sgstTotalLabel.Text) + Double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
 
                     catch (Exception ghh)
@@ -531,7 +531,7 @@ namespace SOFT
                     {
                         // The sum of the three rounded tax labels. It stays "0" when no rows are
                         // counted.
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (Double.Parse(igstTotalLabel.Text) + Double.Parse(sgstTotalLabel.Text) + Double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
 
                     catch (Exception ghh)
