@@ -157,10 +157,10 @@ namespace SOFT
                     {
                         // This runs on every row of the loop, but only the value from the last
                         // pass is kept. It re-parses the label text, so a total like "05.50" reads
-                        // back as 5.5. The float arithmetic can round off cents on large sums,
-                        // unlike the double totals. When there are no rows this never runs and the
+                        // back as 5.5. The sum uses double arithmetic, like the totals shown.
+                        // When there are no rows this never runs and the
                         // grand total stays at "0".
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (Double.Parse(igstTotalLabel.Text) + Double.Parse(sgstTotalLabel.Text) + Double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -319,10 +319,10 @@ namespace SOFT
                     try
                     {
                         // This runs on every row of the loop, but only the last pass is kept.
-                        // IGST, SGST and CGST are summed as floats from the label text, which can
-                        // lose cents on large totals. When the result is empty the grand total
+                        // IGST, SGST and CGST are summed as doubles from the label text, like the
+                        // totals shown. When the result is empty the grand total
                         // stays at "0".
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (Double.Parse(igstTotalLabel.Text) + Double.Parse(sgstTotalLabel.Text) + Double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
