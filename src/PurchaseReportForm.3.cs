@@ -190,10 +190,10 @@ namespace SOFT
 							// The combined tax is read back from the three label texts, not from
 							// the double sums. It therefore uses the values already rounded to two
 							// decimals, for example "05.50" + "02.25" + "02.25" gives "10.00".
-							// Amount is not included. Both ToString and float.Parse use the
+							// Amount is not included. Both ToString and decimal.Parse use the
 							// current culture, so the round trip stays consistent. This runs once
 							// per row of this loop, so with no data rows the label stays "0".
-							this.grandTotalLabel.Text = (float.Parse(this.igstTotalLabel.Text) + float.Parse(this.sgstTotalLabel.Text) + float.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
+							this.grandTotalLabel.Text = (decimal.Parse(this.igstTotalLabel.Text) + decimal.Parse(this.sgstTotalLabel.Text) + decimal.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
 						}
 						catch (Exception ex)
 						{
@@ -370,7 +370,7 @@ namespace SOFT
 						{
 							// The combined tax adds only IGST, SGST and CGST, using the rounded
 							// label texts. It stays "0" when no data row exists.
-							this.grandTotalLabel.Text = (float.Parse(this.igstTotalLabel.Text) + float.Parse(this.sgstTotalLabel.Text) + float.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
+							this.grandTotalLabel.Text = (decimal.Parse(this.igstTotalLabel.Text) + decimal.Parse(this.sgstTotalLabel.Text) + decimal.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
 						}
 						catch (Exception ex)
 						{
