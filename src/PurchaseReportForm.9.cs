@@ -151,10 +151,10 @@ namespace SOFT
 					try
 					{
 						// The grand total adds only the three tax labels, not any amount. It
-						// re-parses the text already rounded to two decimals as float and is
+						// re-parses the text already rounded to two decimals as decimal and is
 						// recomputed once per row inside this loop. When there are no rows, the
 						// loop body never runs and the label keeps "0".
-						grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+						grandTotalLabel.Text = (decimal.Parse(igstTotalLabel.Text) + decimal.Parse(sgstTotalLabel.Text) + decimal.Parse(cgstTotalLabel.Text)).ToString("00.00");
 					}
 					catch (Exception ex)
 					{
@@ -299,7 +299,7 @@ namespace SOFT
 					{
 						// Sums the IGST, SGST and CGST labels only, as in the first handler. Its
 						// value is set inside the amount loop.
-						grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+						grandTotalLabel.Text = (decimal.Parse(igstTotalLabel.Text) + decimal.Parse(sgstTotalLabel.Text) + decimal.Parse(cgstTotalLabel.Text)).ToString("00.00");
 					}
 					catch (Exception ex)
 					{
