@@ -151,10 +151,10 @@ public partial class PurchaseReportForm : System.Windows.Forms.Form
                 try
                 {
                     // The grand total is IGST + SGST + CGST only, read back from the rounded label
-                    // text and added as float: 18.00 + 09.00 + 09.00 gives "36.00". It sits inside
+                    // text and added as double: 18.00 + 09.00 + 09.00 gives "36.00". It sits inside
                     // the row loop, so it is recomputed for each row and stays "0" when there are
                     // no rows. A parse failure here shows one box for each remaining row.
-                    grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                    grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                 }
                 catch (Exception ex)
                 {
@@ -279,7 +279,7 @@ public partial class PurchaseReportForm : System.Windows.Forms.Form
                 }
                 try
                 {
-                    grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                    grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                 }
                 catch (Exception ex)
                 {
@@ -406,7 +406,7 @@ public partial class PurchaseReportForm : System.Windows.Forms.Form
                 {
                     // Same grand total rule as in button28_Click: the three tax labels only,
                     // summed from their two-decimal text.
-                    grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                    grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                 }
                 catch (Exception ex)
                 {
