@@ -314,33 +314,31 @@ namespace SOFT
         {
             try
             {
-                // This reads PercentTextBox before the next line overwrites it, so it uses the
-                // percent value from the previous recalculation. Example: "250" gives 250 / 100 =
-                // "2.50".
+                // This reads PercentTextBox before the next line overwrites it. Example: "250"
+                // gives 250 / 100 = "2.50".
                 ResultLabel.Text = (double.Parse(PercentTextBox.Text) / 100).ToString("0.00");
                 // Factor times width times length. Example: factor 2, width 3 and length 4 give
-                // "24.00". The next width change then reads this value in the line above.
+                // "24.00". A new value raises UpdatePercentFromAmount, which sets ResultLabel
+                // from it, so the lines below use this pass's deduction.
                 PercentTextBox.Text = (double.Parse(FactorComboBox.Text) * (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text))).ToString("0.00");
                 // Width times length minus ResultLabel. Example: 3 × 4 − 2.50 = "9.50".
                 CodeTextBox.Text = ((double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text)) - (double.Parse(ResultLabel.Text))).ToString("0.00");
-                // The amount parsed here is CodeTextBox's text with MarginLabel's parsed value
-                // appended as text, not added to it. Example: Code "9.50" and margin 0 parse
-                // "9.500" as 9.5, so rate 18 gives 18 × 9.5 / 100 = "1.71".
-                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text).ToString()) / 100).ToString("0.00");
+                // The amount used here is CodeTextBox's value plus MarginLabel's value. Example:
+                // Code "9.50" and margin 0 give 9.5, so rate 18 gives 18 × 9.5 / 100 = "1.71".
+                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
                 // Same base as the line above, scaled by the price field. Example: price 5 with
                 // base 9.5 gives "0.48".
-                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text).ToString()) / 100).ToString("0.00");
+                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
                 // Same base again, scaled by the quantity field. Example: quantity 10 with base
                 // 9.5 gives "0.95".
-                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text).ToString()) / 100).ToString("0.00");
-                // The total is the base plus the three shares just computed, each read back with
-                // the same margin text appended. Example: with margin 0, 9.5 + 1.71 + 0.48 + 0.95
-                // = "12.64". Because each share is read back from its label, the total adds the
-                // amounts already rounded to two places.
-                TotalLabel.Text = ((double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text).ToString()))
-                    + ((double.Parse(DiscountLabel.Text + double.Parse(MarginLabel.Text).ToString()))
-                    + ((double.Parse(ShippingLabel.Text + double.Parse(MarginLabel.Text).ToString()))
-                    + (double.Parse(TaxLabel.Text + double.Parse(MarginLabel.Text).ToString()))))).ToString("0.00");
+                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                // The total is the base plus the three shares just computed. Example: with
+                // margin 0, 9.5 + 1.71 + 0.48 + 0.95 = "12.64". Because each share is read back
+                // from its label, the total adds the amounts already rounded to two places.
+                TotalLabel.Text = ((double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text))
+                    + ((double.Parse(DiscountLabel.Text))
+                    + ((double.Parse(ShippingLabel.Text))
+                    + (double.Parse(TaxLabel.Text))))).ToString("0.00");
             }
             catch
             {
