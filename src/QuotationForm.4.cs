@@ -22,9 +22,9 @@ namespace SOFT
                 // TextChanged only when the text actually changes, so the chain stops once the
                 // formatted value is stable.
                 CodeTextBox.Text = (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text) - double.Parse(ResultLabel.Text)).ToString("0.00");
-                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                TotalLabel.Text = (double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(MarginLabel.Text)) + double.Parse(ShippingLabel.Text + double.Parse(MarginLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(MarginLabel.Text))).ToString("0.00");
+                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                TotalLabel.Text = ((double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) + double.Parse(DiscountLabel.Text) + double.Parse(ShippingLabel.Text) + double.Parse(TaxLabel.Text)).ToString("0.00");
             }
             catch { }
         }
@@ -42,21 +42,21 @@ namespace SOFT
             try
             {
                 // ResultLabel is built from PercentTextBox before PercentTextBox is recomputed
-                // below, so it uses the figure from the previous pass. With width 10, length 5 and
-                // factor 2, PercentTextBox becomes 100.00 here. The next pass then gives
-                // ResultLabel 1.00 and CodeTextBox 49.00.
+                // below. A new figure there raises UpdatePercentFromAmount, which sets ResultLabel
+                // from it: with width 10, length 5 and factor 2, PercentTextBox becomes 100.00,
+                // ResultLabel 1.00 and CodeTextBox 49.00 in this same pass.
                 ResultLabel.Text = (double.Parse(PercentTextBox.Text) / 100).ToString("0.00");
                 PercentTextBox.Text = (double.Parse(FactorComboBox.Text) * (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text))).ToString("0.00");
                 // The line amount is width × length minus the deduction in ResultLabel, rounded to
                 // two decimals as text.
                 CodeTextBox.Text = (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text) - double.Parse(ResultLabel.Text)).ToString("0.00");
-                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00"); 
-                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00"); 
+                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
                 // The total is the line amount plus the discount, shipping and tax amounts. Each
                 // one is re-parsed from its two-decimal display text, so rounding is already
                 // applied to each part.
-                TotalLabel.Text =  (double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(MarginLabel.Text)) + double.Parse(ShippingLabel.Text + double.Parse(MarginLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(MarginLabel.Text))).ToString("0.00");
+                TotalLabel.Text =  ((double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) + double.Parse(DiscountLabel.Text) + double.Parse(ShippingLabel.Text) + double.Parse(TaxLabel.Text)).ToString("0.00");
             }
             catch { }
             // In manual mode the rate is forced back to 0 after every recalculation, even when the
@@ -77,10 +77,10 @@ namespace SOFT
                 ResultLabel.Text = (double.Parse(PercentTextBox.Text) / 100).ToString("0.00");
                 PercentTextBox.Text = (double.Parse(FactorComboBox.Text) * (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text))).ToString("0.00");
                 CodeTextBox.Text = (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text) - double.Parse(ResultLabel.Text)).ToString("0.00");
-                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                TotalLabel.Text =  (double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(MarginLabel.Text)) + double.Parse(ShippingLabel.Text + double.Parse(MarginLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(MarginLabel.Text))).ToString("0.00");
+                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                TotalLabel.Text =  ((double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) + double.Parse(DiscountLabel.Text) + double.Parse(ShippingLabel.Text) + double.Parse(TaxLabel.Text)).ToString("0.00");
             }
             catch { }
         }
@@ -92,10 +92,10 @@ namespace SOFT
                 ResultLabel.Text = (double.Parse(PercentTextBox.Text) / 100).ToString("0.00");
                 PercentTextBox.Text = (double.Parse(FactorComboBox.Text) * (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text))).ToString("0.00");
                 CodeTextBox.Text = (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text) - double.Parse(ResultLabel.Text)).ToString("0.00");
-                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                TotalLabel.Text =  (double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(MarginLabel.Text)) + double.Parse(ShippingLabel.Text + double.Parse(MarginLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(MarginLabel.Text))).ToString("0.00");
+                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                TotalLabel.Text =  ((double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) + double.Parse(DiscountLabel.Text) + double.Parse(ShippingLabel.Text) + double.Parse(TaxLabel.Text)).ToString("0.00");
             }
             catch { }
         }
@@ -111,10 +111,10 @@ namespace SOFT
                 ResultLabel.Text = (double.Parse(PercentTextBox.Text) / 100).ToString("0.00");
                 PercentTextBox.Text = (double.Parse(FactorComboBox.Text) * (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text))).ToString("0.00");
                 CodeTextBox.Text = (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text) - double.Parse(ResultLabel.Text)).ToString("0.00");
-                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
-                TotalLabel.Text =  (double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text)) + double.Parse(DiscountLabel.Text + double.Parse(MarginLabel.Text)) + double.Parse(ShippingLabel.Text + double.Parse(MarginLabel.Text)) + double.Parse(TaxLabel.Text + double.Parse(MarginLabel.Text))).ToString("0.00");
+                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                TotalLabel.Text =  ((double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) + double.Parse(DiscountLabel.Text) + double.Parse(ShippingLabel.Text) + double.Parse(TaxLabel.Text)).ToString("0.00");
             }
             catch { }
         }
