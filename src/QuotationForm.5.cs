@@ -225,19 +225,18 @@ namespace SOFT
         {
             try
             {
-                // This reads PercentTextBox before the next line overwrites it, so ResultLabel
-                // comes from the previous pass's amount, not the one computed below.
+                // This reads PercentTextBox before the next line overwrites it.
                 ResultLabel.Text = (double.Parse(PercentTextBox.Text) / 100).ToString("0.00");
-                // With Factor 10, Width 4 and Rate 25, this gives 10 * (4 * 25) = 1000.00.
+                // With Factor 10, Width 4 and Rate 25, this gives 10 * (4 * 25) = 1000.00. A new
+                // value raises UpdatePercentFromAmount, which sets ResultLabel from it.
                 PercentTextBox.Text = (double.Parse(FactorComboBox.Text) * (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text))).ToString("0.00");
-                // If PercentTextBox held 1000.00 before this pass, ResultLabel is 10.00 and this
-                // gives 4 * 25 - 10 = 90.00. Every step stores "0.00" text, so later steps parse
-                // values already rounded to two places.
+                // So ResultLabel is 10.00 and this gives 4 * 25 - 10 = 90.00. Every step stores
+                // "0.00" text, so later steps parse values already rounded to two places.
                 CodeTextBox.Text = (double.Parse(WidthTextBox.Text) * double.Parse(LengthComboBox.Text) - double.Parse(ResultLabel.Text)).ToString("0.00");
-                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text).ToString()) / 100).ToString("0.00");
-                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text).ToString()) / 100).ToString("0.00");
-                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text).ToString()) / 100).ToString("0.00");
-                TotalLabel.Text = (double.Parse(CodeTextBox.Text + double.Parse(MarginLabel.Text).ToString()) + (double.Parse(DiscountLabel.Text + double.Parse(MarginLabel.Text).ToString()) + (double.Parse(ShippingLabel.Text + double.Parse(MarginLabel.Text).ToString()) + double.Parse(TaxLabel.Text + double.Parse(MarginLabel.Text).ToString())))).ToString("0.00");
+                DiscountLabel.Text = (double.Parse(RateComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                ShippingLabel.Text = (double.Parse(PriceComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                TaxLabel.Text = (double.Parse(QuantityComboBox.Text) * (double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) / 100).ToString("0.00");
+                TotalLabel.Text = ((double.Parse(CodeTextBox.Text) + double.Parse(MarginLabel.Text)) + (double.Parse(DiscountLabel.Text) + (double.Parse(ShippingLabel.Text) + double.Parse(TaxLabel.Text)))).ToString("0.00");
             }
             catch
             {
