@@ -91,9 +91,9 @@ namespace SOFT
                 // The viewer only shows the new rows after it is refreshed.
                 reportViewer1.RefreshReport();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -113,9 +113,9 @@ namespace SOFT
                 reportViewer1.LocalReport.DataSources.Add(rpt);
                 reportViewer1.RefreshReport();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
