@@ -21,17 +21,6 @@ namespace SOFT
                 // dt is emptied first, so the grid and the insert loop only ever carry the single
                 // row built below.
                 this.dt.Clear();
-                try
-                {
-                    // The entered amount is sign-flipped before validation and before it is copied
-                    // into the row, so 250 is stored as -250. Text that double.Parse rejects,
-                    // including an empty box, stays as typed because the exception is swallowed.
-                    this.amountTextBox.Text = (double.Parse(this.amountTextBox.Text)
-                        * -1.0).ToString();
-                }
-                catch
-                {
-                }
                 // A pageSelector value of "0" is rejected whether or not enableCheckBox is
                 // checked. An empty pageSelector is rejected only when the box is checked.
                 if ((this.enableCheckBox.Checked &&
@@ -41,14 +30,25 @@ namespace SOFT
                     MessageBox.Show("Please insert Required Fields....");
                     return;
                 }
-                // This check runs after the sign flip. An empty amount still reaches here as ""
-                // because parsing it threw and left the text unchanged.
+                // This check runs before the sign flip, so an empty amount is still seen here
+                // as "".
                 if ((this.amountTextBox.Text == "" ||
                      this.codeList.Text == "") ||
                     this.titleList.Text == "")
                 {
                     MessageBox.Show("Please insert Required Fields....");
                     return;
+                }
+                try
+                {
+                    // The entered amount is sign-flipped after validation and before it is copied
+                    // into the row, so 250 is stored as -250. Text that double.Parse rejects
+                    // stays as typed because the exception is swallowed.
+                    this.amountTextBox.Text = (double.Parse(this.amountTextBox.Text)
+                        * -1.0).ToString();
+                }
+                catch
+                {
                 }
                 try
                 {
@@ -222,8 +222,10 @@ namespace SOFT
                     this.entryGrid.Columns[99].Visible = false;
                     this.entryGrid.Columns[100].Visible = false;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
                 }
                 // The insert loop reads from entryGrid and not from dt, so any row the grid holds
                 // when this starts is written.
@@ -558,8 +560,8 @@ namespace SOFT
                 }
                 catch (Exception ex)
                 {
-                    // An exception from the row build or the insert is shown with its message, and
-                    // control then falls through to clear dt.
+                    // An exception from the insert is shown with its message, and control then
+                    // falls through to clear dt.
                     MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 // dt is cleared on both success and failure, which also empties the bound grid.
