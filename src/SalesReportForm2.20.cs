@@ -203,7 +203,7 @@ namespace SOFT
 						// two-decimal rounding. For example, 10.005 + 3.5 + 3.5 shown as "10.01",
 						// "03.50" and "03.50" gives "17.01". It sits inside the discount loop, so
 						// it is recomputed on every row and stays "0" when there are no rows.
-						taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+						taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 					}
 					catch (Exception ex)
 					{
@@ -331,7 +331,7 @@ namespace SOFT
 				{
 					// Here the tax total is computed once, after all loops, from the formatted
 					// label strings.
-					taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+					taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 				}
 				catch (Exception ex)
 				{
@@ -457,7 +457,7 @@ namespace SOFT
 				{
 					// The tax total is computed once from the formatted IGST, SGST and CGST
 					// labels, so it carries their two-decimal rounding.
-					taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+					taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 				}
 				catch (Exception ex)
 				{
