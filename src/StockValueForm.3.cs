@@ -747,12 +747,12 @@ namespace SOFT
                 {
                     foreach (DataGridViewRow zeroPriceRow in dataGridView8.Rows)
                     {
-                        // The zero-price items are added to the stock table with their price
-                        // column as the quantity. This goes on top of the rows written earlier,
-                        // and the table is not cleared first.
+                        // On the first pass only, the zero-price items are added to the stock
+                        // table with their price column as the quantity. This goes on top of the
+                        // rows written earlier, and the table is not cleared first.
                         string zeroPriceInsertSql = "insert into stock values (@item,@quantity)";
                         SQLiteCommand zeroPriceInsertCommand = new SQLiteCommand(zeroPriceInsertSql, averageConnection);
-                        if (zeroPriceRow.IsNewRow)
+                        if (zeroPriceRow.IsNewRow || periodTotalRowIndex > 0)
                         { }
                         else
                         {
