@@ -206,15 +206,21 @@ namespace SOFT
                 {
                     // Value is quantity times average price, written as text with at least two
                     // integer digits. For example, 66 * 25 gives "1650.00", and 3.5 gives "03.50".
-                    // The empty catch ends the loop at the first row that fails to parse, such as
-                    // a null average. That row and every row after it keep the summed value from
-                    // the query.
+                    // A row that fails to parse, such as a null average, has its value cleared,
+                    // and the loop goes on with the next row.
                     for (int rowIndex = 0; rowIndex < AverageCostGrid.Rows.Count - 1; rowIndex++)
                     {
-                        quantity = double.Parse(AverageCostGrid.Rows[rowIndex].Cells["ROUND(SUM (sniifiqiybjvnlkkawerwerwwexczdsfaerwpoliopwsdcawuyuoerwrpiyim),4)"].Value.ToString());
-                        averagePrice = double.Parse(AverageCostGrid.Rows[rowIndex].Cells["ROUND(SUM (sniifiqiybjvnlstrawerrfwpolweitreddasewuyuoerwrpiyim),4)"].Value.ToString());
-                        itemValue = (quantity * averagePrice);
-                        AverageCostGrid.Rows[rowIndex].Cells["ROUND(SUM (sniifiqiybjvnlsrraergwewrwreesdfpolweryulpoiewuyuoerwrpiyim),4)"].Value = itemValue.ToString("00.00");
+                        try
+                        {
+                            quantity = double.Parse(AverageCostGrid.Rows[rowIndex].Cells["ROUND(SUM (sniifiqiybjvnlkkawerwerwwexczdsfaerwpoliopwsdcawuyuoerwrpiyim),4)"].Value.ToString());
+                            averagePrice = double.Parse(AverageCostGrid.Rows[rowIndex].Cells["ROUND(SUM (sniifiqiybjvnlstrawerrfwpolweitreddasewuyuoerwrpiyim),4)"].Value.ToString());
+                            itemValue = (quantity * averagePrice);
+                            AverageCostGrid.Rows[rowIndex].Cells["ROUND(SUM (sniifiqiybjvnlsrraergwewrwreesdfpolweryulpoiewuyuoerwrpiyim),4)"].Value = itemValue.ToString("00.00");
+                        }
+                        catch
+                        {
+                            AverageCostGrid.Rows[rowIndex].Cells["ROUND(SUM (sniifiqiybjvnlsrraergwewrwreesdfpolweryulpoiewuyuoerwrpiyim),4)"].Value = DBNull.Value;
+                        }
                     }
                 }
                 catch
