@@ -8,6 +8,7 @@ namespace SOFT {
                     if (ItemsGrid.Rows[i].Cells[2].Value == null) {
                         System.Windows.Forms.MessageBox.Show("Please Click on ADD Then Save....");
                     } else {
+                        System.Collections.Generic.List<System.Data.DataRow> saved = new System.Collections.Generic.List<System.Data.DataRow>();
                         try {
                             System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                             foreach (System.Windows.Forms.DataGridViewRow row3 in ItemsGrid.Rows)
@@ -144,6 +145,7 @@ namespace SOFT {
                                     connection.Open();
                                     cmd3.ExecuteNonQuery();
                                     connection.Close();
+                                    saved.Add(((System.Data.DataRowView)row3.DataBoundItem).Row);
                                     QuantityBox.Text = "0";
                                     TotalLabel.Text = "0";
                                     subLedgerBox.Text = "";
@@ -170,6 +172,9 @@ namespace SOFT {
                             System.Windows.Forms.MessageBox.Show("SAVED SUCCESSFULLY");
                         } catch (System.Exception ex) {
                             System.Windows.Forms.MessageBox.Show(ex.Message, "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                            // The lines already written leave the table; the rest stay for the next Save.
+                            foreach (System.Data.DataRow line in saved) entryTable.Rows.Remove(line);
+                            return;
                         }
                         entryTable.Rows.Clear();
                         textBox4.Text = "";
