@@ -150,15 +150,18 @@ namespace SOFT
             {
                 // Cleared first so a name with no match never keeps the previous party's category.
                 categoryComboBox.Text = "";
-                SQLiteConnection con = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
+                using (SQLiteConnection con = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;"))
+                {
                 con.Open();
                 // SQLite LIKE without wildcards matches the whole text, ignoring ASCII case. A '%'
                 // or '_' typed into the name or textBox1 acts as a wildcard.
-                SQLiteCommand cmd = new SQLiteCommand("select sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim from egee where sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim like @name or sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim like @text", con);
+                using (SQLiteCommand cmd = new SQLiteCommand("select sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim from egee where sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim like @name or sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim like @text", con))
+                {
                 cmd.Parameters.AddWithValue("@name", ledgerComboBox.Text);
                 cmd.Parameters.AddWithValue("@text", textBox1.Text);
                 SQLiteDataReader dr;
-                dr = cmd.ExecuteReader();
+                using (dr = cmd.ExecuteReader())
+                {
                 if (dr.HasRows == true)
                 {
                     while (dr.Read() == true)
@@ -171,6 +174,9 @@ namespace SOFT
                 else
                 {
                     categoryComboBox.Text = "";
+                }
+                }
+                }
                 }
             }
             catch (Exception)
