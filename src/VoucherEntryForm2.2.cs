@@ -33,6 +33,7 @@ namespace SOFT
                     }
                     else
                     {
+                        System.Collections.Generic.List<System.Data.DataRow> saved = new System.Collections.Generic.List<System.Data.DataRow>();
                         try
                         {
                             // Soft.db is a relative path, so it is resolved against the process's
@@ -202,6 +203,7 @@ namespace SOFT
                                 cmd.ExecuteNonQuery();
                                 // Close is reached only when ExecuteNonQuery returns normally.
                                 conn.Close();
+                                saved.Add(((System.Data.DataRowView)row.DataBoundItem).Row);
 
                                 //clear textboxs
 
@@ -267,24 +269,26 @@ namespace SOFT
                         catch (Exception ex)
                         {
                             // Any failure ends the row loop here. Rows after the failing one are
-                            // not written, and rows before it are not rolled back.
+                            // not written, and rows before it are not rolled back; they leave
+                            // entryTable, and the rows not written stay in it for the next save.
                             MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            foreach (System.Data.DataRow line in saved) entryTable.Rows.Remove(line);
+                            return;
                         }
-                        // This sits after the catch, so entryTable is emptied whether the save
-                        // succeeded or failed. Rows that were not written are dropped from it as
-                        // well.
+                        // The catch returns, so entryTable is emptied only after a save that
+                        // succeeded.
                         entryTable.Rows.Clear();
 
-                        // Prepares the next number for the following entry. It runs after every
-                        // save attempt, including a failed one.
+                        // Prepares the next number for the following entry. It runs only after a
+                        // successful save.
                         number();
 
 
 
                         //clear text
                         textBox4.Text = "";
-                        // Like the table clear above, these text boxes are emptied after a failed
-                        // save as well as a successful one.
+                        // Like the table clear above, these text boxes are emptied only after a
+                        // successful save.
                         textBox5.Text = "";
                         textBox6.Text = "";
                         textBox8.Text = "";
