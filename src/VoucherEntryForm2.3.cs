@@ -71,9 +71,10 @@ namespace SOFT
                 }
                 catch (Exception exception)
                 {
-                    // On text double.Parse cannot read, the message is shown and the row is still
-                    // built from referenceBox as typed. negatedCheckBox is left as it was.
+                    // On text double.Parse cannot read, the message is shown and the click ends
+                    // before the row is built. negatedCheckBox is left as it was.
                     MessageBox.Show(exception.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
                 }
               
                 // Every column name indexed from here on must exist in entryTable, or the indexer
@@ -299,10 +300,14 @@ namespace SOFT
                 this.remarksBox.Text = "";
                 this.extraInfoBox.Text = "";
                 this.discountBox.Text = "";
-                // voucherNumberBox must hold a whole number here, because Convert.ToInt32 throws
-                // on empty or non-numeric text. Once the row above has reached the grid, RowCount
-                // is at least 1 and the number goes up by one, for example 41 becomes 42.
-                if (this.entriesGrid.RowCount == 0)
+                // Text in voucherNumberBox that is not a whole number is left as it is. Once the
+                // row above has reached the grid, RowCount is at least 1 and the number goes up
+                // by one, for example 41 becomes 42.
+                int voucherNumber;
+                if (!int.TryParse(this.voucherNumberBox.Text, out voucherNumber))
+                {
+                }
+                else if (this.entriesGrid.RowCount == 0)
                 {
                     // The number is only re-written, not changed, which still drops leading zeros:
                     // "007" becomes "7".
