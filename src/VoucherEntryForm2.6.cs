@@ -360,9 +360,12 @@ namespace SOFT
                             }
                             // With no grid rows the number is only normalised through Int32, so
                             // "007" becomes "7"; otherwise it moves on by one, "12" to "13".
-                            // Non-numeric text throws FormatException, which ends in the outer
-                            // catch and closes the form.
-                            if (entriesGrid.RowCount == 0)
+                            // Text that is not a whole number is left as it is.
+                            int voucherNumber;
+                            if (!int.TryParse(voucherNumberBox.Text, out voucherNumber))
+                            {
+                            }
+                            else if (entriesGrid.RowCount == 0)
                             {
                                 voucherNumberBox.Text = Convert.ToInt32(voucherNumberBox.Text).ToString();
 
@@ -440,6 +443,8 @@ namespace SOFT
                                     { entryRow["sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim"] = altCategoryBox.Text; }
                                 }
                                 catch { }
+                                entryRow["sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim"] = amountBox.Text;
+                                entryRow["sniifiqiybjlvnkbasfouhtqergwperqhwiyim"] = remarksBox.Text;
 
                                 entryRow["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = referenceBox.Text;
                                 entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = extraInfoBox.Text;
