@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,6 +20,19 @@ namespace SOFT.Tests
             Assert.Single(stored.Rows);
             Assert.Equal("2026-04-01", stored.Rows[0][0]);
             Assert.Equal("0", stored.Rows[0][1]);
+        }
+
+        [Fact]
+        public void EachClickStoresOnlyItsOwnRow()
+        {
+            BalanceEntryForm form = Open<BalanceEntryForm>("balanceEntryMenuItem");
+            Find<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2026, 4, 1);
+            Find<Button>(form, "button1").PerformClick();
+            Find<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(2026, 4, 2);
+            Find<Button>(form, "button1").PerformClick();
+
+            DataTable stored = Query("select Date from egee order by rowid");
+            Assert.Equal(new object[] { "2026-04-01", "2026-04-02" }, stored.Rows.Cast<DataRow>().Select(r => r[0]));
         }
     }
 }
