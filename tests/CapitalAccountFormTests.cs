@@ -75,6 +75,17 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void CalculateBeforeAnyEntryKeepsNoFigureOfTheLastRun()
+        {
+            StoreTheYear();
+            CapitalAccountForm form = Open<CapitalAccountForm>("capitalAccountMenuItem");
+            Find<DateTimePicker>(form, "dateTimePicker2").Value = DateTime.Today.AddDays(-30);
+            Find<Button>(form, "calculateButton").PerformClick();
+
+            Assert.Equal("0.00", Text(form, "codeLabel"));
+        }
+
+        [Fact]
         public void AGrossLossIsCarriedToTheProfitAndLossAccount()
         {
             Voucher("Sales", "400");
