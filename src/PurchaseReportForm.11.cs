@@ -128,7 +128,7 @@ namespace SOFT
                     // when there are no rows.
                     try
                     {
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
