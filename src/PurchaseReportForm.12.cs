@@ -207,9 +207,9 @@ namespace SOFT
                         // This runs once per row inside the amount loop, after the three tax
                         // labels are final, so the last pass gives the shown value. It adds the
                         // three tax label texts, not the sums. For example, "18.00" + "09.00" +
-                        // "09.00" shows "36.00". float.Parse reads the formatted text using the
+                        // "09.00" shows "36.00". double.Parse reads the formatted text using the
                         // current culture.
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -410,7 +410,7 @@ namespace SOFT
                         // The grand total is IGST + SGST + CGST, read back from the label texts.
                         // Example: "10.80" + "00.00" + "00.00" shows "10.80". It is recomputed on
                         // each row of this loop, and the last pass wins.
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
