@@ -164,11 +164,11 @@ namespace SOFT
                     try
                     {
                         // The combined tax is read back from the three label texts, not from the
-                        // double sums, so it adds already-rounded values as float. For example,
+                        // double sums, so it adds already-rounded values as double. For example,
                         // 18.00 + 09.00 + 09.00 gives "36.00". Parsing and formatting both use the
                         // current culture, so the text round-trips. It is recomputed on each row,
                         // and only the final pass matters.
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -323,8 +323,8 @@ namespace SOFT
                     }
                     try
                     {
-                        // IGST, SGST and CGST are added from their formatted label texts as float.
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        // IGST, SGST and CGST are added from their formatted label texts as double.
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -468,7 +468,7 @@ namespace SOFT
                     try
                     {
                         // The combined tax is rebuilt from the three tax label texts on every row.
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
