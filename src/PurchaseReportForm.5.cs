@@ -184,9 +184,9 @@ namespace SOFT
 
                         // Adds the three tax labels after they were rounded to two decimals, not
                         // the raw double sums. ToString and Parse both use the current culture, so
-                        // the text round-trips, but the result carries float precision. For
+                        // the text round-trips, and the sum is done in double. For
                         // example, IGST "00.00", SGST "09.00" and CGST "09.00" give "18.00".
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 
                     }
                     catch (Exception ex)
@@ -363,7 +363,7 @@ namespace SOFT
 
                         // Built from the rounded label texts, so it can differ by a cent or so
                         // from adding the exact per-row tax values.
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 
                     }
                     catch (Exception ex)
