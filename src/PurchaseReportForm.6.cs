@@ -152,10 +152,10 @@ namespace SOFT
 					try
 					{
 						// The grand total is rebuilt from the three rounded label texts, not the
-						// raw sums, and is added as float. For example, 10.004 + 5.004 + 5.004
+						// raw sums, and is added as double. For example, 10.004 + 5.004 + 5.004
 						// shows as 10.00, 05.00 and 05.00, giving "20.00". It runs once per row,
 						// so with no data rows it stays "0".
-						grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+						grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 					}
 					catch (Exception ex2)
 					{
@@ -305,7 +305,7 @@ namespace SOFT
 					{
 						// Sums the displayed IGST, SGST and CGST labels after their two-decimal
 						// rounding, recomputed on each pass of the Amount loop.
-						grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+						grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 					}
 					catch (Exception ex2)
 					{
