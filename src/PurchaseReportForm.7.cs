@@ -184,9 +184,9 @@ namespace SOFT
                     {
                         // The tax sum is parsed back from the label text, not from
                         // igstSum/sgstSum/cgstSum, so it carries their two-decimal rounding and is
-                        // then summed in float precision. Example: labels "10.00", "05.50" and
+                        // then summed in double precision. Example: labels "10.00", "05.50" and
                         // "05.50" give "21.00".
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -348,7 +348,7 @@ namespace SOFT
                     {
                         // Like the other handler, the tax sum is rebuilt from the rounded label
                         // text once per row, and with no rows it stays "0".
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
