@@ -176,10 +176,10 @@ namespace SOFT
                     {
                         // The combined tax is worked out inside the Amount loop, so it is
                         // recomputed after every row, and it reads the three tax labels after
-                        // their own loops have finished. The labels are parsed back as float, for
+                        // their own loops have finished. The labels are parsed back as double, for
                         // example "10.50" + "04.25" + "04.25" gives "19.00". When there are no
                         // data rows this loop never runs and the combined tax stays "0".
-                        grandTotalLabel.Text = ((float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text))).ToString("00.00");
+                        grandTotalLabel.Text = ((double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text))).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -345,7 +345,7 @@ namespace SOFT
                     {
                         // This is recomputed on every row from the finished tax labels, and it
                         // stays "0" when there are no rows.
-                        grandTotalLabel.Text = ((float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text))).ToString("00.00");
+                        grandTotalLabel.Text = ((double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text))).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
