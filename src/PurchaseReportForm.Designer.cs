@@ -115,7 +115,7 @@ namespace SOFT
                     catch { }
                     try
                     {
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ss) { MessageBox.Show(ss.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand); }
                 }
@@ -234,7 +234,7 @@ namespace SOFT
                     catch { }
                     try
                     {
-                        grandTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        grandTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ss) { MessageBox.Show(ss.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand); }
                 }
