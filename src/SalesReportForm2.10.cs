@@ -229,9 +229,9 @@ namespace SOFT
                     {
                         // The combined tax is read back from the formatted label text, so it uses
                         // the already rounded two-decimal values; for example "03.10" + "02.05" +
-                        // "02.05" gives 7.2, shown as "07.20". float.Parse on that text follows
+                        // "02.05" gives 7.2, shown as "07.20". double.Parse on that text follows
                         // the current culture.
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                    catch (Exception ex)
                     {
@@ -444,7 +444,7 @@ namespace SOFT
                     {
                         // The tax total is summed from the rounded label text and not from the raw
                         // sums, so it can differ in the last digit from the unrounded total.
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
