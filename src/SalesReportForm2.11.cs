@@ -258,10 +258,10 @@ namespace SOFT
                         try
                         {
                             // The tax total is rebuilt from the already rounded label texts as
-                            // float. With IGST "00.00", SGST "09.00" and CGST "09.00", it shows
-                            // "18.00". A label that float.Parse rejects raises a message box on
+                            // double. With IGST "00.00", SGST "09.00" and CGST "09.00", it shows
+                            // "18.00". A label that double.Parse rejects raises a message box on
                             // every loop pass.
-                            taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                            taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                         }
                         catch (Exception expcp)
                         {
@@ -520,7 +520,7 @@ namespace SOFT
                         {
                             // The tax total is summed from the formatted label strings, once per
                             // row. An error shows a box for each row.
-                            taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                            taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                         }
                         catch (Exception expcp)
                         {
