@@ -182,7 +182,7 @@ namespace SOFT
                         // SGST "05.50" + CGST "05.50" gives "21.00". It depends on the three loops
                         // above having finished first. If there are no rows, this line never runs
                         // and the label stays "0".
-                        this.taxTotalLabel.Text = (float.Parse(this.igstTotalLabel.Text) + float.Parse(this.sgstTotalLabel.Text) + float.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
+                        this.taxTotalLabel.Text = (double.Parse(this.igstTotalLabel.Text) + double.Parse(this.sgstTotalLabel.Text) + double.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -357,7 +357,7 @@ namespace SOFT
                     {
                         // The tax total is added up from the two-decimal label texts, so it
                         // depends on the IGST, SGST and CGST loops having run first.
-                        this.taxTotalLabel.Text = (float.Parse(this.igstTotalLabel.Text) + float.Parse(this.sgstTotalLabel.Text) + float.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
+                        this.taxTotalLabel.Text = (double.Parse(this.igstTotalLabel.Text) + double.Parse(this.sgstTotalLabel.Text) + double.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
