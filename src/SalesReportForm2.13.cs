@@ -225,9 +225,9 @@ namespace SOFT
                         // The tax total adds the three rounded label strings back together, not
                         // the double sums. For example, 05.50 + 02.25 + 02.25 gives 10.00. If a
                         // label does not parse, an error box appears on every row.
-                        this.taxTotalLabel.Text = (float.Parse(this.igstTotalLabel.Text) +
-                        float.Parse(this.sgstTotalLabel.Text) +
-                        float.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
+                        this.taxTotalLabel.Text = (double.Parse(this.igstTotalLabel.Text) +
+                        double.Parse(this.sgstTotalLabel.Text) +
+                        double.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -434,9 +434,9 @@ namespace SOFT
                     {
                         // The tax is summed from the formatted label text, so it reflects values
                         // already rounded to two decimal places.
-                        this.taxTotalLabel.Text = (float.Parse(this.igstTotalLabel.Text) +
-                        float.Parse(this.sgstTotalLabel.Text) +
-                        float.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
+                        this.taxTotalLabel.Text = (double.Parse(this.igstTotalLabel.Text) +
+                        double.Parse(this.sgstTotalLabel.Text) +
+                        double.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
