@@ -180,10 +180,10 @@ namespace SOFT
                         // and stays "0".
                         try
                         {
-                            // The three label texts are parsed back as float, so the combined tax
-                            // has float precision. Example: "10.50" + "04.25" + "04.25" gives
+                            // The three label texts are parsed back as double, so the combined tax
+                            // has double precision. Example: "10.50" + "04.25" + "04.25" gives
                             // "19.00".
-                            taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                            taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                         }
                         catch (Exception ex)
                         {
@@ -359,7 +359,7 @@ namespace SOFT
                         // label texts. It stays "0" when there are no rows.
                         try
                         {
-                            taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                            taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                         }
                         catch (Exception ex)
                         {
