@@ -162,7 +162,7 @@ namespace SOFT
                         // This recomputes the tax total from the rounded label strings on every
                         // data row. It never runs when the result is empty, so in that case the
                         // tax label keeps its reset "0".
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -357,10 +357,10 @@ namespace SOFT
                         // 1.00.
                         try
                         {
-                            // float.Parse uses the current culture, as the labels were formatted.
+                            // double.Parse uses the current culture, as the labels were formatted.
                             // A culture that writes totals with digit grouping could still fail
                             // here and show the raw exception message once per row.
-                            taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                            taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                         }
                         catch (Exception ex)
                         {
