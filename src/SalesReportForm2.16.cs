@@ -196,7 +196,7 @@ namespace SOFT
                             // The sum reads back the formatted label text, so it works from the
                             // rounded two-decimal values. For example, "12.50" + "06.25" + "06.25"
                             // gives "25.00".
-                            taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                            taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                         }
                         catch (Exception ex)
                         {
@@ -372,7 +372,7 @@ namespace SOFT
 
                         try
                         {
-                            taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                            taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                         }
                         catch (Exception ex)
                         {
