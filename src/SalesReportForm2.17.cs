@@ -190,9 +190,9 @@ namespace SOFT
                     // SGST and CGST labels, which are already final, so every pass produces the
                     // same value. Example: 10.00 + 5.00 + 5.00 gives "20.00".
                     try {
-                        // Parsing the formatted label text back as float is culture-dependent; a
+                        // Parsing the formatted label text back as double is culture-dependent; a
                         // parse failure here shows a message box once for each row.
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ee)
 {
@@ -375,7 +375,7 @@ namespace SOFT
                     try {
                         // Recomputed once per row from the finished IGST, SGST and CGST labels; a
                         // parse failure shows a message box for every row.
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ee)
 {
