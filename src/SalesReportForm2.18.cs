@@ -188,9 +188,9 @@ namespace SOFT
                     {
                         // The tax total reads back the formatted label text rather than the double
                         // sums, so it uses the two-decimal rounded values. Parsing follows the
-                        // current culture, and float keeps about seven significant digits. For
+                        // current culture, and the sum is a double. For
                         // example, "12.50" + "06.25" + "06.25" gives 25, shown as "25.00".
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -382,7 +382,7 @@ namespace SOFT
                         {
                             // The tax total uses the rounded label texts and is recomputed once
                             // per row, as in button38_Click.
-                            taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                            taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                         }
                         catch (Exception ex)
                         {
