@@ -187,10 +187,10 @@ namespace SOFT
 					try
 					{
 						// The tax total is rebuilt by parsing the three formatted label texts back
-						// as floats, so it uses values rounded to two decimals, e.g. 05.50 + 02.75
+						// as doubles, so it uses values rounded to two decimals, e.g. 05.50 + 02.75
 						// + 02.75 shows as 11.00. When there are no data rows this line never
 						// runs, and the label stays "0".
-						taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+						taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 					}
 					catch (Exception ex)
 					{
@@ -365,7 +365,7 @@ namespace SOFT
 					}
 					try
 					{
-						taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+						taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 					}
 					catch (Exception ex)
 					{
