@@ -207,9 +207,9 @@ namespace SOFT
                     // body never runs, and the tax label stays "0".
                     try
                     {
-                        float iaisAmount = float.Parse(igstTotalLabel.Text);
-                        float saisAmount = float.Parse(sgstTotalLabel.Text);
-                        float caisAmount = float.Parse(cgstTotalLabel.Text);
+                        double iaisAmount = double.Parse(igstTotalLabel.Text);
+                        double saisAmount = double.Parse(sgstTotalLabel.Text);
+                        double caisAmount = double.Parse(cgstTotalLabel.Text);
 
                         taxTotalLabel.Text = (iaisAmount + saisAmount + caisAmount).ToString("00.00");
                     }
@@ -469,7 +469,7 @@ namespace SOFT
                             // As in the number search, this runs once per row, and only the final
                             // pass leaves its value in the tax label.
                             try {
-                                float taxSum = float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text);
+                                double taxSum = double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text);
                                 taxTotalLabel.Text = taxSum.ToString("00.00");
                             }
                             catch (Exception ex) { MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error); }
