@@ -157,11 +157,10 @@ namespace SOFT
                 }
                 // Combined tax is found by parsing the three tax labels back, not from the double
                 // sums. For example, "05.50" + "10.00" + "02.25" shows as "17.75". The sum is
-                // carried in float, which keeps about seven significant digits, so totals in the
-                // millions can be off in the cents. A label holding text that float.Parse rejects
+                // carried in double. A label holding text that double.Parse rejects
                 // shows the parse error message here.
                 try
-                { taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                { taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                 }
                 catch (Exception ex)
                 {
@@ -298,7 +297,7 @@ namespace SOFT
                     }
                     try
                     {
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -443,7 +442,7 @@ namespace SOFT
                     }
                     try
                     {
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
