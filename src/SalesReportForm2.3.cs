@@ -192,12 +192,12 @@ SQLiteConnection sumConnection = new SQLiteConnection("Data Source=Soft.db;Versi
                 }
                 // This runs once per row inside the discount loop, so it always reflects the
                 // latest IGST, SGST and CGST label values. With no rows it never runs, and the tax
-                // total stays "0". The labels are parsed back as float, so the sum carries only
+                // total stays "0". The labels are parsed back as double, so the sum carries only
                 // the two decimals already shown. For example, 05.50 + 02.25 + 02.25 gives
                 // "10.00".
                 try
                 {
-                    taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00"); 
+                    taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00"); 
                       }
                       catch(Exception aju)
                 {
@@ -388,7 +388,7 @@ SQLiteConnection sumConnection = new SQLiteConnection("Data Source=Soft.db;Versi
                 // "0" when the grid has no data rows.
                 try
                 {
-                    taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                    taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                 }
                 catch (Exception aju)
                 {
