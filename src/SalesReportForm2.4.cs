@@ -228,9 +228,9 @@ namespace SOFT
                     try
                     {
                         // The tax total is rebuilt from the label texts, which were already
-                        // rounded to two decimals, and summed as float. Example: "10.25" + "05.00"
+                        // rounded to two decimals, and summed as double. Example: "10.25" + "05.00"
                         // + "05.00" gives "20.25".
-                        taxTotalLabel.Text = ((float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00"));
+                        taxTotalLabel.Text = ((double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00"));
                     }
                     catch (Exception ss)
                     {
@@ -448,7 +448,7 @@ namespace SOFT
                         {
                             // This is recomputed once per row from the rounded label texts. With
                             // zero rows it keeps "0".
-                            taxTotalLabel.Text = ((float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00"));
+                            taxTotalLabel.Text = ((double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00"));
                         }
                         catch (Exception ss)
                         {
