@@ -227,9 +227,8 @@ namespace SOFT
                         try
                         {
                             // The tax total reads the three rounded label texts back, e.g. "12.50"
-                            // + "06.25" + "06.25" gives "25.00". It sums in float, so a large
-                            // total can lose its last digits.
-                            this.taxTotalLabel.Text = (float.Parse(this.igstTotalLabel.Text) + float.Parse(this.sgstTotalLabel.Text) + float.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
+                            // + "06.25" + "06.25" gives "25.00". It sums in double.
+                            this.taxTotalLabel.Text = (double.Parse(this.igstTotalLabel.Text) + double.Parse(this.sgstTotalLabel.Text) + double.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
 
 
 
@@ -455,10 +454,10 @@ namespace SOFT
 
                         try
                         {
-                            // The three label texts are parsed back as float in the current
+                            // The three label texts are parsed back as double in the current
                             // culture and re-formatted with at least two integer digits, e.g. 3 +
                             // 1.5 + 1.5 gives "06.00".
-                            this.taxTotalLabel.Text = (float.Parse(this.igstTotalLabel.Text) + float.Parse(this.sgstTotalLabel.Text) + float.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
+                            this.taxTotalLabel.Text = (double.Parse(this.igstTotalLabel.Text) + double.Parse(this.sgstTotalLabel.Text) + double.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
 
 
 
