@@ -157,7 +157,7 @@ namespace SOFT
                     {
                         // This is recomputed on every pass from the label strings. With no rows it
                         // never runs, and taxTotalLabel keeps "0".
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -334,9 +334,8 @@ namespace SOFT
                     {
                         // The tax total is rebuilt from the formatted label text of the three tax
                         // totals. For example, "05.00" + "02.50" + "02.50" gives "10.00". It sits
-                        // inside the loop, so with no rows it stays at "0". float keeps about 7
-                        // significant digits, so very large totals can be off in the last paise.
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        // inside the loop, so with no rows it stays at "0".
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -495,7 +494,7 @@ namespace SOFT
                     {
                         // The tax total is the sum of the three formatted tax labels, rebuilt on
                         // each pass of the loop. It stays at "0" when there are no rows.
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
