@@ -150,7 +150,7 @@ namespace SOFT
                         // running doubles, so it carries the two-decimal rounding of each label.
                         // For example, "10.25" + "05.13" + "05.13" gives "20.51". A parse failure
                         // here is shown to the user instead of being swallowed.
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception k)
                     {
@@ -282,7 +282,7 @@ namespace SOFT
                     {
                         // This is recomputed from the three label strings once per row in the
                         // loop. If there are no rows, it keeps the "0" set earlier.
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception k)
                     {
