@@ -172,7 +172,7 @@ namespace SOFT
                         // so it carries their two-place rounding, e.g. 10.00 + 4.50 + 4.50 gives
                         // 19.00. It runs inside the row loop, so it is recomputed once per row and
                         // never runs when the grid has no data rows, leaving "0".
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 
                     }
                     catch (Exception es)
@@ -323,7 +323,7 @@ namespace SOFT
 
                     try
                     {
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 
                     }
                     catch (Exception es)
