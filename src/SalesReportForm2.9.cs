@@ -138,7 +138,7 @@ namespace SOFT
                         // labels, so it is only set when at least one row is summed; with no rows
                         // it keeps the "0" set above. For example, IGST "00.00", SGST "09.00" and
                         // CGST "09.00" give "18.00".
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
@@ -267,9 +267,9 @@ namespace SOFT
                     catch { }
                     try
                     {
-                        // As in the other handler, the tax total is the float sum of the three tax
+                        // As in the other handler, the tax total is the double sum of the three tax
                         // labels, recomputed on each row.
-                        taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+                        taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
                     }
                     catch (Exception ex)
                     {
