@@ -163,7 +163,7 @@ namespace SOFT
                                 // Adds the three rounded label texts, not the raw sums, so the tax
                                 // total is built from two-decimal values. It is recomputed on
                                 // every row; with zero rows it never runs and stays "0".
-                                this.taxTotalLabel.Text = (float.Parse(this.igstTotalLabel.Text) + float.Parse(this.sgstTotalLabel.Text) + float.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
+                                this.taxTotalLabel.Text = (double.Parse(this.igstTotalLabel.Text) + double.Parse(this.sgstTotalLabel.Text) + double.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
                             }
                             catch (Exception value)
                             {
@@ -385,10 +385,10 @@ namespace SOFT
                                 }
                                 try
                                 {
-                                    // Parses the rounded "00.00" label texts back with float.Parse
+                                    // Parses the rounded "00.00" label texts back with double.Parse
                                     // under the current culture, then sums them. A failure here
                                     // shows its own message once per row.
-                                    this.taxTotalLabel.Text = (float.Parse(this.igstTotalLabel.Text) + float.Parse(this.sgstTotalLabel.Text) + float.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
+                                    this.taxTotalLabel.Text = (double.Parse(this.igstTotalLabel.Text) + double.Parse(this.sgstTotalLabel.Text) + double.Parse(this.cgstTotalLabel.Text)).ToString("00.00");
                                 }
                                 catch (Exception value)
                                 {
