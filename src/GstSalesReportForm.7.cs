@@ -28,7 +28,7 @@ namespace SOFT
             {
                 loadingLabel.Visible = true;
                 // If the worker is still busy from an earlier click, RunWorkerAsync throws and the
-                // outer catch skips the whole reload.
+                // outer catch shows the error and skips the whole reload.
                 backgroundWorker1.RunWorkerAsync();
                 progressBar1.Show();
                 cgstTotalLabel.Text = "0";
@@ -137,9 +137,9 @@ namespace SOFT
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
