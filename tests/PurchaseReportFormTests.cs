@@ -166,6 +166,16 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void ASixFigureTaxTotalKeepsItsPaiseInTheGrandTotal()
+        {
+            Store("2026-04-04", "Purchase_Return", "I2", 1234567.8);
+            PurchaseReportForm form = OpenFor(4);
+            Show(form, "button28");
+            Assert.Equal("123456.78", Find<Label>(form, "igstTotalLabel").Text);
+            Assert.Equal("123456.78", Find<Label>(form, "grandTotalLabel").Text);
+        }
+
+        [Fact]
         public void ASecondReportWhileOneIsLoadingIsRefused()
         {
             StoreApril();
