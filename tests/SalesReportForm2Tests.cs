@@ -286,6 +286,15 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void ASixFigureTaxTotalKeepsItsPaise()
+        {
+            Insert("egee", new Dictionary<string, object> { ["Date"] = "2026-04-25", [VoucherType] = "Sales_Return", [InvoiceNo] = "IXGG2", [CustomerGstin] = "19AAACA1234A1Z5", [Amount] = 1234567.8, [Igst] = 123456.78, [Sgst] = 0, [Cgst] = 0 });
+            SalesReportForm2 form = OpenForApril();
+            Pick(form, "comboBox1", "SALES RETURN (GSTIN Regd. Customer)");
+            Assert.Equal("123507.78", Find<Label>(form, "taxTotalLabel").Text);
+        }
+
+        [Fact]
         public void ASecondReportWhileOneIsLoadingIsRefused()
         {
             SalesReportForm2 form = OpenForApril();
