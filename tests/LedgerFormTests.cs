@@ -308,6 +308,20 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void TheOtherDiscountShowsOnTheNextViewWhenItGrowsLarger()
+        {
+            Store("2025-06-01", Category, "Discount_Allowed", AmountB, 60);
+            LedgerForm form = View(OpenForYear(), "0", "0");
+            Store("2025-06-02", Category, "Discount_Received", AmountA, 100);
+            View(form, "0", "0");
+
+            Assert.Equal("40.00", Text(form, "label51"));
+            Assert.True(Find<Label>(form, "label47").Visible);
+            Assert.True(Find<Label>(form, "label51").Visible);
+            Assert.False(Find<Label>(form, "label46").Visible);
+        }
+
+        [Fact]
         public void StockValuesTakeOnlyADecimalNumber()
         {
             LedgerForm form = OpenForYear();
