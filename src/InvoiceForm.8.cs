@@ -650,13 +650,12 @@ namespace SOFT
                     textBox8.Text = "";
 
                 }
+                reader.Close();
+                connection.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // The form is closed before the message appears, so any unsaved entry on it is
-                // lost when a lookup fails.
-                this.Close();
-                MessageBox.Show("Some error may occur. Try again. Avoid symbol.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
