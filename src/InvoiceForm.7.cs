@@ -297,17 +297,24 @@ namespace SOFT
                         // The connection is opened and closed around each row. Each insert commits
                         // on its own, and a failure leaves the earlier rows saved.
                         con.Open();
-                        // Any exception stops the remaining inserts and is swallowed by the empty
-                        // catch below.
+                        // Any exception stops the remaining inserts and goes to the catch below.
                         cmd.ExecuteNonQuery();
                         con.Close();
                     }
                 }
-                catch { }
+                catch (System.Exception ex)
+                {
+                    // The save stops with its error: the two round-off rows are taken out again
+                    // and the invoice's lines stay, as after ADD, for any of the saves to retry.
+                    System.Windows.Forms.MessageBox.Show(ex.Message, "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                    dt.Rows.RemoveAt(dt.Rows.Count - 1);
+                    dt.Rows.RemoveAt(dt.Rows.Count - 1);
+                    sumLabel.Text = amountLabel.Text;
+                    return;
+                }
                 // Clearing the table also empties the bound grid, ending this invoice's lines.
                 dt.Rows.Clear();
 
-                // This message is shown after the save block whether or not the inserts ran.
                 System.Windows.Forms.MessageBox.Show("SAVED SUCCESSFULLY");
                 focusCombo.Text = "1";
                 categoryComboBox.Text = "";
@@ -687,7 +694,9 @@ namespace SOFT
                 catch (System.Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show(ex.Message, "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
-
+                    // A line that was not added stops here, as typed, and adds nothing to the total.
+                    if (dr.RowState == System.Data.DataRowState.Detached)
+                        return false;
                 }
                 // Adds this line to the running invoice total shown in amountLabel, kept to two
                 // decimals. If either value fails to parse, the total is left unchanged without
