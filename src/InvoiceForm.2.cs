@@ -670,12 +670,12 @@ namespace SOFT
                         }
                         catch (Exception abc)
                         {
-                            // The exception text is shown and the save stops there. Any rows
-                            // inserted before the failure are kept.
+                            // The exception text is shown and the save stops there, with the
+                            // entered lines kept in the grid. Any rows inserted before the failure
+                            // are kept in the database.
                             MessageBox.Show(abc.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
-                        // The backing table is cleared whether the save succeeded or failed. After
-                        // an error, the entered lines are gone from it.
                         dt.Rows.Clear();
                     }
                 }
