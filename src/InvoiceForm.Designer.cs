@@ -186,7 +186,11 @@ namespace SOFT
                     }
                     catch (Exception ex)
                     {
+                        // The save stops with its error, before the round-off rows, and the
+                        // lines and their total stay for a retry.
                         MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        amountLabel.Text = sumLabel.Text;
+                        return;
                     }
                 }
 
