@@ -307,6 +307,41 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void SavesThatFailToInsertKeepTheLines()
+        {
+            InvoiceForm form = CreditInvoiceWithPens();
+            // One column more than the inserts' 125 values makes every insert fail.
+            Query("alter table egee add column extra");
+            foreach (string save in new[] { "controlButton", "altButton", "saveButton", "SaveInvoice" })
+            {
+                if (save == "saveButton" || save == "SaveInvoice")
+                    EnterLine(form, "102", "Ink", "5", "4");
+                Click(form, save);
+            }
+
+            DataGridView grid = Find<DataGridView>(form, "itemsGrid");
+            Assert.Equal(new[] { "101", "102", "102" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[ItemCode].Value).ToArray());
+            Assert.Equal("68.40", Get(form, "amountLabel"));
+            Assert.DoesNotContain("SAVED SUCCESSFULLY", Messages);
+        }
+
+        [Fact]
+        public void OneClickSavesStopAtALineWhoseNetDoesNotParse()
+        {
+            InvoiceForm form = CreditInvoice();
+            foreach (string save in new[] { "saveButton", "SaveInvoice" })
+            {
+                EnterLine(form, "101", "Pen", "10", "2");
+                Set(form, "netAmountTextBox", "");
+                Click(form, save);
+            }
+
+            Assert.Empty(Lines("1"));
+            Assert.DoesNotContain("SAVED SUCCESSFULLY", Messages);
+            Assert.Equal("101", Get(form, "customerComboBox"));
+        }
+
+        [Fact]
         public void RemovingASelectedLineUpdatesTheTotal()
         {
             InvoiceForm form = CreditInvoiceWithPens();
