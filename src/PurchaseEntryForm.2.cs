@@ -229,9 +229,10 @@ public partial class PurchaseEntryForm : Form
             }
             catch (Exception ex)
             {
-                // After an error is shown, execution continues, so the round-off rows are still
-                // built and inserted.
+                // After an error is shown the save stops, so the lines stay in the grid and no
+                // round-off rows are built or inserted.
                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
 
@@ -611,8 +612,8 @@ public partial class PurchaseEntryForm : Form
 
 
 
-                            // Each row here is also committed on its own, and the empty catch
-                            // below hides any failure.
+                            // Each row here is also committed on its own; a failure is shown
+                            // below.
                             con.Open();
                             cmd.ExecuteNonQuery();
                             con.Close();
@@ -622,9 +623,9 @@ public partial class PurchaseEntryForm : Form
             }
 
 
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             number();
