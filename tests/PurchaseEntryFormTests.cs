@@ -193,13 +193,13 @@ namespace SOFT.Tests
             return Open<PurchaseEntryForm>("purchaseEntryMenuItem");
         }
 
-        /// <summary>Returns one of the item against voucher 1, invoice INV-7.</summary>
-        static void ReturnOne(Form form, string code, string item)
+        /// <summary>Returns one of the item (or the quantity given) against voucher 1, invoice INV-7.</summary>
+        static void ReturnOne(Form form, string code, string item, string quantity = "1")
         {
             Credit(form);
             Type(form, "textBox2", "INV-7");
             Type(form, "textBox5", "1");
-            Line(form, code, item, "1");
+            Line(form, code, item, quantity);
             Click(form, "returnButton");
         }
 
@@ -212,6 +212,15 @@ namespace SOFT.Tests
             DataRow row = Query(Stored + " desc").Rows[0];
             Assert.Equal(new object[] { "Purchase", "Bolt Co", "Bolt 10 mm", "-1", "-12.50", "-1.13", "-1.13", "-14.76", "-9", "-9", "1", "1", "INV-7" },
                 new[] { row["Type"], row["Supplier"], row["Item"], row["Quantity"], row["Amount"], row["Sgst"], row["Cgst"], row["Total"], row["SgstRate"], row["CgstRate"], row["Voucher"], row["VoucherNo"], row["Invoice"] });
+        }
+
+        [Fact]
+        public void PurchaseReturnWhoseQuantityDoesNotParseStoresNothing()
+        {
+            ReturnOne(AfterAPurchase(), "B10", "Bolt 10 mm", ".");
+
+            Assert.DoesNotContain("SAVED SUCCESSFULLY", Messages);
+            Assert.Single(Query(Stored).Rows.Cast<DataRow>().Where(r => r["Item"].Equals("Bolt 10 mm")));
         }
 
         [Fact]
