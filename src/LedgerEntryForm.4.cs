@@ -49,7 +49,7 @@ namespace SOFT
                                 firstTextBox.Text = (Convert.ToDouble(secondTextBox.Text) * -1).ToString();
 
                         }
-                        catch { }
+                        catch { if (secondTextBox.Text != "") throw; }
                         try
                         {
                             // The tax type must match IGST, SGST or CGST exactly, including case.
@@ -89,6 +89,7 @@ namespace SOFT
                     {
                         MessageBox.Show(exception.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
+                    System.Collections.Generic.List<System.Data.DataRow> savedRows = new System.Collections.Generic.List<System.Data.DataRow>();
                     try
                     {
                         // Soft.db is a relative path, so it resolves against the process working
@@ -261,6 +262,7 @@ namespace SOFT
                             con.Open();
                             command.ExecuteNonQuery();
                             con.Close();
+                            if (dataRow.DataBoundItem is System.Data.DataRowView saved) savedRows.Add(saved.Row);
                             // Only the amount boxes and thirdTextBox are cleared. The tax type,
                             // the date and the other text boxes keep their values for the next
                             // entry.
@@ -281,6 +283,8 @@ namespace SOFT
                         // Database errors, such as a missing file, a missing table or a column
                         // count mismatch, are reported here and the form stays open.
                         MessageBox.Show(exception.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        // The rows already inserted leave dt, so a retry saves only the rest.
+                        foreach (System.Data.DataRow savedRow in savedRows) dt.Rows.Remove(savedRow);
                     }
                 }
             }
