@@ -152,6 +152,18 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void GstSaveStoresNoRowForAnOutputAmountThatIsNoNumber()
+        {
+            LedgerEntryForm form = OpenForm();
+            Find<ComboBox>(form, "taxTypeBox").SelectedItem = "IGST";
+            Type(form, "secondTextBox", "4O");
+            Find<Button>(form, "gstSaveButton").PerformClick();
+
+            Assert.Empty(Query("select * from egee").Rows);
+            Assert.Equal("4O", Find<Control>(form, "secondTextBox").Text);
+        }
+
+        [Fact]
         public void ReverseNegatesTheAmountsAndTheNextSaveStoresThem()
         {
             LedgerEntryForm form = OpenForm();
