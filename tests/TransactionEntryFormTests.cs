@@ -253,6 +253,25 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void AFailedSaveKeepsTheLinesNotWritten()
+        {
+            StoreCategory("Office Expenses");
+            TransactionEntryForm form = OpenForm();
+            CashLine(form, "Ravi Traders", "Paper", "250");
+            Click(form, "ConfirmButton");
+            CashLine(form, "Ravi Traders", "Ink", "120");
+            Click(form, "ConfirmButton");
+            // The database refuses the second line once.
+            Query("create trigger refuse before insert on egee when new.sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim = 'Ink' begin select raise(abort, 'refused'); end");
+            Click(form, "SearchButton");
+            Assert.Equal(1, GridLines(form));
+            Query("drop trigger refuse");
+            Click(form, "SearchButton");
+
+            Assert.Equal(new object[] { "Paper", "Ink" }, Query(Stored).Rows.Cast<DataRow>().Select(r => r["Details"]).ToArray());
+        }
+
+        [Fact]
         public void MainMenuButtonGoesBackToTheMainWindow()
         {
             TransactionEntryForm form = OpenForm();
