@@ -135,6 +135,25 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void AFailedSaveKeepsTheLinesNotWritten()
+        {
+            VoucherEntryForm2 form = OpenForm();
+            Check(form, "checkBox4");
+            Income(form, "Acme", "250");
+            Click(form, "addButton");
+            Income(form, "Bolt Co", "100");
+            Click(form, "addButton");
+            // The database refuses the second line once.
+            Query("create trigger refuse before insert on egee when new.sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim = '100' begin select raise(abort, 'refused'); end");
+            Click(form, "postEntryButton");
+            Assert.Equal(1, GridLines(form));
+            Query("drop trigger refuse");
+            Click(form, "postEntryButton");
+
+            Assert.Equal(new object[] { "Acme", "Bolt Co" }, Query(Stored).Rows.Cast<DataRow>().Select(r => r["Name"]).ToArray());
+        }
+
+        [Fact]
         public void GstLinesStoreTheirTaxFields()
         {
             VoucherEntryForm2 form = OpenForm();
