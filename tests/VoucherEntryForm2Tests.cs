@@ -221,6 +221,20 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void ReverseRefusesAnAmountThatIsNoNumberAndSavesWithNoVoucherNumber()
+        {
+            VoucherEntryForm2 form = OpenForm();
+            Income(form, "Acme", "25O");
+            Click(form, "reverseButton");
+            Assert.Empty(Query(Stored).Rows);
+            Type(form, "referenceBox", "250");
+            Type(form, "voucherNumberBox", "");
+            Click(form, "reverseButton");
+
+            Assert.Equal("-250", Query(Stored).Rows.Cast<DataRow>().Single()["A25"]);
+        }
+
+        [Fact]
         public void CashAsPartyAndRoundOffSubCategoriesAreRefused()
         {
             VoucherEntryForm2 form = OpenForm();
