@@ -188,6 +188,21 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void SecondGstOptionStoresSubLedgerAndRemarks()
+        {
+            VoucherEntryForm2 form = OpenForm();
+            Check(form, "checkBox2");
+            Check(form, "checkBox5");
+            Income(form, "Acme", "1180");
+            Type(form, "amountBox", "Bank Charges");
+            Type(form, "remarksBox", "April");
+            Click(form, "button3");
+
+            DataRow row = Query("select sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim, sniifiqiybjlvnkbasfouhtqergwperqhwiyim from egee").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "Bank Charges", "April" }, row.ItemArray);
+        }
+
+        [Fact]
         public void GstAddNeedsStateAndOutputType()
         {
             VoucherEntryForm2 form = OpenForm();
