@@ -75,6 +75,7 @@ namespace SOFT
                                                 catch (Exception ex)
                                                 {
                                                     MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                                    return;
                                                 }
 
                                                 try
@@ -273,7 +274,11 @@ namespace SOFT
                                                 discountBox.Text = "";
                                                 RemarksBox.Text = "";
 
-                                                if (ItemsGrid.RowCount == 0)
+                                                int voucherNumber;
+                                                if (!int.TryParse(ItemCodeBox.Text, out voucherNumber))
+                                                {
+                                                }
+                                                else if (ItemsGrid.RowCount == 0)
                                                 {
                                                     ItemCodeBox.Text = Convert.ToInt32(ItemCodeBox.Text).ToString();
                                                 }
