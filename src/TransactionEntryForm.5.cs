@@ -376,10 +376,12 @@ namespace SOFT
 
                             // RowCount includes the empty new row when the grid shows one, so
                             // after a successful add it is at least 1 and the code is incremented.
-                            // This code runs outside any try, so ItemCodeBox must hold text that
-                            // Convert.ToInt32 accepts. Empty or non-numeric text throws
-                            // FormatException out of the handler before anything is saved.
-                            if (ItemsGrid.RowCount == 0)
+                            // Text in ItemCodeBox that is not a whole number is left as it is.
+                            int voucherNumber;
+                            if (!int.TryParse(ItemCodeBox.Text, out voucherNumber))
+                            {
+                            }
+                            else if (ItemsGrid.RowCount == 0)
                             {
                                 // Passes the code through int without incrementing it, which
                                 // normalizes the text: "0042" becomes "42".
@@ -923,9 +925,13 @@ namespace SOFT
                             discountBox.Text = "";
                             RemarksBox.Text = "";
 
-                            // RowCount includes the empty new row when one is shown. ItemCodeBox
-                            // must hold integer text, because this code is outside any try.
-                            if (ItemsGrid.RowCount == 0)
+                            // RowCount includes the empty new row when one is shown. Text in
+                            // ItemCodeBox that is not a whole number is left as it is.
+                            int voucherNumber;
+                            if (!int.TryParse(ItemCodeBox.Text, out voucherNumber))
+                            {
+                            }
+                            else if (ItemsGrid.RowCount == 0)
                             {
                                 ItemCodeBox.Text = Convert.ToInt32(ItemCodeBox.Text).ToString();
                             }
