@@ -299,10 +299,12 @@ namespace SOFT {
 								}
 							}
 							// With no grid rows the item code keeps its number, normalised: "007"
-							// becomes "7". Otherwise it goes up by one, so "7" becomes "8". An
-							// empty or non-numeric code makes Convert.ToInt32 throw, which reaches
-							// the general error message.
-							if (ItemsGrid.RowCount == 0) {
+							// becomes "7". Otherwise it goes up by one, so "7" becomes "8". A code
+							// that is not a whole number is left as it is.
+							int voucherNumber;
+							if (!int.TryParse(ItemCodeBox.Text, out voucherNumber)) {
+							}
+							else if (ItemsGrid.RowCount == 0) {
 								ItemCodeBox.Text = Convert.ToInt32(ItemCodeBox.Text).ToString();
 							}
 							else {
@@ -562,8 +564,7 @@ namespace SOFT {
 				}
 			}
 			catch (Exception) {
-				// This catches anything not handled above, such as the item code conversion
-				// failure, and shows one generic message.
+				// This catches anything not handled above and shows one generic message.
 				MessageBox.Show("Some error may occur. Try again. Avoid symbol.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
