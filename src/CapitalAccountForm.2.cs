@@ -378,9 +378,8 @@ namespace SOFT
                 }
                 try
                 {
-                    // The side is decided with float precision, while the net uses double.
-                    float debit = float.Parse(headerLabel.Text);
-                    float credit = float.Parse(subheaderLabel.Text);
+                    double debit = double.Parse(headerLabel.Text);
+                    double credit = double.Parse(subheaderLabel.Text);
                     // Equal totals count as Debit, because only a larger credit total shows
                     // "Credit".
                     if (debit < credit)
