@@ -88,8 +88,8 @@ namespace SOFT
 
                 try
                 {
-                    float debitValue = float.Parse(headerLabel.Text);
-                    float creditValue = float.Parse(subheaderLabel.Text);
+                    double debitValue = double.Parse(headerLabel.Text);
+                    double creditValue = double.Parse(subheaderLabel.Text);
                     // Equal totals are marked as "Debit".
                     if (debitValue < creditValue)
                     {
