@@ -32,14 +32,14 @@ namespace SOFT
             // already written in this pass keep their new values and the rest keep their old ones.
             try
             {
-                netAmountTextBox.Text = (float.Parse(grossAmountTextBox.Text) - float.Parse(lineDiscountTextBox.Text)).ToString("0.00");
+                netAmountTextBox.Text = (double.Parse(grossAmountTextBox.Text) - double.Parse(lineDiscountTextBox.Text)).ToString("0.00");
                 // The percent prefix text is joined in front of the rate text before parsing, so
                 // both are read as one number. Each charge is worked from the net as shown,
                 // already rounded to two places, not from the unrounded difference. For example,
                 // gross 100 less discount 12.5 shows net 87.50, and a rate of 18 gives 15.75.
-                firstTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
-                secondTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
-                thirdTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
+                firstTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
+                secondTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
+                thirdTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
                 // The total adds the four displayed two-place values. For example, 87.50 + 15.75 +
                 // 0 + 0 gives 103.25. Rounding is done per field before summing.
                 totalAmountTextBox.Text = (Convert.ToDouble(netAmountTextBox.Text) + Convert.ToDouble(firstTaxTextBox.Text) + Convert.ToDouble(secondTaxTextBox.Text) + Convert.ToDouble(thirdTaxTextBox.Text)).ToString("0.00");
@@ -62,10 +62,10 @@ namespace SOFT
 
             try
             {
-                netAmountTextBox.Text = (float.Parse(grossAmountTextBox.Text) - float.Parse(lineDiscountTextBox.Text)).ToString("0.00");
-                firstTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
-                secondTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
-                thirdTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
+                netAmountTextBox.Text = (double.Parse(grossAmountTextBox.Text) - double.Parse(lineDiscountTextBox.Text)).ToString("0.00");
+                firstTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
+                secondTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
+                thirdTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
                 totalAmountTextBox.Text = (Convert.ToDouble(netAmountTextBox.Text) + Convert.ToDouble(firstTaxTextBox.Text) + Convert.ToDouble(secondTaxTextBox.Text) + Convert.ToDouble(thirdTaxTextBox.Text)).ToString("0.00");
             }
             catch
@@ -87,10 +87,10 @@ namespace SOFT
 
             try
             {
-                netAmountTextBox.Text = (float.Parse(grossAmountTextBox.Text) - float.Parse(lineDiscountTextBox.Text)).ToString("0.00");
-                firstTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
-                secondTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
-                thirdTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
+                netAmountTextBox.Text = (double.Parse(grossAmountTextBox.Text) - double.Parse(lineDiscountTextBox.Text)).ToString("0.00");
+                firstTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
+                secondTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
+                thirdTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
                 totalAmountTextBox.Text = (Convert.ToDouble(netAmountTextBox.Text) + Convert.ToDouble(firstTaxTextBox.Text) + Convert.ToDouble(secondTaxTextBox.Text) + Convert.ToDouble(thirdTaxTextBox.Text)).ToString("0.00");
             }
             catch
@@ -337,11 +337,11 @@ namespace SOFT
                 // The line discount is quantity times rate times the discount percent over 100.
                 // For example, 4 × 25.00 at 10 gives 10.00. The gross field is not changed here,
                 // so net is taken from whatever gross was last written.
-                lineDiscountTextBox.Text = ((float.Parse(oneeGeeLabelCombo.Text) * float.Parse(focusCombo.Text) * (float.Parse(percentPrefixTextBox.Text + oneeGeeAltCombo.Text)) / 100)).ToString("0.00");
-                netAmountTextBox.Text = (float.Parse(grossAmountTextBox.Text) - float.Parse(lineDiscountTextBox.Text)).ToString("0.00");
-                firstTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
-                secondTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
-                thirdTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
+                lineDiscountTextBox.Text = ((double.Parse(oneeGeeLabelCombo.Text) * double.Parse(focusCombo.Text) * (double.Parse(percentPrefixTextBox.Text + oneeGeeAltCombo.Text)) / 100)).ToString("0.00");
+                netAmountTextBox.Text = (double.Parse(grossAmountTextBox.Text) - double.Parse(lineDiscountTextBox.Text)).ToString("0.00");
+                firstTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
+                secondTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
+                thirdTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
                 totalAmountTextBox.Text = (Convert.ToDouble(netAmountTextBox.Text) + Convert.ToDouble(firstTaxTextBox.Text) + Convert.ToDouble(secondTaxTextBox.Text) + Convert.ToDouble(thirdTaxTextBox.Text)).ToString("0.00");
             }
             catch
@@ -356,11 +356,11 @@ namespace SOFT
             {
                 // The gross is rebuilt from rate and quantity first, so net and the charges below
                 // use the current gross rather than a stale one.
-                grossAmountTextBox.Text = (float.Parse(oneeGeeLabelCombo.Text) * float.Parse(focusCombo.Text)).ToString("0.00");
-                netAmountTextBox.Text = (float.Parse(grossAmountTextBox.Text) - float.Parse(lineDiscountTextBox.Text)).ToString("0.00");
-                firstTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
-                secondTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
-                thirdTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
+                grossAmountTextBox.Text = (double.Parse(oneeGeeLabelCombo.Text) * double.Parse(focusCombo.Text)).ToString("0.00");
+                netAmountTextBox.Text = (double.Parse(grossAmountTextBox.Text) - double.Parse(lineDiscountTextBox.Text)).ToString("0.00");
+                firstTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
+                secondTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
+                thirdTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
                 totalAmountTextBox.Text = (Convert.ToDouble(netAmountTextBox.Text) + Convert.ToDouble(firstTaxTextBox.Text) + Convert.ToDouble(secondTaxTextBox.Text) + Convert.ToDouble(thirdTaxTextBox.Text)).ToString("0.00");
             }
             catch
@@ -375,12 +375,12 @@ namespace SOFT
             {
                 // The discount is written before the gross, and net then reads the freshly written
                 // gross, so all three agree after one pass.
-                lineDiscountTextBox.Text = ((float.Parse(oneeGeeLabelCombo.Text) * float.Parse(focusCombo.Text) * (float.Parse(percentPrefixTextBox.Text + oneeGeeAltCombo.Text)) / 100)).ToString("0.00");
-                grossAmountTextBox.Text = (float.Parse(oneeGeeLabelCombo.Text) * float.Parse(focusCombo.Text)).ToString("0.00");
-                netAmountTextBox.Text = (float.Parse(grossAmountTextBox.Text) - float.Parse(lineDiscountTextBox.Text)).ToString("0.00");
-                firstTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
-                secondTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
-                thirdTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
+                lineDiscountTextBox.Text = ((double.Parse(oneeGeeLabelCombo.Text) * double.Parse(focusCombo.Text) * (double.Parse(percentPrefixTextBox.Text + oneeGeeAltCombo.Text)) / 100)).ToString("0.00");
+                grossAmountTextBox.Text = (double.Parse(oneeGeeLabelCombo.Text) * double.Parse(focusCombo.Text)).ToString("0.00");
+                netAmountTextBox.Text = (double.Parse(grossAmountTextBox.Text) - double.Parse(lineDiscountTextBox.Text)).ToString("0.00");
+                firstTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
+                secondTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
+                thirdTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
                 totalAmountTextBox.Text = (Convert.ToDouble(netAmountTextBox.Text) + Convert.ToDouble(firstTaxTextBox.Text) + Convert.ToDouble(secondTaxTextBox.Text) + Convert.ToDouble(thirdTaxTextBox.Text)).ToString("0.00");
             }
             catch
@@ -393,11 +393,11 @@ namespace SOFT
         {
             try
             {
-                grossAmountTextBox.Text = (float.Parse(oneeGeeLabelCombo.Text) * float.Parse(focusCombo.Text)).ToString("0.00");
-                netAmountTextBox.Text = (float.Parse(grossAmountTextBox.Text) - float.Parse(lineDiscountTextBox.Text)).ToString("0.00");
-                firstTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
-                secondTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
-                thirdTaxTextBox.Text = ((float.Parse(netAmountTextBox.Text)) * (float.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
+                grossAmountTextBox.Text = (double.Parse(oneeGeeLabelCombo.Text) * double.Parse(focusCombo.Text)).ToString("0.00");
+                netAmountTextBox.Text = (double.Parse(grossAmountTextBox.Text) - double.Parse(lineDiscountTextBox.Text)).ToString("0.00");
+                firstTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + amountComboBox.Text)) / 100).ToString("0.00");
+                secondTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + oneeGeeCodeCombo.Text)) / 100).ToString("0.00");
+                thirdTaxTextBox.Text = ((double.Parse(netAmountTextBox.Text)) * (double.Parse(percentPrefixTextBox.Text + discountComboBox.Text)) / 100).ToString("0.00");
                 totalAmountTextBox.Text = (Convert.ToDouble(netAmountTextBox.Text) + Convert.ToDouble(firstTaxTextBox.Text) + Convert.ToDouble(secondTaxTextBox.Text) + Convert.ToDouble(thirdTaxTextBox.Text)).ToString("0.00");
             }
             catch
