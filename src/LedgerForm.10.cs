@@ -89,8 +89,8 @@ namespace SOFT
                     catch { }
                     try
                     {
-                        float a1 = float.Parse(debitTotalLabel.Text);
-                        float b1 = float.Parse(creditTotalLabel.Text);
+                        double a1 = double.Parse(debitTotalLabel.Text);
+                        double b1 = double.Parse(creditTotalLabel.Text);
                         // Equal totals count as Debit. This leaves balanceTypeLabel empty, and the
                         // opening row is then written to the debit column.
                         if (a1 < b1)
