@@ -93,8 +93,8 @@ namespace SOFT {
                     catch { }
                     try {
                         
-                        float storse1 = float.Parse(debitTotalLabel.Text);
-                        float storse2 = float.Parse(creditTotalLabel.Text);
+                        double storse1 = double.Parse(debitTotalLabel.Text);
+                        double storse2 = double.Parse(creditTotalLabel.Text);
                         // A tie counts as Debit. Only one of the two labels is left non-empty, and
                         // that tells the next step which column the opening amount goes into.
                         if (storse1 < storse2)
