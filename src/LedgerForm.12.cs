@@ -95,8 +95,8 @@ namespace SOFT
 
                     try
                     {
-                        float fDebit = float.Parse(debitTotalLabel.Text);
-                        float fCredit = float.Parse(creditTotalLabel.Text);
+                        double fDebit = double.Parse(debitTotalLabel.Text);
+                        double fCredit = double.Parse(creditTotalLabel.Text);
                         // A tie counts as Debit. Credit goes to balanceTypeLabel and Debit to
                         // debitCreditLabel, and the other label is cleared each time.
                         if (fDebit < fCredit)
