@@ -228,10 +228,9 @@ namespace SOFT
                 }
                 try
                 {
-                    // Compared as float, not double, so totals that differ only beyond float
-                    // precision count as equal and fall into the Debit branch.
-                    float num4 = float.Parse(this.debitTotalLabel.Text);
-                    float num3 = float.Parse(this.creditTotalLabel.Text);
+                    // Equal totals fall into the Debit branch.
+                    double num4 = double.Parse(this.debitTotalLabel.Text);
+                    double num3 = double.Parse(this.creditTotalLabel.Text);
                     if (num4 < num3)
                     {
                         this.balanceTypeLabel.Text = "Credit";
