@@ -12,8 +12,8 @@ namespace SOFT
         private void caption61_Click(object sender, EventArgs e)
         {
             double num4;
-            float num5;
-            float num6;
+            double num5;
+            double num6;
             double num8;
             double num9;
             double num10;
@@ -103,8 +103,8 @@ namespace SOFT
                     }
                     try
                     {
-                        num5 = float.Parse(this.debitTotalLabel.Text);
-                        num6 = float.Parse(this.creditTotalLabel.Text);
+                        num5 = double.Parse(this.debitTotalLabel.Text);
+                        num6 = double.Parse(this.creditTotalLabel.Text);
                         // Equal totals fall into the Debit branch. An empty balanceTypeLabel is
                         // what later marks the opening balance as debit.
                         if (num5 < num6)
