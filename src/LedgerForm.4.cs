@@ -114,8 +114,8 @@ namespace SOFT
                     catch { }
                     try
                     {
-                        float fun = float.Parse(debitTotalLabel.Text);
-                        float funn = float.Parse(creditTotalLabel.Text);
+                        double fun = double.Parse(debitTotalLabel.Text);
+                        double funn = double.Parse(creditTotalLabel.Text);
                         // When debit equals credit, including when both are zero, the balance is
                         // treated as Debit.
                         if (fun < funn)
