@@ -105,8 +105,8 @@ namespace SOFT
                 
                 try
                 {
-                    float debitValue = float.Parse(debitTotalLabel.Text);
-                    float creditValue = float.Parse(creditTotalLabel.Text);
+                    double debitValue = double.Parse(debitTotalLabel.Text);
+                    double creditValue = double.Parse(creditTotalLabel.Text);
                     // Equal totals count as the Debit side.
                     if(debitValue < creditValue)
                     {
