@@ -92,8 +92,8 @@ namespace SOFT
                 }
                 try
                 {
-                    float num5 = float.Parse(this.debitTotalLabel.Text);
-                    float num6 = float.Parse(this.creditTotalLabel.Text);
+                    double num5 = double.Parse(this.debitTotalLabel.Text);
+                    double num6 = double.Parse(this.creditTotalLabel.Text);
                     // Equal totals count as Debit. balanceTypeLabel is left empty on the debit
                     // side, and the opening row below relies on that emptiness.
                     if (num5 < num6)
