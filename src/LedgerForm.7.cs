@@ -121,8 +121,8 @@ namespace SOFT
                     double zinw, winw;
                     try
                     {
-                        zinw = float.Parse(debitTotalLabel.Text);
-                        winw = float.Parse(creditTotalLabel.Text);
+                        zinw = double.Parse(debitTotalLabel.Text);
+                        winw = double.Parse(creditTotalLabel.Text);
 
                         // Equal totals count as Debit.
                         if (zinw < winw)
