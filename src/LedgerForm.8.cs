@@ -75,8 +75,8 @@ namespace SOFT
                     catch { }
                     try
                     {
-                        float cv = float.Parse(debitTotalLabel.Text);
-                        float cb = float.Parse(creditTotalLabel.Text);
+                        double cv = double.Parse(debitTotalLabel.Text);
+                        double cb = double.Parse(creditTotalLabel.Text);
                         // Equal totals count as Debit, so a zero opening balance is shown on the
                         // debit side.
                         if ((cv < cb))
