@@ -93,8 +93,8 @@ namespace SOFT
 
                                 try
                                 {
-                                    float cb1 = float.Parse(debitTotalLabel.Text);
-                                    float be2 = float.Parse(creditTotalLabel.Text);
+                                    double cb1 = double.Parse(debitTotalLabel.Text);
+                                    double be2 = double.Parse(creditTotalLabel.Text);
 
                                     // A tie counts as Debit. Example: 100 debit against 100 credit
                                     // gives Debit with a difference of 00.00.
