@@ -67,13 +67,13 @@ public partial class PurchaseEntryForm : Form
             // Every recalculation handler repeats this same chain. Any exception, such as an empty
             // or half-typed quantity or price, is swallowed, so the labels keep their last values
             // instead of clearing.
-            amountLabel.Text = (float.Parse(oneEgeeEighthCombo.Text) * float.Parse(priceComboBox.Text)).ToString("0.00");
+            amountLabel.Text = (double.Parse(oneEgeeEighthCombo.Text) * double.Parse(priceComboBox.Text)).ToString("0.00");
             // The rate is parsed from rateLabel text followed by the combo text. With rateLabel
             // empty, a rate of "9" on an amount of 200.00 gives 200 * 9 / 100 = 18.00. Any text in
             // rateLabel becomes a prefix of the rate.
-            cgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + cgstComboBox.Text) / 100f).ToString("0.00");
-            sgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100f).ToString("0.00");
-            igstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + igstComboBox.Text) / 100f).ToString("0.00");
+            cgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + cgstComboBox.Text) / 100).ToString("0.00");
+            sgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100).ToString("0.00");
+            igstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + igstComboBox.Text) / 100).ToString("0.00");
             // The total is read back from the rounded label strings, so it adds figures already
             // cut to two decimals. For example, 200.00 + 18.00 + 18.00 + 0.00 = 236.00.
             totalTextBox.Text = (Convert.ToDouble(amountLabel.Text) + Convert.ToDouble(cgstLabel.Text) + Convert.ToDouble(sgstLabel.Text) + Convert.ToDouble(igstLabel.Text) ).ToString("0.00");
@@ -88,10 +88,10 @@ public partial class PurchaseEntryForm : Form
     {
         try
         {
-            amountLabel.Text = (float.Parse(oneEgeeEighthCombo.Text) * float.Parse(priceComboBox.Text)).ToString("0.00");
-            cgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + cgstComboBox.Text) / 100f).ToString("0.00");
-            sgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100f).ToString("0.00");
-            igstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + igstComboBox.Text) / 100f).ToString("0.00");
+            amountLabel.Text = (double.Parse(oneEgeeEighthCombo.Text) * double.Parse(priceComboBox.Text)).ToString("0.00");
+            cgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + cgstComboBox.Text) / 100).ToString("0.00");
+            sgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100).ToString("0.00");
+            igstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + igstComboBox.Text) / 100).ToString("0.00");
             totalTextBox.Text = (Convert.ToDouble(amountLabel.Text) + Convert.ToDouble(cgstLabel.Text) + Convert.ToDouble(sgstLabel.Text) + Convert.ToDouble(igstLabel.Text) ).ToString("0.00");
         }
         catch { }
@@ -101,10 +101,10 @@ public partial class PurchaseEntryForm : Form
     {
         try
         {
-            amountLabel.Text = (float.Parse(oneEgeeEighthCombo.Text) * float.Parse(priceComboBox.Text)).ToString("0.00");
-            cgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + cgstComboBox.Text) / 100f).ToString("0.00");
-            sgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100f).ToString("0.00");
-            igstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + igstComboBox.Text) / 100f).ToString("0.00");
+            amountLabel.Text = (double.Parse(oneEgeeEighthCombo.Text) * double.Parse(priceComboBox.Text)).ToString("0.00");
+            cgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + cgstComboBox.Text) / 100).ToString("0.00");
+            sgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100).ToString("0.00");
+            igstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + igstComboBox.Text) / 100).ToString("0.00");
             totalTextBox.Text = (Convert.ToDouble(amountLabel.Text) + Convert.ToDouble(cgstLabel.Text) + Convert.ToDouble(sgstLabel.Text) + Convert.ToDouble(igstLabel.Text) ).ToString("0.00");
         }
         catch { }
@@ -264,14 +264,11 @@ public partial class PurchaseEntryForm : Form
     {
         try
         {
-            amountLabel.Text = (float.Parse(oneEgeeEighthCombo.Text) * float.Parse(priceComboBox.Text)).ToString("0.00");
-            cgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + cgstComboBox.Text) / 100f).ToString("0.00");
-            sgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100f).ToString("0.00");
-            igstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + igstComboBox.Text) / 100f).ToString("0.00");
+            amountLabel.Text = (double.Parse(oneEgeeEighthCombo.Text) * double.Parse(priceComboBox.Text)).ToString("0.00");
+            cgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + cgstComboBox.Text) / 100).ToString("0.00");
+            sgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100).ToString("0.00");
+            igstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + igstComboBox.Text) / 100).ToString("0.00");
             totalTextBox.Text = (Convert.ToDouble(amountLabel.Text) + Convert.ToDouble(cgstLabel.Text) + Convert.ToDouble(sgstLabel.Text) + Convert.ToDouble(igstLabel.Text)).ToString("0.00");
-            // The float sum overwrites the double sum on the line above, so only this value
-            // reaches totalTextBox.
-            totalTextBox.Text = (float.Parse(amountLabel.Text) + float.Parse(cgstLabel.Text) + float.Parse(sgstLabel.Text) + float.Parse(igstLabel.Text)).ToString("0.00");
         }
         catch { }
     }
@@ -280,10 +277,10 @@ public partial class PurchaseEntryForm : Form
     {
         try
         {
-            amountLabel.Text = (float.Parse(oneEgeeEighthCombo.Text) * float.Parse(priceComboBox.Text)).ToString("0.00");
-            cgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + cgstComboBox.Text) / 100f).ToString("0.00");
-            sgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100f).ToString("0.00");
-            igstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + igstComboBox.Text) / 100f).ToString("0.00");
+            amountLabel.Text = (double.Parse(oneEgeeEighthCombo.Text) * double.Parse(priceComboBox.Text)).ToString("0.00");
+            cgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + cgstComboBox.Text) / 100).ToString("0.00");
+            sgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100).ToString("0.00");
+            igstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + igstComboBox.Text) / 100).ToString("0.00");
             totalTextBox.Text = (Convert.ToDouble(amountLabel.Text) + Convert.ToDouble(cgstLabel.Text) + Convert.ToDouble(sgstLabel.Text) + Convert.ToDouble(igstLabel.Text)).ToString("0.00");
         }
         catch { }
@@ -293,10 +290,10 @@ public partial class PurchaseEntryForm : Form
     {
         try
         {
-            amountLabel.Text = (float.Parse(oneEgeeEighthCombo.Text) * float.Parse(priceComboBox.Text)).ToString("0.00");
-            cgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + cgstComboBox.Text) / 100f).ToString("0.00");
-            sgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100f).ToString("0.00");
-            igstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + igstComboBox.Text) / 100f).ToString("0.00");
+            amountLabel.Text = (double.Parse(oneEgeeEighthCombo.Text) * double.Parse(priceComboBox.Text)).ToString("0.00");
+            cgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + cgstComboBox.Text) / 100).ToString("0.00");
+            sgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100).ToString("0.00");
+            igstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + igstComboBox.Text) / 100).ToString("0.00");
             totalTextBox.Text = (Convert.ToDouble(amountLabel.Text) + Convert.ToDouble(cgstLabel.Text) + Convert.ToDouble(sgstLabel.Text) + Convert.ToDouble(igstLabel.Text)).ToString("0.00");
         }
         catch { }
@@ -307,10 +304,10 @@ public partial class PurchaseEntryForm : Form
 
         try
         {
-            amountLabel.Text = (float.Parse(oneEgeeEighthCombo.Text) * float.Parse(priceComboBox.Text)).ToString("0.00");
-            cgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + cgstComboBox.Text) / 100f).ToString("0.00");
-            sgstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100f).ToString("0.00");
-            igstLabel.Text = (float.Parse(amountLabel.Text) * float.Parse(rateLabel.Text + igstComboBox.Text) / 100f).ToString("0.00");
+            amountLabel.Text = (double.Parse(oneEgeeEighthCombo.Text) * double.Parse(priceComboBox.Text)).ToString("0.00");
+            cgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + cgstComboBox.Text) / 100).ToString("0.00");
+            sgstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + oneEgeeSixthCombo.Text) / 100).ToString("0.00");
+            igstLabel.Text = (double.Parse(amountLabel.Text) * double.Parse(rateLabel.Text + igstComboBox.Text) / 100).ToString("0.00");
             totalTextBox.Text = (Convert.ToDouble(amountLabel.Text) + Convert.ToDouble(cgstLabel.Text) + Convert.ToDouble(sgstLabel.Text) + Convert.ToDouble(igstLabel.Text)).ToString("0.00");
         }
         catch { }
