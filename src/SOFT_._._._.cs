@@ -96,8 +96,8 @@ namespace SOFT
 
                     try
                     {
-                        float deposit = float.Parse(debitTotalLabel.Text);
-                        float withdraw = float.Parse(creditTotalLabel.Text);
+                        double deposit = double.Parse(debitTotalLabel.Text);
+                        double withdraw = double.Parse(creditTotalLabel.Text);
 
                         // Equal totals count as Debit. An empty balanceTypeLabel is what later
                         // sends the opening amount to the debit column.
