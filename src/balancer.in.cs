@@ -194,7 +194,7 @@ namespace SOFT
 						// double sums. For example, labels "01.23" + "02.00" + "00.50" give
 						// "03.73". It is recalculated on every row, and a parse failure shows a
 						// message box once per row.
-						taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+						taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 					}
 					catch (Exception ex)
 					{
@@ -373,7 +373,7 @@ namespace SOFT
 					{
 						// The sum uses the two-decimal label text, so it can differ slightly from
 						// adding the unrounded double totals.
-						taxTotalLabel.Text = (float.Parse(igstTotalLabel.Text) + float.Parse(sgstTotalLabel.Text) + float.Parse(cgstTotalLabel.Text)).ToString("00.00");
+						taxTotalLabel.Text = (double.Parse(igstTotalLabel.Text) + double.Parse(sgstTotalLabel.Text) + double.Parse(cgstTotalLabel.Text)).ToString("00.00");
 					}
 					catch (Exception ex)
 					{
