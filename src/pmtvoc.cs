@@ -70,8 +70,6 @@ namespace SOFT
                 voucherNoLabel.Text = prefix + firstSeparator + number + secondSeparator + suffix;
             }
             catch { ;}
-            // Any failure is swallowed. The viewer then keeps what it showed before, and no
-            // message appears.
             try
             {
                 SQLiteConnection conn =
@@ -93,7 +91,7 @@ namespace SOFT
                 reportViewer1.LocalReport.DataSources.Add(datasource);
                 this.reportViewer1.RefreshReport();
             }
-            catch { ;}
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -116,7 +114,7 @@ namespace SOFT
                 reportViewer1.LocalReport.DataSources.Add(datasource);
                 this.reportViewer1.RefreshReport();
             }
-            catch { ;}
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         /// <summary>
