@@ -106,7 +106,7 @@ namespace SOFT
                     this.reportViewer1.LocalReport.DataSources.Add(rviewdeb);
                     this.reportViewer1.RefreshReport();
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
             myconn.Close();
         }
@@ -135,7 +135,7 @@ namespace SOFT
                     this.reportViewer1.LocalReport.DataSources.Add(rbos);
                     this.reportViewer1.RefreshReport();
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
         }
 
