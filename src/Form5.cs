@@ -126,7 +126,7 @@ namespace SOFT
                     reportViewer1.LocalReport.DataSources.Add(reportDataSource1);
                     reportViewer1.RefreshReport();
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
 
 
@@ -162,7 +162,7 @@ namespace SOFT
                     reportViewer1.LocalReport.DataSources.Add(reportDataSource1);
                     reportViewer1.RefreshReport();
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
         }
     }
