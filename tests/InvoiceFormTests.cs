@@ -187,6 +187,16 @@ namespace SOFT.Tests
             Assert.Equal(new[] { "3.60", "0.00", "0.00", "23.60" }, new[] { Get(form, "firstTaxTextBox"), Get(form, "secondTaxTextBox"), Get(form, "thirdTaxTextBox"), Get(form, "totalAmountTextBox") });
         }
 
+        [Fact]
+        public void SixFigureLineKeepsItsPaise()
+        {
+            SaveItem("103", "Press", "150000.01", "", "18", "9", "9");
+            InvoiceForm form = CreditInvoiceTo("resetCheckBox");
+            EnterLine(form, "103", "Press", "150000.01", "1");
+
+            Assert.Equal(new[] { "150000.01", "13500.00", "177000.01" }, new[] { Get(form, "netAmountTextBox"), Get(form, "secondTaxTextBox"), Get(form, "totalAmountTextBox") });
+        }
+
         /// <summary>Saves A1 and C3 at 18 % and B2 at 12 % with 5 % discount, and opens a credit invoice.</summary>
         InvoiceForm InvoiceOfIssueItems(string sale)
         {
