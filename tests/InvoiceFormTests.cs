@@ -187,6 +187,16 @@ namespace SOFT.Tests
             Assert.Equal(new[] { "3.60", "0.00", "0.00", "23.60" }, new[] { Get(form, "firstTaxTextBox"), Get(form, "secondTaxTextBox"), Get(form, "thirdTaxTextBox"), Get(form, "totalAmountTextBox") });
         }
 
+        [Fact]
+        public void SixFigureLineKeepsItsPaise()
+        {
+            SaveItem("103", "Press", "150000.01", "", "18", "9", "9");
+            InvoiceForm form = CreditInvoiceTo("resetCheckBox");
+            EnterLine(form, "103", "Press", "150000.01", "1");
+
+            Assert.Equal(new[] { "150000.01", "13500.00", "177000.01" }, new[] { Get(form, "netAmountTextBox"), Get(form, "secondTaxTextBox"), Get(form, "totalAmountTextBox") });
+        }
+
         /// <summary>Saves A1 and C3 at 18 % and B2 at 12 % with 5 % discount, and opens a credit invoice.</summary>
         InvoiceForm InvoiceOfIssueItems(string sale)
         {
@@ -304,6 +314,41 @@ namespace SOFT.Tests
             Assert.Equal("22.40", Lines(InvoiceNo + " = '2'").Single()[LineTotal]);
             Assert.Equal(2, Lines("sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim in ('Round_Off_Expenses', 'Debtors') and " + InvoiceNo + " is null").Length);
             Assert.Equal("3", Get(form, "combinedTextBox"));
+        }
+
+        [Fact]
+        public void SavesThatFailToInsertKeepTheLines()
+        {
+            InvoiceForm form = CreditInvoiceWithPens();
+            // One column more than the inserts' 125 values makes every insert fail.
+            Query("alter table egee add column extra");
+            foreach (string save in new[] { "controlButton", "altButton", "saveButton", "SaveInvoice" })
+            {
+                if (save == "saveButton" || save == "SaveInvoice")
+                    EnterLine(form, "102", "Ink", "5", "4");
+                Click(form, save);
+            }
+
+            DataGridView grid = Find<DataGridView>(form, "itemsGrid");
+            Assert.Equal(new[] { "101", "102", "102" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[ItemCode].Value).ToArray());
+            Assert.Equal("68.40", Get(form, "amountLabel"));
+            Assert.DoesNotContain("SAVED SUCCESSFULLY", Messages);
+        }
+
+        [Fact]
+        public void OneClickSavesStopAtALineWhoseNetDoesNotParse()
+        {
+            InvoiceForm form = CreditInvoice();
+            foreach (string save in new[] { "saveButton", "SaveInvoice" })
+            {
+                EnterLine(form, "101", "Pen", "10", "2");
+                Set(form, "netAmountTextBox", "");
+                Click(form, save);
+            }
+
+            Assert.Empty(Lines("1"));
+            Assert.DoesNotContain("SAVED SUCCESSFULLY", Messages);
+            Assert.Equal("101", Get(form, "customerComboBox"));
         }
 
         [Fact]

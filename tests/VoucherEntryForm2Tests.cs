@@ -135,6 +135,25 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void AFailedSaveKeepsTheLinesNotWritten()
+        {
+            VoucherEntryForm2 form = OpenForm();
+            Check(form, "checkBox4");
+            Income(form, "Acme", "250");
+            Click(form, "addButton");
+            Income(form, "Bolt Co", "100");
+            Click(form, "addButton");
+            // The database refuses the second line once.
+            Query("create trigger refuse before insert on egee when new.sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim = '100' begin select raise(abort, 'refused'); end");
+            Click(form, "postEntryButton");
+            Assert.Equal(1, GridLines(form));
+            Query("drop trigger refuse");
+            Click(form, "postEntryButton");
+
+            Assert.Equal(new object[] { "Acme", "Bolt Co" }, Query(Stored).Rows.Cast<DataRow>().Select(r => r["Name"]).ToArray());
+        }
+
+        [Fact]
         public void GstLinesStoreTheirTaxFields()
         {
             VoucherEntryForm2 form = OpenForm();
@@ -169,6 +188,21 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void SecondGstOptionStoresSubLedgerAndRemarks()
+        {
+            VoucherEntryForm2 form = OpenForm();
+            Check(form, "checkBox2");
+            Check(form, "checkBox5");
+            Income(form, "Acme", "1180");
+            Type(form, "amountBox", "Bank Charges");
+            Type(form, "remarksBox", "April");
+            Click(form, "button3");
+
+            DataRow row = Query("select sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim, sniifiqiybjlvnkbasfouhtqergwperqhwiyim from egee").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "Bank Charges", "April" }, row.ItemArray);
+        }
+
+        [Fact]
         public void GstAddNeedsStateAndOutputType()
         {
             VoucherEntryForm2 form = OpenForm();
@@ -199,6 +233,20 @@ namespace SOFT.Tests
                 new[] { row["Name"], row["A25"], row["A27"], row["A12"], row["Voucher"], row["Receipt"], row["Contra"], row["OnAccountOf"], row["A21"], row["Balance"], row["IncomeSubCategory"] });
             Assert.Equal(new[] { "2", "0", "" }, new[] { Text(form, "voucherNumberBox"), Text(form, "balanceAmountBox"), Text(form, "referenceBox") });
             Assert.False(Find<CheckBox>(form, "negatedCheckBox").Checked);
+        }
+
+        [Fact]
+        public void ReverseRefusesAnAmountThatIsNoNumberAndSavesWithNoVoucherNumber()
+        {
+            VoucherEntryForm2 form = OpenForm();
+            Income(form, "Acme", "25O");
+            Click(form, "reverseButton");
+            Assert.Empty(Query(Stored).Rows);
+            Type(form, "referenceBox", "250");
+            Type(form, "voucherNumberBox", "");
+            Click(form, "reverseButton");
+
+            Assert.Equal("-250", Query(Stored).Rows.Cast<DataRow>().Single()["A25"]);
         }
 
         [Fact]
