@@ -12,7 +12,7 @@ namespace SOFT
         // The ledger of a balance-sheet line, with the columns of the ledger queries' SELECT in
         // their order: the handlers read the debit and the credit by index (7 and 8).
         private DataTable ledgerTable = new DataTable();
-        // The cash and bank ledger (LedgerForm.11.cs), with the columns of its SELECT.
+        // The cash and bank ledger (LedgerForm.CashBankLedgerExport.cs), with the columns of its SELECT.
         private DataTable dttt = new DataTable();
         // The balance sheet as button3_Click exports it: each side's inner amount column stands
         // before its outer one, so the headers it blanks are the inner ones.
