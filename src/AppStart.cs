@@ -12,7 +12,7 @@ namespace SOFT
         {
             CreateDatabase();
             Application.EnableVisualStyles();
-            Application.Run(new Form11());
+            Application.Run(new MainForm());
         }
 
         /// <summary>

@@ -470,7 +470,7 @@ namespace SOFT
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
-            Form11 frm = new Form11();
+            MainForm frm = new MainForm();
             frm.Show();
             Close();
         }

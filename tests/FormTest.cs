@@ -22,7 +22,7 @@ namespace SOFT.Tests
         readonly string directory = Path.Combine(Path.GetTempPath(), "soft-test-" + Guid.NewGuid().ToString("N"));
         readonly Timer messageCloser = new Timer();
         protected readonly List<string> Messages = new List<string>();
-        protected readonly Form11 MainWindow;
+        protected readonly MainForm MainWindow;
 
         protected FormTest()
         {
@@ -32,7 +32,7 @@ namespace SOFT.Tests
             messageCloser.Interval = 50;
             messageCloser.Tick += CloseMessageBoxes;
             messageCloser.Start();
-            MainWindow = new Form11();
+            MainWindow = new MainForm();
             MainWindow.Show();
         }
 

@@ -277,7 +277,7 @@ namespace SOFT.Tests
             TransactionEntryForm form = OpenForm();
             Click(form, "button3");
             Assert.True(form.IsDisposed);
-            Assert.Equal(2, Application.OpenForms.OfType<Form11>().Count());
+            Assert.Equal(2, Application.OpenForms.OfType<MainForm>().Count());
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 namespace SOFT
 {
-    partial class Form11
+    partial class MainForm
     {
         /// <summary>
         /// Required designer variable.
@@ -336,14 +336,14 @@ namespace SOFT
             this.purchaseReturnsMenuItem.Text = "Purchase Returns";
             this.purchaseReturnsMenuItem.Click += new System.EventHandler(this.purchaseReturnsMenuItem_Click);
             // 
-            // Form11
+            // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 450);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
-            this.Name = "Form11";
+            this.Name = "MainForm";
             this.Text = "SOFT";
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();

@@ -6,9 +6,9 @@ namespace SOFT
     /// <summary>
     /// The main window: one menu entry per form of the program, each opening that form.
     /// </summary>
-    public partial class Form11 : Form
+    public partial class MainForm : Form
     {
-        public Form11()
+        public MainForm()
         {
             InitializeComponent();
         }
