@@ -4,7 +4,7 @@ using System.Data;
 // BindingSource names; SQLiteDataAdapter.Fill adds the columns of the SELECT.
 namespace SOFT
 {
-    /// <summary>Created by Form5's designer, bound to nothing.</summary>
+    /// <summary>Created by CreditNotePrint's designer, bound to nothing.</summary>
     public class DataSet1 : DataSet
     {
     }

@@ -110,7 +110,7 @@ namespace SOFT
 
         private void creditNoteMenuItem_Click(object sender, EventArgs e)
         {
-            new Form5().Show();
+            new CreditNotePrint().Show();
         }
 
         private void receiptVoucherPrintMenuItem_Click(object sender, EventArgs e)

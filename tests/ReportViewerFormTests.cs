@@ -76,7 +76,7 @@ namespace SOFT.Tests
             Insert(Customer, new Dictionary<string, object> { [PartyName] = "Acme" });
             StoreTwo(Egee, "sniifiqiybjlvnazxqlkbausfouhtqejqwazzrperhwiyim", "sniifiqiybjlvnlkbausfouhqazxaqperhwiyim", "sniifiqiybjlvnlkbausfouhqazxwqwrperhwiyim", "sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim", Item,
                 new Dictionary<string, object> { ["Date"] = "2026-04-01", ["sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim"] = "Acme", ["sniifiqiybjlvnlkbastyqeregwrperqhwiyim"] = "INV/7" });
-            ShowsNewestThenTyped<Form5>("creditNoteMenuItem", "txt_Invoice_ID", "button1", Item);
+            ShowsNewestThenTyped<CreditNotePrint>("creditNoteMenuItem", "txt_Invoice_ID", "button1", Item);
         }
 
         [Fact]

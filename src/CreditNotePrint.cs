@@ -6,13 +6,13 @@ using System.Data.SQLite;
 
 namespace SOFT
 {
-    public partial class Form5 : Form
+    public partial class CreditNotePrint : Form
     {
         /// <summary>
         /// Hides the labels that only hold parts of the voucher number while it is assembled, and
         /// clears label2 so nothing shows before Load runs.
         /// </summary>
-        public Form5()
+        public CreditNotePrint()
         {
             InitializeComponent();
             lblInvoiceNumber.Visible = false;

@@ -1,6 +1,6 @@
 namespace SOFT
 {
-    partial class Form5
+    partial class CreditNotePrint
     {
         /// <summary>
         /// Required designer variable.
@@ -181,7 +181,7 @@ namespace SOFT
             this.label2.TabIndex = 32;
             this.label2.Text = "label2";
             // 
-            // Form5
+            // CreditNotePrint
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -200,7 +200,7 @@ namespace SOFT
             this.Controls.Add(this.txt_Invoice_ID);
             this.Controls.Add(this.button1);
             this.Controls.Add(this.reportViewer1);
-            this.Name = "Form5";
+            this.Name = "CreditNotePrint";
             this.Text = "Form5";
             this.Load += new System.EventHandler(this.Form5_Load);
             ((System.ComponentModel.ISupportInitialize)(this.DataSet1)).EndInit();
