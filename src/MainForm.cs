@@ -120,7 +120,7 @@ namespace SOFT
 
         private void paymentVoucherPrintMenuItem_Click(object sender, EventArgs e)
         {
-            new pmtvoc().Show();
+            new PaymentVoucherPrint().Show();
         }
 
         private void quotationPrintMenuItem_Click(object sender, EventArgs e)

@@ -94,7 +94,7 @@ namespace SOFT.Tests
             Insert(Company, new Dictionary<string, object> { [CompanyKey] = "Own" });
             StoreTwo(Egee, "sniifiqiybjlvnlkbausfoqwaopxpoqwrperhwiyim", "sniifiqiybjazxqqzzkbausfouhtqejrgwrperhwiyim", "sniifiqiyqazxwqlkbausfouhtqejrgwrperhwiyim", "sniifiqiybjlvnlkbausfouhtqqqzzqxzqzperhwiyim", Party,
                 new Dictionary<string, object> { ["Date"] = "2026-04-01", ["sniifiqiybjnlkbausfoqwazploqwrperhwiyim"] = "Own" });
-            ShowsNewestThenTyped<pmtvoc>("paymentVoucherPrintMenuItem", "textBox1", "button1", Party);
+            ShowsNewestThenTyped<PaymentVoucherPrint>("paymentVoucherPrintMenuItem", "textBox1", "button1", Party);
         }
 
         [Fact]

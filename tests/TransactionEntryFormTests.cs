@@ -163,7 +163,7 @@ namespace SOFT.Tests
             Assert.Equal("3", Text(form, "ItemCodeBox"));
 
             // The print opens on the newest voucher, joined to the own company.
-            pmtvoc print = Open<pmtvoc>("paymentVoucherPrintMenuItem");
+            PaymentVoucherPrint print = Open<PaymentVoucherPrint>("paymentVoucherPrintMenuItem");
             DataGridView shown = Find<ReportViewer>(print, "reportViewer1").Controls.OfType<DataGridView>().Single();
             Assert.Equal(new object[] { "Ink", "120.50", "1" }, new[] { shown.Rows[0].Cells["sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim"].Value, shown.Rows[0].Cells[Amount].Value, shown.Rows[0].Cells["sniifiqfsreqzwsaslasdeerwrpiyim"].Value });
             Assert.Equal("Own Traders", shown.Rows[0].Cells["sniifiqiysdsrwlkopertsewuyuoerwrpiyim"].Value);

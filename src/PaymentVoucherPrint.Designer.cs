@@ -1,6 +1,6 @@
 namespace SOFT
 {
-    partial class pmtvoc
+    partial class PaymentVoucherPrint
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -17,7 +17,7 @@ namespace SOFT
         {
             this.components = new System.ComponentModel.Container();
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource1 = new Microsoft.Reporting.WinForms.ReportDataSource();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(pmtvoc));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PaymentVoucherPrint));
             this.DataTable_rBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.DataSet8 = new SOFT.DataSet8();
             this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
@@ -171,7 +171,7 @@ namespace SOFT
             this.panel1.Size = new System.Drawing.Size(472, 43);
             this.panel1.TabIndex = 22;
             // 
-            // pmtvoc
+            // PaymentVoucherPrint
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -186,7 +186,7 @@ namespace SOFT
             this.Controls.Add(this.firstSeparatorLabel);
             this.Controls.Add(this.reportViewer1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Name = "pmtvoc";
+            this.Name = "PaymentVoucherPrint";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "balancer_in";
             this.Load += new System.EventHandler(this.pmtvoc_Load);

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 
 namespace SOFT
 {
-    public partial class pmtvoc : Form
+    public partial class PaymentVoucherPrint : Form
     {
-        public pmtvoc()
+        public PaymentVoucherPrint()
         {
             InitializeComponent();
         }
