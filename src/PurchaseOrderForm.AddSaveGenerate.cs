@@ -301,7 +301,7 @@ namespace SOFT
         private void label25_Click(object sender, EventArgs e)
         {
             // Each click opens a new modeless instance, and no reference to it is kept here.
-            BalancerForm2 frm5 = new BalancerForm2();
+            PurchaseOrderNumberForm frm5 = new PurchaseOrderNumberForm();
             frm5.Show();
         }
 

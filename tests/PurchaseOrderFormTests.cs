@@ -136,7 +136,7 @@ namespace SOFT.Tests
         {
             PurchaseOrderForm form = Open<PurchaseOrderForm>("purchaseOrderMenuItem");
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Label>(form, "label25"), new object[] { EventArgs.Empty });
-            BalancerForm2 numberForm = Application.OpenForms.OfType<BalancerForm2>().Single();
+            PurchaseOrderNumberForm numberForm = Application.OpenForms.OfType<PurchaseOrderNumberForm>().Single();
             Find<TextBox>(numberForm, "prefixTextBox").Text = "PO";
             Find<TextBox>(numberForm, "numberTextBox").Text = "41";
             Find<TextBox>(numberForm, "suffixTextBox").Text = "24-25";

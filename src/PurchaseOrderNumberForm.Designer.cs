@@ -1,6 +1,6 @@
 namespace SOFT
 {
-    partial class BalancerForm2
+    partial class PurchaseOrderNumberForm
     {
         /// <summary>
         /// Required designer variable.
@@ -38,13 +38,13 @@ namespace SOFT
             this.orderNumberPanel.Size = new System.Drawing.Size(355, 50);
             this.orderNumberPanel.TabIndex = 0;
             // 
-            // BalancerForm2
+            // PurchaseOrderNumberForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(375, 70);
             this.Controls.Add(this.orderNumberPanel);
-            this.Name = "BalancerForm2";
+            this.Name = "PurchaseOrderNumberForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Purchase Order No.";
             this.ResumeLayout(false);

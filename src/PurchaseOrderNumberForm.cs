@@ -6,9 +6,9 @@ namespace SOFT
     /// The purchase order's number form, opened from the order's "PURCHASE ORDER No." label:
     /// saves a prefix, number and suffix in the columns PurchaseOrderForm's number() reads.
     /// </summary>
-    public partial class BalancerForm2 : Form
+    public partial class PurchaseOrderNumberForm : Form
     {
-        public BalancerForm2()
+        public PurchaseOrderNumberForm()
         {
             InitializeComponent();
             orderNumberPanel.Table = "sniifiqiybjlvnoiqwqwdweqweqwelkbasfouhtqeregwrperqhwiyim";
