@@ -33,7 +33,7 @@ namespace SOFT
 
         private void label2_Click(object sender, EventArgs e)
         {
-            BalancerForm3 balancerForm = new BalancerForm3();
+            InsuredVoucherNumberForm balancerForm = new InsuredVoucherNumberForm();
 
             balancerForm.Show();
 

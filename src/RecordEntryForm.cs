@@ -39,7 +39,7 @@ namespace SOFT
         /// <summary>
         /// Shows the next voucher number, one more than the highest stored, with the prefix and
         /// suffix stored beside it: the columns the item save writes and "Voucher No."
-        /// (BalancerForm3) sets.
+        /// (InsuredVoucherNumberForm) sets.
         /// </summary>
         private void number()
         {

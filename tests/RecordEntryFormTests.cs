@@ -137,7 +137,7 @@ namespace SOFT.Tests
         {
             RecordEntryForm form = OpenForm();
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Label>(form, "label2"), new object[] { EventArgs.Empty });
-            BalancerForm3 numberForm = Application.OpenForms.OfType<BalancerForm3>().Single();
+            InsuredVoucherNumberForm numberForm = Application.OpenForms.OfType<InsuredVoucherNumberForm>().Single();
             Type(numberForm, "prefixTextBox", "DL/");
             Type(numberForm, "numberTextBox", "41");
             Type(numberForm, "suffixTextBox", "/26");

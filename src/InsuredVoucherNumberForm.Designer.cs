@@ -1,6 +1,6 @@
 namespace SOFT
 {
-    partial class BalancerForm3
+    partial class InsuredVoucherNumberForm
     {
         /// <summary>
         /// Required designer variable.
@@ -38,13 +38,13 @@ namespace SOFT
             this.voucherNumberPanel.Size = new System.Drawing.Size(355, 50);
             this.voucherNumberPanel.TabIndex = 0;
             // 
-            // BalancerForm3
+            // InsuredVoucherNumberForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(375, 70);
             this.Controls.Add(this.voucherNumberPanel);
-            this.Name = "BalancerForm3";
+            this.Name = "InsuredVoucherNumberForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Voucher No.";
             this.ResumeLayout(false);

@@ -6,9 +6,9 @@ namespace SOFT
     /// The insured item entry's number form, opened from its "Voucher No." label: saves a prefix,
     /// number and suffix in the egee columns RecordEntryForm's number() reads.
     /// </summary>
-    public partial class BalancerForm3 : Form
+    public partial class InsuredVoucherNumberForm : Form
     {
-        public BalancerForm3()
+        public InsuredVoucherNumberForm()
         {
             InitializeComponent();
             voucherNumberPanel.Table = "egee";
