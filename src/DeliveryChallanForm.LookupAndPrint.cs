@@ -367,7 +367,7 @@ namespace SOFT
         {
             // Opens a new modeless input form on every click. Nothing stops several copies being
             // open at once.
-            BalancerInputForm n13 = new BalancerInputForm();
+            ChallanNumberForm n13 = new ChallanNumberForm();
             n13.Show();
         }
 

@@ -162,7 +162,7 @@ namespace SOFT.Tests
         {
             DeliveryChallanForm form = Open<DeliveryChallanForm>("deliveryChallanMenuItem");
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Label>(form, "label25"), new object[] { EventArgs.Empty });
-            BalancerInputForm numberForm = Application.OpenForms.OfType<BalancerInputForm>().Single();
+            ChallanNumberForm numberForm = Application.OpenForms.OfType<ChallanNumberForm>().Single();
             Find<TextBox>(numberForm, "prefixTextBox").Text = "DC";
             Find<TextBox>(numberForm, "numberTextBox").Text = "41";
             Find<TextBox>(numberForm, "suffixTextBox").Text = "24-25";

@@ -6,9 +6,9 @@ namespace SOFT
     /// The delivery challan's number form, opened from the challan's "Delivery Challan No." label:
     /// saves a prefix, number and suffix in the columns DeliveryChallanForm's number() reads.
     /// </summary>
-    public partial class BalancerInputForm : Form
+    public partial class ChallanNumberForm : Form
     {
-        public BalancerInputForm()
+        public ChallanNumberForm()
         {
             InitializeComponent();
             challanNumberPanel.Table = "sniifiqiybjlvnoiqwqwdweqweqwelkbasfouhtqeregwrperqhwiyim";

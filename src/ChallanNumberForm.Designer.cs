@@ -1,6 +1,6 @@
 namespace SOFT
 {
-    partial class BalancerInputForm
+    partial class ChallanNumberForm
     {
         /// <summary>
         /// Required designer variable.
@@ -38,13 +38,13 @@ namespace SOFT
             this.challanNumberPanel.Size = new System.Drawing.Size(355, 50);
             this.challanNumberPanel.TabIndex = 0;
             // 
-            // BalancerInputForm
+            // ChallanNumberForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(375, 70);
             this.Controls.Add(this.challanNumberPanel);
-            this.Name = "BalancerInputForm";
+            this.Name = "ChallanNumberForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Delivery Challan No.";
             this.ResumeLayout(false);
