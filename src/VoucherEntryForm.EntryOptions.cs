@@ -106,7 +106,7 @@ namespace SOFT
 
         private void label7_Click(object sender, EventArgs e)
         {
-            HelperForm sn = new HelperForm();
+            RoundOffNumberForm sn = new RoundOffNumberForm();
             sn.Show();
         }
 

@@ -7,9 +7,9 @@ namespace SOFT
     /// the voucher number and suffix are changed there, but the first commit holds nothing of it
     /// and says nothing of where it keeps them, so it is a plain empty window.
     /// </summary>
-    public class HelperForm : Form
+    public class RoundOffNumberForm : Form
     {
-        public HelperForm()
+        public RoundOffNumberForm()
         {
             Text = "Voucher No.";
         }
