@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace SOFT .Report
+namespace SOFT.Report
 {
     /// <summary>
     /// Viewer form for one quotation: it opens on the newest stored quotation and lets the user
