@@ -744,12 +744,6 @@ debitLabel.Text = (double.Parse(reference2Label.Text) +
 
                 
 
-                // zzz keeps codeLabel's value from before this pass; the sign test below looks
-                // at the new result instead. This parse is outside any try, so a
-                // non-numeric codeLabel raises out of the handler; the reset at the start sets it
-                // to "0".
-                double zzz= double.Parse(codeLabel.Text);
-
                 try
                 {
                     // Adds the invoice net in faxLabel to the capital result in reference12Label.
