@@ -21,7 +21,7 @@ namespace SOFT
         /// date is day D, the pickers end at D minus one year, D minus one day, D minus one day
         /// plus one year, and D minus one day.
         /// </summary>
-        private void sniiflgobhdodtppsgodredcbdtpcalbdtiyim_ValueChanged(object sender, EventArgs e)
+        private void datePicker34_ValueChanged(object sender, EventArgs e)
         {
             datePicker35.Value = datePicker34.Value.AddYears(-1);
             datePicker36.Value= datePicker34.Value.AddDays(-1);
@@ -33,7 +33,7 @@ namespace SOFT
         /// <summary>
         /// Undoes any direct edit: this picker always reads one year before the first date.
         /// </summary>
-        private void sniifiqiksadwerwerafqerouhtqqerwiyim_ValueChanged(object sender, EventArgs e)
+        private void datePicker35_ValueChanged(object sender, EventArgs e)
         {
             datePicker35.Value = datePicker34.Value.AddYears(-1);
         }
@@ -42,7 +42,7 @@ namespace SOFT
         /// A direct edit here is undone. Its write to the picker below reaches that picker's
         /// handler, which sets this date back to one year after the day before the first date.
         /// </summary>
-        private void sniifidoiodthdopsgodrdtdcbgaldthdwiyim_ValueChanged(object sender, EventArgs e)
+        private void datePicker37_ValueChanged(object sender, EventArgs e)
         {
             datePicker49.Value = datePicker37.Value.AddYears(-1);
             datePicker36.Value = datePicker37.Value.AddYears(1);
@@ -51,7 +51,7 @@ namespace SOFT
         /// <summary>
         /// Undoes any direct edit: this picker always reads one year before the date it follows.
         /// </summary>
-        private void sniifiqiklkllasdweerhtqqerwiyim_ValueChanged(object sender, EventArgs e)
+        private void datePicker49_ValueChanged(object sender, EventArgs e)
         {
             datePicker49.Value = datePicker37.Value.AddYears(-1);
         }
@@ -61,7 +61,7 @@ namespace SOFT
         /// after that. That write reaches the paired handler, which writes back here. The value
         /// then already matches, so no further event fires.
         /// </summary>
-        private void sniifidoiolgobhdtpsgoddtpacbgwiyim_ValueChanged(object sender, EventArgs e)
+        private void datePicker36_ValueChanged(object sender, EventArgs e)
         {
             datePicker36.Value = datePicker34.Value.AddDays(-1);
             datePicker37.Value = datePicker36.Value.AddYears(1);
@@ -380,7 +380,7 @@ namespace SOFT
             
         }
 
-        private void sniifiqiklkllvnlkbasfouhtqqerwiyim_TextChanged(object sender, EventArgs e)
+        private void textBox54_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -391,7 +391,7 @@ namespace SOFT
         /// accepted, but a second "." is refused. The check always appends at the end, wherever the
         /// caret is. Other control keys such as Enter are swallowed.
         /// </summary>
-        private void sniifiqiklkllvnlkbasfouhtqqerwiyim_KeyPress(object sender, KeyPressEventArgs e)
+        private void textBox54_KeyPress(object sender, KeyPressEventArgs e)
         {
             var ch = e.KeyChar;
             if (ch == 8)    // backspace

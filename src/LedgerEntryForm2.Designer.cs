@@ -175,7 +175,7 @@ namespace SOFT
             this.datePicker34.Size = new System.Drawing.Size(200, 20);
             this.datePicker34.Value = new System.DateTime(2000, 4, 1, 0, 0, 0, 0);
             this.datePicker34.TabIndex = 0;
-            this.datePicker34.ValueChanged += new System.EventHandler(this.sniiflgobhdodtppsgodredcbdtpcalbdtiyim_ValueChanged);
+            this.datePicker34.ValueChanged += new System.EventHandler(this.datePicker34_ValueChanged);
             // 
             // label2
             // 
@@ -190,7 +190,7 @@ namespace SOFT
             this.datePicker37.Name = "datePicker37";
             this.datePicker37.Size = new System.Drawing.Size(200, 20);
             this.datePicker37.TabIndex = 1;
-            this.datePicker37.ValueChanged += new System.EventHandler(this.sniifidoiodthdopsgodrdtdcbgaldthdwiyim_ValueChanged);
+            this.datePicker37.ValueChanged += new System.EventHandler(this.datePicker37_ValueChanged);
             // 
             // datePicker35
             // 
@@ -199,7 +199,7 @@ namespace SOFT
             this.datePicker35.Size = new System.Drawing.Size(200, 20);
             this.datePicker35.Visible = false;
             this.datePicker35.TabIndex = 2;
-            this.datePicker35.ValueChanged += new System.EventHandler(this.sniifiqiksadwerwerafqerouhtqqerwiyim_ValueChanged);
+            this.datePicker35.ValueChanged += new System.EventHandler(this.datePicker35_ValueChanged);
             // 
             // datePicker36
             // 
@@ -208,7 +208,7 @@ namespace SOFT
             this.datePicker36.Size = new System.Drawing.Size(200, 20);
             this.datePicker36.Visible = false;
             this.datePicker36.TabIndex = 3;
-            this.datePicker36.ValueChanged += new System.EventHandler(this.sniifidoiolgobhdtpsgoddtpacbgwiyim_ValueChanged);
+            this.datePicker36.ValueChanged += new System.EventHandler(this.datePicker36_ValueChanged);
             // 
             // datePicker49
             // 
@@ -217,7 +217,7 @@ namespace SOFT
             this.datePicker49.Size = new System.Drawing.Size(200, 20);
             this.datePicker49.Visible = false;
             this.datePicker49.TabIndex = 4;
-            this.datePicker49.ValueChanged += new System.EventHandler(this.sniifiqiklkllasdweerhtqqerwiyim_ValueChanged);
+            this.datePicker49.ValueChanged += new System.EventHandler(this.datePicker49_ValueChanged);
             // 
             // label3
             // 
@@ -232,8 +232,8 @@ namespace SOFT
             this.textBox54.Name = "textBox54";
             this.textBox54.Size = new System.Drawing.Size(120, 20);
             this.textBox54.TabIndex = 5;
-            this.textBox54.TextChanged += new System.EventHandler(this.sniifiqiklkllvnlkbasfouhtqqerwiyim_TextChanged);
-            this.textBox54.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.sniifiqiklkllvnlkbasfouhtqqerwiyim_KeyPress);
+            this.textBox54.TextChanged += new System.EventHandler(this.textBox54_TextChanged);
+            this.textBox54.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox54_KeyPress);
             // 
             // button1
             // 
