@@ -20,7 +20,7 @@ namespace SOFT
         /// column headers and grid row i goes to sheet row i + 2, so grid row 0 lands on sheet row
         /// 2.
         /// </summary>
-        private void sniifiloikhfesujhkvfwsbhwiyim_Click(object sender, EventArgs e)
+        private void exportDetailsButton_Click(object sender, EventArgs e)
         {
             try
             {
@@ -61,11 +61,11 @@ namespace SOFT
             // Runs after the try/catch, so it happens whether the export worked or failed.
             dt.Clear();
         }
-        private void sniifiqiklklgfdfsfasfhtqqerwiyim_Click(object sender, EventArgs e)
+        private void purchaseAccountsCaptionLabel_Click(object sender, EventArgs e)
         {
             MessageBox.Show(" Please Click on Purchase and Purchase Return Separately");
         }
-        private void sniifiqikgedasdcafwwerwiyim_Click(object sender, EventArgs e)
+        private void salesAccountsCaptionLabel_Click(object sender, EventArgs e)
         {
             MessageBox.Show(" Please Click on Sales and Sales Return Separately");
         }
@@ -311,17 +311,17 @@ namespace SOFT
             dz.Clear();
         }
 
-        private void sniifiqivfghhlvnlkbasfouhtqtrhgwrperqhwiyim_TextChanged(object sender, EventArgs e)
+        private void particularsNetLabel_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void sniifiqiybjsdfertbasfouhtqseregwrperqhwiyim_TextChanged(object sender, EventArgs e)
+        private void groupNetLabel_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void sniifiqiybjlvdsdbasfouhtqoeregwrperqhwiyim_Click(object sender, EventArgs e)
+        private void stockValueLabel_Click(object sender, EventArgs e)
         {
 
         }
