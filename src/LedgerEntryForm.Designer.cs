@@ -129,8 +129,8 @@ namespace SOFT
             this.nameComboBox.Name = "nameComboBox";
             this.nameComboBox.Size = new System.Drawing.Size(200, 20);
             this.nameComboBox.TabIndex = 3;
-            this.nameComboBox.TextChanged += new System.EventHandler(this.sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim_TextChanged);
-            this.nameComboBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim_KeyPress);
+            this.nameComboBox.TextChanged += new System.EventHandler(this.nameComboBox_TextChanged);
+            this.nameComboBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nameComboBox_KeyPress);
             // 
             // label3
             // 
@@ -146,7 +146,7 @@ namespace SOFT
             this.resultComboBox.Name = "resultComboBox";
             this.resultComboBox.Size = new System.Drawing.Size(200, 20);
             this.resultComboBox.TabIndex = 5;
-            this.resultComboBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.sniifiqiybjklfvnlkbasfouhtqeregwrthperqhwiyim_KeyPress);
+            this.resultComboBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.resultComboBox_KeyPress);
             // 
             // label4
             // 

@@ -45,7 +45,7 @@ public partial class LedgerEntryForm : Form
     /// <summary>
     /// Runs on every text change, so each keystroke opens the database and queries it again.
     /// </summary>
-    private void sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim_TextChanged(object sender, EventArgs e)
+    private void nameComboBox_TextChanged(object sender, EventArgs e)
     {
        
         try
@@ -115,13 +115,13 @@ public partial class LedgerEntryForm : Form
         MessageBox.Show("Select Date and GST type then insert amount and Save it.\nYou can use Reverse Button if you saved wrong entry. It will save in negative figure to balance zero.Then you can make correct entry.");
     }
 
-    private void sniifiqiybjklfvnlkbasfouhtqeregwrthperqhwiyim_KeyPress(object sender, KeyPressEventArgs e)
+    private void resultComboBox_KeyPress(object sender, KeyPressEventArgs e)
     {
         // Every typed key is swallowed, so this box only shows the looked-up flag.
         e.Handled = true;
     }
 
-    private void sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim_KeyPress(object sender, KeyPressEventArgs e)
+    private void nameComboBox_KeyPress(object sender, KeyPressEventArgs e)
     {
     }
     #endregion  //functions end

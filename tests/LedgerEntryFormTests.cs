@@ -233,7 +233,7 @@ namespace SOFT.Tests
             Assert.True(Press(form, "OnFirstAmountKeyPress", '-'));
             Assert.False(Press(form, "OnFirstAmountKeyPress", '7'));
             Assert.False(Press(form, "OnFirstAmountKeyPress", '\b'));
-            Assert.True(Press(form, "sniifiqiybjklfvnlkbasfouhtqeregwrthperqhwiyim_KeyPress", 'S'));
+            Assert.True(Press(form, "resultComboBox_KeyPress", 'S'));
         }
 
         static bool Press(Form form, string handler, char key)
