@@ -316,7 +316,7 @@ namespace SOFT
             currentRow = dz.NewRow();
 
             currentRow["LIABILITIES"] = caption51.Text;
-            currentRow["AMOUNT"] = sniifiqiklsdfafafaffewehtqqerwiyim.Text;
+            currentRow["AMOUNT"] = capitalWithProfitLossLabel.Text;
             currentRow["ASSETS"] = caption80.Text;
             currentRow["AMOUNTS"] = caption84.Text;
             dz.Rows.Add(currentRow);

@@ -63,7 +63,7 @@ namespace SOFT
             this.caption42 = new System.Windows.Forms.Label();
             this.caption19 = new System.Windows.Forms.Label();
             this.caption44 = new System.Windows.Forms.Label();
-            this.sniifiloiolobhopsoposereccbalbhwiyim = new System.Windows.Forms.Label();
+            this.indirectExpensesLabel = new System.Windows.Forms.Label();
             this.label46 = new System.Windows.Forms.Label();
             this.label49 = new System.Windows.Forms.Label();
             this.caption37 = new System.Windows.Forms.Label();
@@ -82,7 +82,7 @@ namespace SOFT
             this.liabilitiesCaption = new System.Windows.Forms.Label();
             this.assetsCaption = new System.Windows.Forms.Label();
             this.caption51 = new System.Windows.Forms.Label();
-            this.sniifiqiklsdfafafaffewehtqqerwiyim = new System.Windows.Forms.Label();
+            this.capitalWithProfitLossLabel = new System.Windows.Forms.Label();
             this.caption47 = new System.Windows.Forms.Label();
             this.caption49 = new System.Windows.Forms.Label();
             this.caption61 = new System.Windows.Forms.Label();
@@ -219,7 +219,7 @@ namespace SOFT
             this.label50 = new System.Windows.Forms.Label();
             this.label52 = new System.Windows.Forms.Label();
             this.label53 = new System.Windows.Forms.Label();
-            this.sniifiqiybnlkbadfferweqhwiyim = new System.Windows.Forms.Label();
+            this.closingStockLabel = new System.Windows.Forms.Label();
             this.snfiybjladvnlkbasfouhtqxzwqzzxxqaqwrqhwifgyim = new System.Windows.Forms.Label();
             this.summaryGrid = new System.Windows.Forms.DataGridView();
             this.grid01 = new System.Windows.Forms.DataGridView();
@@ -675,13 +675,13 @@ namespace SOFT
             this.caption44.Size = new System.Drawing.Size(120, 18);
             this.caption44.Text = "Indirect_Expenses";
             // 
-            // sniifiloiolobhopsoposereccbalbhwiyim
+            // indirectExpensesLabel
             // 
-            this.sniifiloiolobhopsoposereccbalbhwiyim.Location = new System.Drawing.Point(200, 264);
-            this.sniifiloiolobhopsoposereccbalbhwiyim.Name = "sniifiloiolobhopsoposereccbalbhwiyim";
-            this.sniifiloiolobhopsoposereccbalbhwiyim.Size = new System.Drawing.Size(70, 18);
-            this.sniifiloiolobhopsoposereccbalbhwiyim.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.sniifiloiolobhopsoposereccbalbhwiyim.Text = "0";
+            this.indirectExpensesLabel.Location = new System.Drawing.Point(200, 264);
+            this.indirectExpensesLabel.Name = "indirectExpensesLabel";
+            this.indirectExpensesLabel.Size = new System.Drawing.Size(70, 18);
+            this.indirectExpensesLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.indirectExpensesLabel.Text = "0";
             // 
             // label46
             // 
@@ -822,13 +822,13 @@ namespace SOFT
             this.caption51.Size = new System.Drawing.Size(130, 18);
             this.caption51.Text = "Capital with Profit/Loss";
             // 
-            // sniifiqiklsdfafafaffewehtqqerwiyim
+            // capitalWithProfitLossLabel
             // 
-            this.sniifiqiklsdfafafaffewehtqqerwiyim.Location = new System.Drawing.Point(754, 114);
-            this.sniifiqiklsdfafafaffewehtqqerwiyim.Name = "sniifiqiklsdfafafaffewehtqqerwiyim";
-            this.sniifiqiklsdfafafaffewehtqqerwiyim.Size = new System.Drawing.Size(64, 18);
-            this.sniifiqiklsdfafafaffewehtqqerwiyim.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.sniifiqiklsdfafafaffewehtqqerwiyim.Text = "0";
+            this.capitalWithProfitLossLabel.Location = new System.Drawing.Point(754, 114);
+            this.capitalWithProfitLossLabel.Name = "capitalWithProfitLossLabel";
+            this.capitalWithProfitLossLabel.Size = new System.Drawing.Size(64, 18);
+            this.capitalWithProfitLossLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.capitalWithProfitLossLabel.Text = "0";
             // 
             // caption47
             // 
@@ -1869,12 +1869,12 @@ namespace SOFT
             this.label53.Text = "0";
             this.label53.Visible = false;
             // 
-            // sniifiqiybnlkbadfferweqhwiyim
+            // closingStockLabel
             // 
-            this.sniifiqiybnlkbadfferweqhwiyim.AutoSize = true;
-            this.sniifiqiybnlkbadfferweqhwiyim.Name = "sniifiqiybnlkbadfferweqhwiyim";
-            this.sniifiqiybnlkbadfferweqhwiyim.Text = "0";
-            this.sniifiqiybnlkbadfferweqhwiyim.Visible = false;
+            this.closingStockLabel.AutoSize = true;
+            this.closingStockLabel.Name = "closingStockLabel";
+            this.closingStockLabel.Text = "0";
+            this.closingStockLabel.Visible = false;
             // 
             // snfiybjladvnlkbasfouhtqxzwqzzxxqaqwrqhwifgyim
             // 
@@ -2070,7 +2070,7 @@ namespace SOFT
             this.Controls.Add(this.grid01);
             this.Controls.Add(this.summaryGrid);
             this.Controls.Add(this.snfiybjladvnlkbasfouhtqxzwqzzxxqaqwrqhwifgyim);
-            this.Controls.Add(this.sniifiqiybnlkbadfferweqhwiyim);
+            this.Controls.Add(this.closingStockLabel);
             this.Controls.Add(this.label53);
             this.Controls.Add(this.label52);
             this.Controls.Add(this.label50);
@@ -2207,7 +2207,7 @@ namespace SOFT
             this.Controls.Add(this.caption61);
             this.Controls.Add(this.caption49);
             this.Controls.Add(this.caption47);
-            this.Controls.Add(this.sniifiqiklsdfafafaffewehtqqerwiyim);
+            this.Controls.Add(this.capitalWithProfitLossLabel);
             this.Controls.Add(this.caption51);
             this.Controls.Add(this.assetsCaption);
             this.Controls.Add(this.liabilitiesCaption);
@@ -2226,7 +2226,7 @@ namespace SOFT
             this.Controls.Add(this.caption37);
             this.Controls.Add(this.label49);
             this.Controls.Add(this.label46);
-            this.Controls.Add(this.sniifiloiolobhopsoposereccbalbhwiyim);
+            this.Controls.Add(this.indirectExpensesLabel);
             this.Controls.Add(this.caption44);
             this.Controls.Add(this.caption19);
             this.Controls.Add(this.caption42);
@@ -2354,7 +2354,7 @@ namespace SOFT
         private System.Windows.Forms.Label caption42;
         private System.Windows.Forms.Label caption19;
         private System.Windows.Forms.Label caption44;
-        private System.Windows.Forms.Label sniifiloiolobhopsoposereccbalbhwiyim;
+        private System.Windows.Forms.Label indirectExpensesLabel;
         private System.Windows.Forms.Label label46;
         private System.Windows.Forms.Label label49;
         private System.Windows.Forms.Label caption37;
@@ -2373,7 +2373,7 @@ namespace SOFT
         private System.Windows.Forms.Label liabilitiesCaption;
         private System.Windows.Forms.Label assetsCaption;
         private System.Windows.Forms.Label caption51;
-        private System.Windows.Forms.Label sniifiqiklsdfafafaffewehtqqerwiyim;
+        private System.Windows.Forms.Label capitalWithProfitLossLabel;
         private System.Windows.Forms.Label caption47;
         private System.Windows.Forms.Label caption49;
         private System.Windows.Forms.Label caption61;
@@ -2510,7 +2510,7 @@ namespace SOFT
         private System.Windows.Forms.Label label50;
         private System.Windows.Forms.Label label52;
         private System.Windows.Forms.Label label53;
-        private System.Windows.Forms.Label sniifiqiybnlkbadfferweqhwiyim;
+        private System.Windows.Forms.Label closingStockLabel;
         private System.Windows.Forms.Label snfiybjladvnlkbasfouhtqxzwqzzxxqaqwrqhwifgyim;
         private System.Windows.Forms.DataGridView summaryGrid;
         private System.Windows.Forms.DataGridView grid01;

@@ -172,12 +172,12 @@ namespace SOFT
 
                 caption08.Text = "0";
                 caption02.Text = "0";
-                sniifiloiolobhopsoposereccbalbhwiyim.Text = "0";
+                indirectExpensesLabel.Text = "0";
                 caption27.Text = "0";
                 caption28.Text = "0";
                 caption19.Text = "0";
                 caption09.Text = "0";
-                sniifiqiklsdfafafaffewehtqqerwiyim.Text = "0";
+                capitalWithProfitLossLabel.Text = "0";
                 caption11.Text = "0";
                 caption21.Text = "0";
                 figureLabel.Text = "0";
@@ -253,7 +253,7 @@ namespace SOFT
                 caption116.Text = "0";
                 caption114.Text = "0";
                 caption112.Text = "0";
-                sniifiqiybnlkbadfferweqhwiyim.Text = "0";
+                closingStockLabel.Text = "0";
                 caption54.Text = "0";
                 caption112.Text = "0";
                 // These four labels stay hidden after every reset. They are filled later but are
@@ -280,7 +280,7 @@ namespace SOFT
                 caption129.Text = "0";
                 snfiybjladvnlkbasfouhtqxzwqzzxxqaqwrqhwifgyim.Text = "0";
                 caption170.Text = "0";
-                sniifiqiybnlkbadfferweqhwiyim.Text = "0";
+                closingStockLabel.Text = "0";
                 label48.Text = "0";
                 label49.Text = "0";
                 label50.Text = "0";
@@ -385,7 +385,7 @@ namespace SOFT
                     figureLabel.Text = "0";
                     caption19.Text = "0";
                     caption53.Text = "0";
-                    sniifiloiolobhopsoposereccbalbhwiyim.Text = "0";
+                    indirectExpensesLabel.Text = "0";
                     caption46.Text = "0";
                     caption17.Text = "0";
 
@@ -1518,7 +1518,7 @@ namespace SOFT
                         try
                         {
 
-                            sniifiloiolobhopsoposereccbalbhwiyim.Text = (double.Parse(caption28.Text) + double.Parse(caption31.Text) - double.Parse(caption27.Text) + double.Parse(caption31.Text)).ToString("0.00");
+                            indirectExpensesLabel.Text = (double.Parse(caption28.Text) + double.Parse(caption31.Text) - double.Parse(caption27.Text) + double.Parse(caption31.Text)).ToString("0.00");
 
 
                         }
@@ -1737,7 +1737,7 @@ namespace SOFT
                         try
                         {
 
-                            caption17.Text = ((double.Parse(sniifiloiolobhopsoposereccbalbhwiyim.Text) + double.Parse(caption31.Text)) + double.Parse(label49.Text + double.Parse(caption31.Text)) + double.Parse(caption19.Text) + double.Parse(caption31.Text)).ToString("00.00");
+                            caption17.Text = ((double.Parse(indirectExpensesLabel.Text) + double.Parse(caption31.Text)) + double.Parse(label49.Text + double.Parse(caption31.Text)) + double.Parse(caption19.Text) + double.Parse(caption31.Text)).ToString("00.00");
 
 
                         }
@@ -1843,10 +1843,10 @@ namespace SOFT
                     // profit is added to this balance and a loss is subtracted.
                     try
                     {
-                        if (caption07.Text == "") sniifiqiklsdfafafaffewehtqqerwiyim.Text = (double.Parse(caption49.Text + double.Parse(caption120.Text)) + double.Parse(caption46.Text + double.Parse(caption120.Text))).ToString("0.00");
+                        if (caption07.Text == "") capitalWithProfitLossLabel.Text = (double.Parse(caption49.Text + double.Parse(caption120.Text)) + double.Parse(caption46.Text + double.Parse(caption120.Text))).ToString("0.00");
 
 
-                        if (caption46.Text == "") sniifiqiklsdfafafaffewehtqqerwiyim.Text = (double.Parse(caption49.Text + double.Parse(caption120.Text)) - double.Parse(caption07.Text + double.Parse(caption120.Text))).ToString("0.00");
+                        if (caption46.Text == "") capitalWithProfitLossLabel.Text = (double.Parse(caption49.Text + double.Parse(caption120.Text)) - double.Parse(caption07.Text + double.Parse(caption120.Text))).ToString("0.00");
 
                     }
 
@@ -2563,7 +2563,7 @@ namespace SOFT
 
                     // caption140 must hold a number here. This line is outside any inner try, so
                     // bad text ends the run through the outer catch.
-                    sniifiqiybnlkbadfferweqhwiyim.Text = (double.Parse(caption140.Text)).ToString("00.00");
+                    closingStockLabel.Text = (double.Parse(caption140.Text)).ToString("00.00");
 
                     var connectiondsfg3 = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                     // GROUP BY on the summed column gives one row per distinct value. The loop
@@ -2594,7 +2594,7 @@ namespace SOFT
                     {
 
                         // Closing stock less the total above.
-                        caption170.Text = ((double.Parse(sniifiqiybnlkbadfferweqhwiyim.Text) - double.Parse(snfiybjladvnlkbasfouhtqxzwqzzxxqaqwrqhwifgyim.Text))).ToString("0.00");
+                        caption170.Text = ((double.Parse(closingStockLabel.Text) - double.Parse(snfiybjladvnlkbasfouhtqxzwqzzxxqaqwrqhwifgyim.Text))).ToString("0.00");
                     }
                     catch { }
 
@@ -2631,7 +2631,7 @@ namespace SOFT
             try
             {
                 // The other side includes the capital balance and the GST amount in caption121.
-                caption112.Text = (double.Parse(sniifiqiklsdfafafaffewehtqqerwiyim.Text + double.Parse(caption120.Text)) + double.Parse(caption64.Text + double.Parse(caption120.Text)) + double.Parse(caption71.Text + double.Parse(caption120.Text)) + double.Parse(caption77.Text + double.Parse(caption120.Text)) + double.Parse(caption121.Text + double.Parse(caption120.Text)) + double.Parse(caption164.Text + double.Parse(caption120.Text))).ToString("0.00");
+                caption112.Text = (double.Parse(capitalWithProfitLossLabel.Text + double.Parse(caption120.Text)) + double.Parse(caption64.Text + double.Parse(caption120.Text)) + double.Parse(caption71.Text + double.Parse(caption120.Text)) + double.Parse(caption77.Text + double.Parse(caption120.Text)) + double.Parse(caption121.Text + double.Parse(caption120.Text)) + double.Parse(caption164.Text + double.Parse(caption120.Text))).ToString("0.00");
 
 
 
@@ -2676,7 +2676,7 @@ namespace SOFT
                 // When the first side is larger, the difference is added as a balancing item on
                 // the second side. caption138 keeps the amount.
                 if (tt > ww) caption138.Text = (double.Parse(caption54.Text) - double.Parse(caption112.Text)).ToString("00.00");
-                caption112.Text = (double.Parse(sniifiqiklsdfafafaffewehtqqerwiyim.Text + double.Parse(caption120.Text)) + double.Parse(caption64.Text + double.Parse(caption120.Text)) + double.Parse(caption71.Text + double.Parse(caption120.Text)) + double.Parse(caption164.Text + double.Parse(caption120.Text)) + double.Parse(caption77.Text + double.Parse(caption120.Text)) +
+                caption112.Text = (double.Parse(capitalWithProfitLossLabel.Text + double.Parse(caption120.Text)) + double.Parse(caption64.Text + double.Parse(caption120.Text)) + double.Parse(caption71.Text + double.Parse(caption120.Text)) + double.Parse(caption164.Text + double.Parse(caption120.Text)) + double.Parse(caption77.Text + double.Parse(caption120.Text)) +
                          double.Parse(caption121.Text + double.Parse(caption120.Text)) + double.Parse(caption138.Text + double.Parse(caption120.Text))).ToString("0.00");
             }
 

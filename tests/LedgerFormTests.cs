@@ -117,9 +117,9 @@ namespace SOFT.Tests
             Assert.Equal(new[] { "4500.00", "300.00", "4200.00", "50.00", "1200.00", "", "5450.00" },
                 Texts(form, "caption16", "caption15", "caption14", "caption12", "caption13", "caption11", "caption10"));
             Assert.Equal(new[] { "400.00", "Net Profit(+)", "1230.00", "1630.00", "1550.00", "80.00", "", "1630.00" },
-                Texts(form, "sniifiloiolobhopsoposereccbalbhwiyim", "caption37", "caption46", "caption17", "caption09", "caption08", "caption07", "caption06"));
+                Texts(form, "indirectExpensesLabel", "caption37", "caption46", "caption17", "caption09", "caption08", "caption07", "caption06"));
             Assert.Equal(new[] { "6230.00", "5000.00", "700.00", "6930.00", "1500.00", "4230.00", "1200.00", "6930.00", "" },
-                Texts(form, "sniifiqiklsdfafafaffewehtqqerwiyim", "caption49", "caption71", "caption112", "caption95", "caption114", "caption170", "caption54", "caption136"));
+                Texts(form, "capitalWithProfitLossLabel", "caption49", "caption71", "caption112", "caption95", "caption114", "caption170", "caption54", "caption136"));
             Assert.Equal(new[] { new[] { "NB-1", "Nut", "7", "0", "0" }, new[] { "SR-10", "Steel rod", "6", "40", "240" } },
                 Rows(Find<DataGridView>(form, "dataGridView3"), 0, 1, 2, 3, 4));
             Assert.Contains("Few Items may not be Purchased for the Previous Year.Please insert Opening Stock Value.", Messages);
@@ -128,7 +128,7 @@ namespace SOFT.Tests
             Store("2025-11-01", Type, "Sales", AmountA, 500);
             View(form, "1000", "1200");
             Assert.Equal(new[] { "2050.00", "1730.00", "6730.00", "7430.00", "Balance Difference", "500.00", "7430.00" },
-                Texts(form, "caption21", "caption46", "sniifiqiklsdfafafaffewehtqqerwiyim", "caption112", "caption136", "caption137", "caption54"));
+                Texts(form, "caption21", "caption46", "capitalWithProfitLossLabel", "caption112", "caption136", "caption137", "caption54"));
         }
 
         [Fact]
@@ -140,10 +140,10 @@ namespace SOFT.Tests
 
             // Direct_Expenses, gross profit, Indirect_Expenses, Indirect_Income and net profit.
             Assert.Equal(new[] { "150.00", "1500.00", "300.00", "700.00", "1900.00" },
-                Texts(form, "caption23", "caption21", "sniifiloiolobhopsoposereccbalbhwiyim", "caption08", "caption46"));
+                Texts(form, "caption23", "caption21", "indirectExpensesLabel", "caption08", "caption46"));
             // Capital, capital with the profit, creditors, GST and the liabilities' total.
             Assert.Equal(new[] { "50000.00", "51900.00", "4600.00", "93.00", "56593.00" },
-                Texts(form, "caption49", "sniifiqiklsdfafafaffewehtqqerwiyim", "caption71", "caption121", "caption112"));
+                Texts(form, "caption49", "capitalWithProfitLossLabel", "caption71", "caption121", "caption112"));
             // Debtors, cash and bank, closing stock and the assets' total, with no difference.
             Assert.Equal(new[] { "5343.00", "50250.00", "1000.00", "56593.00", "" },
                 Texts(form, "caption95", "caption114", "caption170", "caption54", "caption136"));
@@ -275,7 +275,7 @@ namespace SOFT.Tests
             Assert.Equal(new[] { "Gross Loss", "300.00", "", "3000.00", "3000.00" }, Texts(form, "caption01", "caption11", "caption21", "figureLabel", "caption10"));
             Assert.Equal(new[] { "Gross Loss", "300.00", "Net Loss(-)", "600.00", "", "700.00", "700.00" },
                 Texts(form, "caption42", "caption19", "caption40", "caption07", "caption46", "caption17", "caption06"));
-            Assert.Equal("4400.00", Text(form, "sniifiqiklsdfafafaffewehtqqerwiyim"));
+            Assert.Equal("4400.00", Text(form, "capitalWithProfitLossLabel"));
         }
 
         [Fact]
