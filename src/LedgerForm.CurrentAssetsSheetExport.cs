@@ -498,8 +498,9 @@ namespace SOFT
         }
 
         /// <summary>
-        /// Tab triggers button1 on both key down and key up, so a single Tab press can click it
-        /// twice.
+        /// A Button takes Tab for moving focus, so this KeyDown is never raised for Tab. Only
+        /// button1_KeyUp acts: releasing Tab while this button has focus closes the form, just as
+        /// a click does.
         /// </summary>
         private void button1_KeyDown(object sender, KeyEventArgs e)
         {
