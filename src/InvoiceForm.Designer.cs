@@ -211,7 +211,7 @@ namespace SOFT
             this.invoiceDatePicker.Size = new System.Drawing.Size(110, 20);
             this.invoiceDatePicker.TabIndex = 1;
             this.invoiceDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.invoiceDatePicker.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifolgobhdtpdopsgodredtpbgaliyim_KeyDown);
+            this.invoiceDatePicker.KeyDown += new System.Windows.Forms.KeyEventHandler(this.invoiceDatePicker_KeyDown);
             // 
             // autoCombineCheck
             // 
@@ -221,7 +221,7 @@ namespace SOFT
             this.autoCombineCheck.TabIndex = 2;
             this.autoCombineCheck.Text = "Invoice";
             this.autoCombineCheck.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
-            this.autoCombineCheck.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiqiybjsdfasfaslvnlkrpeqhwiyim_KeyDown);
+            this.autoCombineCheck.KeyDown += new System.Windows.Forms.KeyEventHandler(this.autoCombineCheck_KeyDown);
             // 
             // creditCheckBox
             // 
@@ -271,7 +271,7 @@ namespace SOFT
             this.clearCategoryCheckBox.TabIndex = 8;
             this.clearCategoryCheckBox.Text = "Cash";
             this.clearCategoryCheckBox.CheckedChanged += new System.EventHandler(this.ClearCategoryCheckChanged);
-            this.clearCategoryCheckBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifsdderflvnlkbasfouhtqcoegwrperqhwiyim_KeyDown);
+            this.clearCategoryCheckBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.clearCategoryCheckBox_KeyDown);
             // 
             // clearCodeCheck
             // 
@@ -281,7 +281,7 @@ namespace SOFT
             this.clearCodeCheck.TabIndex = 9;
             this.clearCodeCheck.Text = "Credit";
             this.clearCodeCheck.CheckedChanged += new System.EventHandler(this.ClearCodeCheckChanged);
-            this.clearCodeCheck.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifqaderqlvnlkbasfouhtqcqgwrperqhwiyim_KeyDown);
+            this.clearCodeCheck.KeyDown += new System.Windows.Forms.KeyEventHandler(this.clearCodeCheck_KeyDown);
             // 
             // egeeMainComboCaption
             // 
@@ -358,7 +358,7 @@ namespace SOFT
             this.categoryComboBox.TextChanged += new System.EventHandler(this.SearchComboBox_TextChanged);
             this.categoryComboBox.SelectedIndexChanged += new System.EventHandler(this.categoryComboBox_SelectedIndexChanged_1);
             this.categoryComboBox.SelectedIndexChanged += new System.EventHandler(this.SearchComboBox_TextChanged);
-            this.categoryComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim_KeyDown);
+            this.categoryComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.categoryComboBox_KeyDown);
             // 
             // loadItemsCheckBox
             // 
@@ -383,9 +383,9 @@ namespace SOFT
             this.codeCombo.Name = "codeCombo";
             this.codeCombo.Size = new System.Drawing.Size(170, 20);
             this.codeCombo.TabIndex = 21;
-            this.codeCombo.TextChanged += new System.EventHandler(this.sniifiqiybwawafdsqzqpzpouasdeewiyim_TextChanged);
-            this.codeCombo.SelectedIndexChanged += new System.EventHandler(this.sniifiqiybwawafdsqzqpzpouasdeewiyim_TextChanged);
-            this.codeCombo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiqiybwawafdsqzqpzpouasdeewiyim_KeyDown);
+            this.codeCombo.TextChanged += new System.EventHandler(this.codeCombo_TextChanged);
+            this.codeCombo.SelectedIndexChanged += new System.EventHandler(this.codeCombo_TextChanged);
+            this.codeCombo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.codeCombo_KeyDown);
             // 
             // searchTextBoxCaption
             // 
@@ -605,7 +605,7 @@ namespace SOFT
             this.customerComboBox.TextChanged += new System.EventHandler(this.LoadItem);
             this.customerComboBox.SelectedIndexChanged += new System.EventHandler(this.LoadItem);
             this.customerComboBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.SearchComboBoxKeyPress);
-            this.customerComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiqiybjrtytykbasfouhtqeregwbrhperqhwiyim_KeyDown);
+            this.customerComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.customerComboBox_KeyDown);
             // 
             // oneeGeeValueComboCaption
             // 
@@ -687,7 +687,7 @@ namespace SOFT
             this.focusCombo.Text = "1";
             this.focusCombo.TextChanged += new System.EventHandler(this.RecalculateExtendedAmount);
             this.focusCombo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.QuantityKeyPress);
-            this.focusCombo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiqiuuyijlvnlkbasfouhtqergwrchperqhwiyim_KeyDown);
+            this.focusCombo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.focusCombo_KeyDown);
             // 
             // oneeGeeAltComboCaption
             // 
@@ -913,7 +913,7 @@ namespace SOFT
             this.referenceTextBox.Name = "referenceTextBox";
             this.referenceTextBox.Size = new System.Drawing.Size(90, 20);
             this.referenceTextBox.TabIndex = 85;
-            this.referenceTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifibjlvnlkbasfouhtttyqeregwrperqhwiyim_KeyDown);
+            this.referenceTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.referenceTextBox_KeyDown);
             // 
             // detailTextBoxCaption
             // 
@@ -929,7 +929,7 @@ namespace SOFT
             this.detailTextBox.Name = "detailTextBox";
             this.detailTextBox.Size = new System.Drawing.Size(90, 20);
             this.detailTextBox.TabIndex = 87;
-            this.detailTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiqiybjlvnlkbouherttqeregworperqhwiyim_KeyDown);
+            this.detailTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.detailTextBox_KeyDown);
             // 
             // narrationTextBox
             // 
@@ -955,7 +955,7 @@ namespace SOFT
             this.dueDateTextBox.Name = "dueDateTextBox";
             this.dueDateTextBox.Size = new System.Drawing.Size(90, 20);
             this.dueDateTextBox.TabIndex = 91;
-            this.dueDateTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.sniifiqfswaewawewaewqerwrpiyim_KeyDown);
+            this.dueDateTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dueDateTextBox_KeyDown);
             // 
             // dateTimePicker1Caption
             // 
@@ -990,7 +990,7 @@ namespace SOFT
             this.removeItemButton.Size = new System.Drawing.Size(100, 30);
             this.removeItemButton.TabIndex = 95;
             this.removeItemButton.Text = "REMOVE ITEM";
-            this.removeItemButton.Click += new System.EventHandler(this.sniifiqfouhtloceolphwiyim_Click);
+            this.removeItemButton.Click += new System.EventHandler(this.removeItemButton_Click);
             // 
             // controlButton
             // 
@@ -1037,8 +1037,8 @@ namespace SOFT
             this.itemsGrid.AllowUserToDeleteRows = false;
             this.itemsGrid.ReadOnly = true;
             this.itemsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.itemsGrid.MouseClick += new System.Windows.Forms.MouseEventHandler(this.sniifglodioglodhgodgoedcbalgbhdyim_MouseClick);
-            this.itemsGrid.SelectionChanged += new System.EventHandler(this.sniifglodioglodhgodgoedcbalgbhdyim_SelectionChanged);
+            this.itemsGrid.MouseClick += new System.Windows.Forms.MouseEventHandler(this.itemsGrid_MouseClick);
+            this.itemsGrid.SelectionChanged += new System.EventHandler(this.itemsGrid_SelectionChanged);
             // 
             // amountLabelCaption
             // 

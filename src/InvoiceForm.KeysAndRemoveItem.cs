@@ -35,7 +35,7 @@ namespace SOFT
         /// own, so that action fires as soon as Ctrl goes down, including at the start of any Ctrl
         /// combination.
         /// </summary>
-        private void sniifiqiybjsdfasfaslvnlkrpeqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void autoCombineCheck_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -55,7 +55,7 @@ namespace SOFT
                 altButton.PerformClick();
         }
 
-        private void sniifqaderqlvnlkbasfouhtqcqgwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void clearCodeCheck_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -65,7 +65,7 @@ namespace SOFT
                 altButton.PerformClick();
         }
 
-        private void sniifsdderflvnlkbasfouhtqcoegwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void clearCategoryCheckBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -75,7 +75,7 @@ namespace SOFT
                 altButton.PerformClick();
         }
 
-        private void sniifiybjladvnlkbasfouhtqerqgwqrperqhwifgyim_KeyDown(object sender, KeyEventArgs e)
+        private void categoryComboBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -104,7 +104,7 @@ namespace SOFT
                 altButton.PerformClick();
         }
 
-        private void sniifiqiybwawafdsqzqpzpouasdeewiyim_KeyDown(object sender, KeyEventArgs e)
+        private void codeCombo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -124,7 +124,7 @@ namespace SOFT
                 altButton.PerformClick();
         }
 
-        private void sniifiqfswaewawewaewqerwrpiyim_KeyDown(object sender, KeyEventArgs e)
+        private void dueDateTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -139,7 +139,7 @@ namespace SOFT
         /// Enter moves focus instead. With both checked, both happen: the click and then the focus
         /// move.
         /// </summary>
-        private void sniifiqiybjrtytykbasfouhtqeregwbrhperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void customerComboBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (checkBox1.Checked && e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -157,7 +157,7 @@ namespace SOFT
                 altButton.PerformClick();
         }
 
-        private void sniifiqiuuyijlvnlkbasfouhtqergwrchperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void focusCombo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -237,7 +237,7 @@ namespace SOFT
                 altButton.PerformClick();
         }
 
-        private void sniifiqiybjlvnlkbouherttqeregworperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void detailTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -247,7 +247,7 @@ namespace SOFT
                 altButton.PerformClick();
         }
 
-        private void sniifibjlvnlkbasfouhtttyqeregwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void referenceTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -257,7 +257,7 @@ namespace SOFT
                 altButton.PerformClick();
         }
 
-        private void sniifolgobhdtpdopsgodredtpbgaliyim_KeyDown(object sender, KeyEventArgs e)
+        private void invoiceDatePicker_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 enterButton.PerformClick();
@@ -421,7 +421,7 @@ namespace SOFT
             MessageBox.Show("Please be sure to make entry of Round Off Paise in Misc. Form either as Income or Expenditure.Please ignore if using Rounding Off Save");
         }
 
-        private void sniifiqfouhtloceolphwiyim_Click(object sender, EventArgs e)
+        private void removeItemButton_Click(object sender, EventArgs e)
         {
             double freeLevel = 1;
             double licenceLevel = 2;
@@ -509,7 +509,7 @@ namespace SOFT
         {
         }
 
-        private void sniifglodioglodhgodgoedcbalgbhdyim_MouseClick(object sender, MouseEventArgs e)
+        private void itemsGrid_MouseClick(object sender, MouseEventArgs e)
         {
             try
             {
@@ -521,7 +521,7 @@ namespace SOFT
             catch { }
         }
 
-        private void sniifglodioglodhgodgoedcbalgbhdyim_SelectionChanged(object sender, EventArgs e)
+        private void itemsGrid_SelectionChanged(object sender, EventArgs e)
         {
             try
             {
@@ -532,7 +532,7 @@ namespace SOFT
         }
 
         //AUTOFILL
-        private void sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim_SelectedIndexChanged(object sender, EventArgs e)
+        private void searchTextBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The relative Data Source resolves against the process working directory, so the
             // database file must sit there.
@@ -574,7 +574,7 @@ namespace SOFT
             }
         }
 
-        private void sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim_TextChanged(object sender, EventArgs e)
+        private void searchTextBox_TextChanged(object sender, EventArgs e)
         {
             // This runs the same lookup as the selection handler on every text change, including
             // each keystroke. It opens a new connection each time.
@@ -608,7 +608,7 @@ namespace SOFT
             }
         }
 
-        private void sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim_TextUpdate(object sender, EventArgs e)
+        private void searchTextBox_TextUpdate(object sender, EventArgs e)
         {
         }
 
@@ -616,11 +616,11 @@ namespace SOFT
         {
         }
 
-        private void sniifiqsiybjlwqwwqqlkbxfouhtloceolphwiyim_KeyPress(object sender, KeyPressEventArgs e)
+        private void searchTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 
-        private void sniifiqiybwawafdsqzqpzpouasdeewiyim_TextChanged(object sender, EventArgs e)
+        private void codeCombo_TextChanged(object sender, EventArgs e)
         {
             try
             {
