@@ -173,19 +173,19 @@ namespace SOFT
             this.stateSaleCheckBox = new System.Windows.Forms.CheckBox();
             this.interStateSaleCheckBox = new System.Windows.Forms.CheckBox();
             this.recordsGrid = new System.Windows.Forms.DataGridView();
-            this.sniifiqiykopertseqwuoerwrpiyim = new System.Windows.Forms.TextBox();
-            this.sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim = new System.Windows.Forms.Label();
-            this.sniifiqiyzzxqqzaqqqkwrperhwiyim = new System.Windows.Forms.TextBox();
-            this.sniifiqiykopqzawoerwrpiyim = new System.Windows.Forms.Label();
-            this.sniifiqiykopertsewuyuqzxqzrwrpiyim = new System.Windows.Forms.TextBox();
-            this.sniifiqilvnlkbasfouhtqeregwqrperqhweriyim = new System.Windows.Forms.TextBox();
-            this.sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim = new System.Windows.Forms.TextBox();
-            this.sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim = new System.Windows.Forms.TextBox();
-            this.sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim = new System.Windows.Forms.Label();
-            this.sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim = new System.Windows.Forms.TextBox();
-            this.sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim = new System.Windows.Forms.Label();
-            this.sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim = new System.Windows.Forms.TextBox();
-            this.sniifiqilvnlkbasfouwedweeehweriyim = new System.Windows.Forms.TextBox();
+            this.invoicePrefixTextBox = new System.Windows.Forms.TextBox();
+            this.invoiceInfixLabel = new System.Windows.Forms.Label();
+            this.invoiceMiddleTextBox = new System.Windows.Forms.TextBox();
+            this.invoicePostfixLabel = new System.Windows.Forms.Label();
+            this.invoiceSuffixTextBox = new System.Windows.Forms.TextBox();
+            this.fullInvoiceNumberTextBox = new System.Windows.Forms.TextBox();
+            this.fullInvoiceNumberCopyTextBox = new System.Windows.Forms.TextBox();
+            this.secondPrefixTextBox = new System.Windows.Forms.TextBox();
+            this.secondInfixLabel = new System.Windows.Forms.Label();
+            this.secondMiddleTextBox = new System.Windows.Forms.TextBox();
+            this.secondPostfixLabel = new System.Windows.Forms.Label();
+            this.secondSuffixTextBox = new System.Windows.Forms.TextBox();
+            this.secondFullNumberTextBox = new System.Windows.Forms.TextBox();
             this.part2TextBox = new System.Windows.Forms.TextBox();
             this.fourthPartLabel = new System.Windows.Forms.Label();
             this.firstPartBox = new System.Windows.Forms.TextBox();
@@ -1541,113 +1541,113 @@ namespace SOFT
             this.recordsGrid.TabIndex = 158;
             this.recordsGrid.Visible = false;
             // 
-            // sniifiqiykopertseqwuoerwrpiyim
+            // invoicePrefixTextBox
             // 
-            this.sniifiqiykopertseqwuoerwrpiyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqiykopertseqwuoerwrpiyim.Name = "sniifiqiykopertseqwuoerwrpiyim";
-            this.sniifiqiykopertseqwuoerwrpiyim.Size = new System.Drawing.Size(80, 20);
-            this.sniifiqiykopertseqwuoerwrpiyim.TabIndex = 159;
-            this.sniifiqiykopertseqwuoerwrpiyim.Visible = false;
+            this.invoicePrefixTextBox.Location = new System.Drawing.Point(12, 780);
+            this.invoicePrefixTextBox.Name = "invoicePrefixTextBox";
+            this.invoicePrefixTextBox.Size = new System.Drawing.Size(80, 20);
+            this.invoicePrefixTextBox.TabIndex = 159;
+            this.invoicePrefixTextBox.Visible = false;
             // 
-            // sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim
+            // invoiceInfixLabel
             // 
-            this.sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.AutoSize = true;
-            this.sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Name = "sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim";
-            this.sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.TabIndex = 160;
-            this.sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Text = "/";
-            this.sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Visible = false;
+            this.invoiceInfixLabel.AutoSize = true;
+            this.invoiceInfixLabel.Location = new System.Drawing.Point(12, 780);
+            this.invoiceInfixLabel.Name = "invoiceInfixLabel";
+            this.invoiceInfixLabel.TabIndex = 160;
+            this.invoiceInfixLabel.Text = "/";
+            this.invoiceInfixLabel.Visible = false;
             // 
-            // sniifiqiyzzxqqzaqqqkwrperhwiyim
+            // invoiceMiddleTextBox
             // 
-            this.sniifiqiyzzxqqzaqqqkwrperhwiyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqiyzzxqqzaqqqkwrperhwiyim.Name = "sniifiqiyzzxqqzaqqqkwrperhwiyim";
-            this.sniifiqiyzzxqqzaqqqkwrperhwiyim.Size = new System.Drawing.Size(80, 20);
-            this.sniifiqiyzzxqqzaqqqkwrperhwiyim.TabIndex = 161;
-            this.sniifiqiyzzxqqzaqqqkwrperhwiyim.Visible = false;
+            this.invoiceMiddleTextBox.Location = new System.Drawing.Point(12, 780);
+            this.invoiceMiddleTextBox.Name = "invoiceMiddleTextBox";
+            this.invoiceMiddleTextBox.Size = new System.Drawing.Size(80, 20);
+            this.invoiceMiddleTextBox.TabIndex = 161;
+            this.invoiceMiddleTextBox.Visible = false;
             // 
-            // sniifiqiykopqzawoerwrpiyim
+            // invoicePostfixLabel
             // 
-            this.sniifiqiykopqzawoerwrpiyim.AutoSize = true;
-            this.sniifiqiykopqzawoerwrpiyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqiykopqzawoerwrpiyim.Name = "sniifiqiykopqzawoerwrpiyim";
-            this.sniifiqiykopqzawoerwrpiyim.TabIndex = 162;
-            this.sniifiqiykopqzawoerwrpiyim.Text = "/";
-            this.sniifiqiykopqzawoerwrpiyim.Visible = false;
+            this.invoicePostfixLabel.AutoSize = true;
+            this.invoicePostfixLabel.Location = new System.Drawing.Point(12, 780);
+            this.invoicePostfixLabel.Name = "invoicePostfixLabel";
+            this.invoicePostfixLabel.TabIndex = 162;
+            this.invoicePostfixLabel.Text = "/";
+            this.invoicePostfixLabel.Visible = false;
             // 
-            // sniifiqiykopertsewuyuqzxqzrwrpiyim
+            // invoiceSuffixTextBox
             // 
-            this.sniifiqiykopertsewuyuqzxqzrwrpiyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqiykopertsewuyuqzxqzrwrpiyim.Name = "sniifiqiykopertsewuyuqzxqzrwrpiyim";
-            this.sniifiqiykopertsewuyuqzxqzrwrpiyim.Size = new System.Drawing.Size(80, 20);
-            this.sniifiqiykopertsewuyuqzxqzrwrpiyim.TabIndex = 163;
-            this.sniifiqiykopertsewuyuqzxqzrwrpiyim.Visible = false;
+            this.invoiceSuffixTextBox.Location = new System.Drawing.Point(12, 780);
+            this.invoiceSuffixTextBox.Name = "invoiceSuffixTextBox";
+            this.invoiceSuffixTextBox.Size = new System.Drawing.Size(80, 20);
+            this.invoiceSuffixTextBox.TabIndex = 163;
+            this.invoiceSuffixTextBox.Visible = false;
             // 
-            // sniifiqilvnlkbasfouhtqeregwqrperqhweriyim
+            // fullInvoiceNumberTextBox
             // 
-            this.sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Name = "sniifiqilvnlkbasfouhtqeregwqrperqhweriyim";
-            this.sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Size = new System.Drawing.Size(80, 20);
-            this.sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.TabIndex = 164;
-            this.sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Visible = false;
+            this.fullInvoiceNumberTextBox.Location = new System.Drawing.Point(12, 780);
+            this.fullInvoiceNumberTextBox.Name = "fullInvoiceNumberTextBox";
+            this.fullInvoiceNumberTextBox.Size = new System.Drawing.Size(80, 20);
+            this.fullInvoiceNumberTextBox.TabIndex = 164;
+            this.fullInvoiceNumberTextBox.Visible = false;
             // 
-            // sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim
+            // fullInvoiceNumberCopyTextBox
             // 
-            this.sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim.Name = "sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim";
-            this.sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim.Size = new System.Drawing.Size(80, 20);
-            this.sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim.TabIndex = 165;
-            this.sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim.Visible = false;
+            this.fullInvoiceNumberCopyTextBox.Location = new System.Drawing.Point(12, 780);
+            this.fullInvoiceNumberCopyTextBox.Name = "fullInvoiceNumberCopyTextBox";
+            this.fullInvoiceNumberCopyTextBox.Size = new System.Drawing.Size(80, 20);
+            this.fullInvoiceNumberCopyTextBox.TabIndex = 165;
+            this.fullInvoiceNumberCopyTextBox.Visible = false;
             // 
-            // sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim
+            // secondPrefixTextBox
             // 
-            this.sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.Name = "sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim";
-            this.sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.Size = new System.Drawing.Size(80, 20);
-            this.sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.TabIndex = 166;
-            this.sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.Visible = false;
+            this.secondPrefixTextBox.Location = new System.Drawing.Point(12, 780);
+            this.secondPrefixTextBox.Name = "secondPrefixTextBox";
+            this.secondPrefixTextBox.Size = new System.Drawing.Size(80, 20);
+            this.secondPrefixTextBox.TabIndex = 166;
+            this.secondPrefixTextBox.Visible = false;
             // 
-            // sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim
+            // secondInfixLabel
             // 
-            this.sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.AutoSize = true;
-            this.sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.Name = "sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim";
-            this.sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.TabIndex = 167;
-            this.sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.Text = "/";
-            this.sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.Visible = false;
+            this.secondInfixLabel.AutoSize = true;
+            this.secondInfixLabel.Location = new System.Drawing.Point(12, 780);
+            this.secondInfixLabel.Name = "secondInfixLabel";
+            this.secondInfixLabel.TabIndex = 167;
+            this.secondInfixLabel.Text = "/";
+            this.secondInfixLabel.Visible = false;
             // 
-            // sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim
+            // secondMiddleTextBox
             // 
-            this.sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.Name = "sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim";
-            this.sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.Size = new System.Drawing.Size(80, 20);
-            this.sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.TabIndex = 168;
-            this.sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.Visible = false;
+            this.secondMiddleTextBox.Location = new System.Drawing.Point(12, 780);
+            this.secondMiddleTextBox.Name = "secondMiddleTextBox";
+            this.secondMiddleTextBox.Size = new System.Drawing.Size(80, 20);
+            this.secondMiddleTextBox.TabIndex = 168;
+            this.secondMiddleTextBox.Visible = false;
             // 
-            // sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim
+            // secondPostfixLabel
             // 
-            this.sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.AutoSize = true;
-            this.sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.Name = "sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim";
-            this.sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.TabIndex = 169;
-            this.sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.Text = "/";
-            this.sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.Visible = false;
+            this.secondPostfixLabel.AutoSize = true;
+            this.secondPostfixLabel.Location = new System.Drawing.Point(12, 780);
+            this.secondPostfixLabel.Name = "secondPostfixLabel";
+            this.secondPostfixLabel.TabIndex = 169;
+            this.secondPostfixLabel.Text = "/";
+            this.secondPostfixLabel.Visible = false;
             // 
-            // sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim
+            // secondSuffixTextBox
             // 
-            this.sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.Name = "sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim";
-            this.sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.Size = new System.Drawing.Size(80, 20);
-            this.sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.TabIndex = 170;
-            this.sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.Visible = false;
+            this.secondSuffixTextBox.Location = new System.Drawing.Point(12, 780);
+            this.secondSuffixTextBox.Name = "secondSuffixTextBox";
+            this.secondSuffixTextBox.Size = new System.Drawing.Size(80, 20);
+            this.secondSuffixTextBox.TabIndex = 170;
+            this.secondSuffixTextBox.Visible = false;
             // 
-            // sniifiqilvnlkbasfouwedweeehweriyim
+            // secondFullNumberTextBox
             // 
-            this.sniifiqilvnlkbasfouwedweeehweriyim.Location = new System.Drawing.Point(12, 780);
-            this.sniifiqilvnlkbasfouwedweeehweriyim.Name = "sniifiqilvnlkbasfouwedweeehweriyim";
-            this.sniifiqilvnlkbasfouwedweeehweriyim.Size = new System.Drawing.Size(80, 20);
-            this.sniifiqilvnlkbasfouwedweeehweriyim.TabIndex = 171;
-            this.sniifiqilvnlkbasfouwedweeehweriyim.Visible = false;
+            this.secondFullNumberTextBox.Location = new System.Drawing.Point(12, 780);
+            this.secondFullNumberTextBox.Name = "secondFullNumberTextBox";
+            this.secondFullNumberTextBox.Size = new System.Drawing.Size(80, 20);
+            this.secondFullNumberTextBox.TabIndex = 171;
+            this.secondFullNumberTextBox.Visible = false;
             // 
             // part2TextBox
             // 
@@ -1863,19 +1863,19 @@ namespace SOFT
             this.Controls.Add(this.stateSaleCheckBox);
             this.Controls.Add(this.interStateSaleCheckBox);
             this.Controls.Add(this.recordsGrid);
-            this.Controls.Add(this.sniifiqiykopertseqwuoerwrpiyim);
-            this.Controls.Add(this.sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim);
-            this.Controls.Add(this.sniifiqiyzzxqqzaqqqkwrperhwiyim);
-            this.Controls.Add(this.sniifiqiykopqzawoerwrpiyim);
-            this.Controls.Add(this.sniifiqiykopertsewuyuqzxqzrwrpiyim);
-            this.Controls.Add(this.sniifiqilvnlkbasfouhtqeregwqrperqhweriyim);
-            this.Controls.Add(this.sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim);
-            this.Controls.Add(this.sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim);
-            this.Controls.Add(this.sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim);
-            this.Controls.Add(this.sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim);
-            this.Controls.Add(this.sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim);
-            this.Controls.Add(this.sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim);
-            this.Controls.Add(this.sniifiqilvnlkbasfouwedweeehweriyim);
+            this.Controls.Add(this.invoicePrefixTextBox);
+            this.Controls.Add(this.invoiceInfixLabel);
+            this.Controls.Add(this.invoiceMiddleTextBox);
+            this.Controls.Add(this.invoicePostfixLabel);
+            this.Controls.Add(this.invoiceSuffixTextBox);
+            this.Controls.Add(this.fullInvoiceNumberTextBox);
+            this.Controls.Add(this.fullInvoiceNumberCopyTextBox);
+            this.Controls.Add(this.secondPrefixTextBox);
+            this.Controls.Add(this.secondInfixLabel);
+            this.Controls.Add(this.secondMiddleTextBox);
+            this.Controls.Add(this.secondPostfixLabel);
+            this.Controls.Add(this.secondSuffixTextBox);
+            this.Controls.Add(this.secondFullNumberTextBox);
             this.Controls.Add(this.part2TextBox);
             this.Controls.Add(this.fourthPartLabel);
             this.Controls.Add(this.firstPartBox);
@@ -2052,19 +2052,19 @@ namespace SOFT
         private System.Windows.Forms.CheckBox stateSaleCheckBox;
         private System.Windows.Forms.CheckBox interStateSaleCheckBox;
         private System.Windows.Forms.DataGridView recordsGrid;
-        private System.Windows.Forms.TextBox sniifiqiykopertseqwuoerwrpiyim;
-        private System.Windows.Forms.Label sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim;
-        private System.Windows.Forms.TextBox sniifiqiyzzxqqzaqqqkwrperhwiyim;
-        private System.Windows.Forms.Label sniifiqiykopqzawoerwrpiyim;
-        private System.Windows.Forms.TextBox sniifiqiykopertsewuyuqzxqzrwrpiyim;
-        private System.Windows.Forms.TextBox sniifiqilvnlkbasfouhtqeregwqrperqhweriyim;
-        private System.Windows.Forms.TextBox sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim;
-        private System.Windows.Forms.TextBox sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim;
-        private System.Windows.Forms.Label sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim;
-        private System.Windows.Forms.TextBox sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim;
-        private System.Windows.Forms.Label sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim;
-        private System.Windows.Forms.TextBox sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim;
-        private System.Windows.Forms.TextBox sniifiqilvnlkbasfouwedweeehweriyim;
+        private System.Windows.Forms.TextBox invoicePrefixTextBox;
+        private System.Windows.Forms.Label invoiceInfixLabel;
+        private System.Windows.Forms.TextBox invoiceMiddleTextBox;
+        private System.Windows.Forms.Label invoicePostfixLabel;
+        private System.Windows.Forms.TextBox invoiceSuffixTextBox;
+        private System.Windows.Forms.TextBox fullInvoiceNumberTextBox;
+        private System.Windows.Forms.TextBox fullInvoiceNumberCopyTextBox;
+        private System.Windows.Forms.TextBox secondPrefixTextBox;
+        private System.Windows.Forms.Label secondInfixLabel;
+        private System.Windows.Forms.TextBox secondMiddleTextBox;
+        private System.Windows.Forms.Label secondPostfixLabel;
+        private System.Windows.Forms.TextBox secondSuffixTextBox;
+        private System.Windows.Forms.TextBox secondFullNumberTextBox;
         private System.Windows.Forms.TextBox part2TextBox;
         private System.Windows.Forms.Label fourthPartLabel;
         private System.Windows.Forms.TextBox firstPartBox;

@@ -271,16 +271,16 @@ namespace SOFT
         /// The parts are read out of order but always joined as A+B+C+D+E, with no separator. An
         /// empty part simply drops out. Example: "X", "-", "7", "-", "12" gives "X-7-12".
         /// </summary>
-        private void sniifiqiykopertsewuyuqzxqzrwrpiyim_TextChanged(object sender, EventArgs e)
+        private void invoiceSuffixTextBox_TextChanged(object sender, EventArgs e)
         {
             try
             {
-                string partC = sniifiqiyzzxqqzaqqqkwrperhwiyim.Text;
-                string partE = sniifiqiykopertsewuyuqzxqzrwrpiyim.Text;
-                string partA = sniifiqiykopertseqwuoerwrpiyim.Text;
-                string partB = sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Text;
-                string partD = sniifiqiykopqzawoerwrpiyim.Text;
-                sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Text = partA + partB + partC + partD + partE;
+                string partC = invoiceMiddleTextBox.Text;
+                string partE = invoiceSuffixTextBox.Text;
+                string partA = invoicePrefixTextBox.Text;
+                string partB = invoiceInfixLabel.Text;
+                string partD = invoicePostfixLabel.Text;
+                fullInvoiceNumberTextBox.Text = partA + partB + partC + partD + partE;
             }
             catch
             {
@@ -290,16 +290,16 @@ namespace SOFT
         /// <summary>
         /// Same rebuild as above, so a change in either part gives the same result.
         /// </summary>
-        private void sniifiqiykopertseqwuoerwrpiyim_TextChanged(object sender, EventArgs e)
+        private void invoicePrefixTextBox_TextChanged(object sender, EventArgs e)
         {
             try
             {
-                string partC = sniifiqiyzzxqqzaqqqkwrperhwiyim.Text;
-                string partE = sniifiqiykopertsewuyuqzxqzrwrpiyim.Text;
-                string partA = sniifiqiykopertseqwuoerwrpiyim.Text;
-                string partB = sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Text;
-                string partD = sniifiqiykopqzawoerwrpiyim.Text;
-                sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Text = partA + partB + partC + partD + partE;
+                string partC = invoiceMiddleTextBox.Text;
+                string partE = invoiceSuffixTextBox.Text;
+                string partA = invoicePrefixTextBox.Text;
+                string partB = invoiceInfixLabel.Text;
+                string partD = invoicePostfixLabel.Text;
+                fullInvoiceNumberTextBox.Text = partA + partB + partC + partD + partE;
             }
             catch
             {
@@ -311,25 +311,25 @@ namespace SOFT
         /// anything typed here directly is replaced either way. The copy field always mirrors the
         /// result.
         /// </summary>
-        private void sniifiqilvnlkbasfouhtqeregwqrperqhweriyim_TextChanged(object sender, EventArgs e)
+        private void fullInvoiceNumberTextBox_TextChanged(object sender, EventArgs e)
         {
             try
             {
                 if (autoCombineCheck.Checked == true)
                 {
-                    string partC = sniifiqiyzzxqqzaqqqkwrperhwiyim.Text;
-                    string partE = sniifiqiykopertsewuyuqzxqzrwrpiyim.Text;
-                    string partA = sniifiqiykopertseqwuoerwrpiyim.Text;
-                    string partB = sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Text;
-                    string partD = sniifiqiykopqzawoerwrpiyim.Text;
-                    sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Text = partA + partB + partC + partD + partE;
+                    string partC = invoiceMiddleTextBox.Text;
+                    string partE = invoiceSuffixTextBox.Text;
+                    string partA = invoicePrefixTextBox.Text;
+                    string partB = invoiceInfixLabel.Text;
+                    string partD = invoicePostfixLabel.Text;
+                    fullInvoiceNumberTextBox.Text = partA + partB + partC + partD + partE;
                     // The copy is taken after the rebuild, so it never holds a stale value.
-                    sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim.Text = sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Text.ToString();
+                    fullInvoiceNumberCopyTextBox.Text = fullInvoiceNumberTextBox.Text.ToString();
                 }
                 else
                 {
-                    sniifiqilvnlkbasfouhtqeregwqrperqhweriyim.Text = "";
-                    sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim.Text = "";
+                    fullInvoiceNumberTextBox.Text = "";
+                    fullInvoiceNumberCopyTextBox.Text = "";
                 }
             }
             catch
@@ -360,12 +360,12 @@ namespace SOFT
         {
             try
             {
-                string partC = sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.Text;
-                string partE = sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.Text;
-                string partA = sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.Text;
-                string partB = sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.Text;
-                string partD = sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.Text;
-                sniifiqilvnlkbasfouwedweeehweriyim.Text = partA + partB + partC + partD + partE;
+                string partC = secondMiddleTextBox.Text;
+                string partE = secondSuffixTextBox.Text;
+                string partA = secondPrefixTextBox.Text;
+                string partB = secondInfixLabel.Text;
+                string partD = secondPostfixLabel.Text;
+                secondFullNumberTextBox.Text = partA + partB + partC + partD + partE;
             }
             catch
             {
@@ -376,12 +376,12 @@ namespace SOFT
         {
             try
             {
-                string partC = sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.Text;
-                string partE = sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.Text;
-                string partA = sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.Text;
-                string partB = sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.Text;
-                string partD = sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.Text;
-                sniifiqilvnlkbasfouwedweeehweriyim.Text = partA + partB + partC + partD + partE;
+                string partC = secondMiddleTextBox.Text;
+                string partE = secondSuffixTextBox.Text;
+                string partA = secondPrefixTextBox.Text;
+                string partB = secondInfixLabel.Text;
+                string partD = secondPostfixLabel.Text;
+                secondFullNumberTextBox.Text = partA + partB + partC + partD + partE;
             }
             catch
             {
@@ -392,19 +392,19 @@ namespace SOFT
         {
             try
             {
-                string partC = sniifiqilvnlkbasfouhtqerqqzzarperqhweriyim.Text;
-                string partE = sniifiqilvnlkbasfouhtqeregzxqazwxzerqhweriyim.Text;
-                string partA = sniifiqilvnlkbasfouhtqereqwzxqqqzwqrperqhweriyim.Text;
-                string partB = sniifiqilvnlkbasfouhtqeregwqrpqwxzxzqwqhweriyim.Text;
-                string partD = sniifiqilvnlkbasfouhtqeregwqwxzqwqerqhweriyim.Text;
-                sniifiqilvnlkbasfouwedweeehweriyim.Text = partA + partB + partC + partD + partE;
+                string partC = secondMiddleTextBox.Text;
+                string partE = secondSuffixTextBox.Text;
+                string partA = secondPrefixTextBox.Text;
+                string partB = secondInfixLabel.Text;
+                string partD = secondPostfixLabel.Text;
+                secondFullNumberTextBox.Text = partA + partB + partC + partD + partE;
             }
             catch
             {
             }
         }
 
-        private void sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim_TextChanged(object sender, EventArgs e)
+        private void fullInvoiceNumberCopyTextBox_TextChanged(object sender, EventArgs e)
         {
         }
 
@@ -501,7 +501,7 @@ namespace SOFT
             }
         }
 
-        private void sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim_TextChanged_1(object sender, EventArgs e)
+        private void fullInvoiceNumberCopyTextBox_TextChanged_1(object sender, EventArgs e)
         {
         }
 

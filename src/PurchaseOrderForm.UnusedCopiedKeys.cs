@@ -119,24 +119,24 @@ namespace SOFT
                 sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
         }
 
-        private void sniifiqibasfouhteqwewegwnorperqhwiyim_TextChanged(object sender, EventArgs e)
+        private void fullInvoiceNumberTextBox_TextChanged(object sender, EventArgs e)
         {
             // Any exception is swallowed here, and both boxes keep their previous text.
             try
             {
-                string prefix2Text = sniifiqiyzzxqqzaqqqkwrperhwiyim.Text;
-                string numberText = sniifiqiykopertsewuyuqzxqzrwrpiyim.Text;
-                string prefixText = sniifiqiykopertseqwuoerwrpiyim.Text;
-                string suffixText = sniifiqiykopertsewuyqzxxzqzxuoerwrpiyim.Text;
-                string invoiceno = sniifiqiykopqzawoerwrpiyim.Text;
+                string prefix2Text = invoiceMiddleTextBox.Text;
+                string numberText = invoiceSuffixTextBox.Text;
+                string prefixText = invoicePrefixTextBox.Text;
+                string suffixText = invoiceInfixLabel.Text;
+                string invoiceno = invoicePostfixLabel.Text;
 
                 // The number is joined in this order: prefix, suffix, second prefix, invoice
                 // number, number; empty boxes add nothing. With "PO-", "A", "", "" and "7" the
                 // result is "PO-A7".
-                sniifiqibasfouhteqwewegwnorperqhwiyim.Text = prefixText + suffixText + prefix2Text + invoiceno + numberText;
+                fullInvoiceNumberTextBox.Text = prefixText + suffixText + prefix2Text + invoiceno + numberText;
                 // The second box always gets a copy of the just-built number, so both show the
                 // same text.
-                sniifiqiybjlvnlkbajsfouhtwzxzzzqzxzqgwrpeqhwiyim.Text = sniifiqibasfouhteqwewegwnorperqhwiyim.Text.ToString();
+                fullInvoiceNumberCopyTextBox.Text = fullInvoiceNumberTextBox.Text.ToString();
             }
             catch
             {
