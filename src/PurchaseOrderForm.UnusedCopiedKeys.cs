@@ -5,7 +5,7 @@ namespace SOFT
 {
     public partial class PurchaseOrderForm : Form
     {
-        private void sniifqarpokuflvnlkbasfouhtqcrregwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void DefaultOptionCheck_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter in this box presses the same button as every other box with this key mapping.
             if (e.KeyCode == Keys.Return)
@@ -13,22 +13,22 @@ namespace SOFT
             // ControlKey is the KeyCode when the Ctrl key itself is pressed, so Ctrl alone presses
             // this button.
             if (e.KeyCode == Keys.ControlKey)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
             if (e.KeyCode == Keys.Alt)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
         }
 
         /// <summary>
         /// Same Enter and Ctrl mapping as the first box.
         /// </summary>
-        private void sniilgruidflvnlkbasfouhtqcnegwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void AlternateOptionCheck_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
             if (e.KeyCode == Keys.Alt)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
         }
 
         private void sniifiqiybjsdfertbasfouhtzseregwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
@@ -36,9 +36,9 @@ namespace SOFT
             if (e.KeyCode == Keys.Return)
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
             if (e.KeyCode == Keys.Alt)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
         }
 
         private void sniifiqilvnlkbaszouwedweeehweriyim_KeyDown(object sender, KeyEventArgs e)
@@ -46,9 +46,9 @@ namespace SOFT
             if (e.KeyCode == Keys.Return)
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
             if (e.KeyCode == Keys.Alt)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
         }
 
         private void sniifiqibasfouhtgwnorperqhwiyim_KeyDown(object sender, KeyEventArgs e)
@@ -56,42 +56,42 @@ namespace SOFT
             if (e.KeyCode == Keys.Return)
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
             if (e.KeyCode == Keys.Alt)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
         }
 
-        private void sniifiqiyertrtlvnlkbasfouhtqeregwtperwhqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void TypeCombo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
             if (e.KeyCode == Keys.Alt)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
         }
 
-        private void sniifiqiybjklfvnlkbasfouhtqeregwrththperqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void StatusCombo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
             if (e.KeyCode == Keys.Alt)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
         }
 
-        private void sniifiqiffgybjllkbasfouhtqeregwnorperqhqhwiyim_KeyDown(object sender, KeyEventArgs e)
+        private void CategoryCombo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
             if (e.KeyCode == Keys.Alt)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
         }
 
-        private void sniifiqiybjlvnliouiasdapeqpqergwwyim_KeyPress(object sender, KeyPressEventArgs e)
+        private void ReasonCombo_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Setting Handled drops the keystroke. Only digits, backspace (char 8) and '.' reach
             // the box.
@@ -102,7 +102,7 @@ namespace SOFT
 
             // only allow one decimal point
             if (e.KeyChar == '.'
-                && sniifiqiybjlvnliouiasdapeqpqergwwyim.Text.Contains("."))
+                && ReasonCombo.Text.Contains("."))
             {
                 e.Handled = true;
             }
@@ -114,9 +114,9 @@ namespace SOFT
         private void sniifiqiybjsdfertbasfouhtqsesdwertioowiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.ControlKey)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
             if (e.KeyCode == Keys.Alt)
-                sniifpoiqiasdqwyqbjlnlkaasdwegwrqperwiyim.PerformClick();
+                SaveButton.PerformClick();
         }
 
         private void fullInvoiceNumberTextBox_TextChanged(object sender, EventArgs e)
@@ -145,7 +145,7 @@ namespace SOFT
         /// <summary>
         /// Same digit and single-point filter, applied to this box's own text.
         /// </summary>
-        private void sniifiqiybjklfvnlkbasfouhtqeregwrththperqhwiyim_KeyPress(object sender, KeyPressEventArgs e)
+        private void StatusCombo_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != '.')
             {
@@ -154,7 +154,7 @@ namespace SOFT
 
             // only allow one decimal point
             if (e.KeyChar == '.'
-                && sniifiqiybjklfvnlkbasfouhtqeregwrththperqhwiyim.Text.Contains("."))
+                && StatusCombo.Text.Contains("."))
             {
                 e.Handled = true;
             }
@@ -163,7 +163,7 @@ namespace SOFT
         /// <summary>
         /// Same filter as above, checked against this box's text.
         /// </summary>
-        private void sniifiqiffgybjllkbasfouhtqeregwnorperqhqhwiyim_KeyPress(object sender, KeyPressEventArgs e)
+        private void CategoryCombo_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != '.')
             {
@@ -172,7 +172,7 @@ namespace SOFT
 
             // only allow one decimal point
             if (e.KeyChar == '.'
-                && sniifiqiffgybjllkbasfouhtqeregwnorperqhqhwiyim.Text.Contains("."))
+                && CategoryCombo.Text.Contains("."))
             {
                 e.Handled = true;
             }
@@ -181,7 +181,7 @@ namespace SOFT
         /// <summary>
         /// Same filter as above, checked against this box's text.
         /// </summary>
-        private void sniifiqiyertrtlvnlkbasfouhtqeregwtperwhqhwiyim_KeyPress(object sender, KeyPressEventArgs e)
+        private void TypeCombo_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != '.')
             {
@@ -190,7 +190,7 @@ namespace SOFT
 
             // only allow one decimal point
             if (e.KeyChar == '.'
-                && sniifiqiyertrtlvnlkbasfouhtqeregwtperwhqhwiyim.Text.Contains("."))
+                && TypeCombo.Text.Contains("."))
             {
                 e.Handled = true;
             }
