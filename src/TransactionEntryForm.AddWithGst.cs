@@ -302,14 +302,8 @@ namespace SOFT {
 							// becomes "7". Otherwise it goes up by one, so "7" becomes "8". A code
 							// that is not a whole number is left as it is.
 							int voucherNumber;
-							if (!int.TryParse(ItemCodeBox.Text, out voucherNumber)) {
-							}
-							else if (ItemsGrid.RowCount == 0) {
-								ItemCodeBox.Text = Convert.ToInt32(ItemCodeBox.Text).ToString();
-							}
-							else {
-								ItemCodeBox.Text = (Convert.ToInt32(ItemCodeBox.Text) + 1).ToString();
-							}
+							if (int.TryParse(ItemCodeBox.Text, out voucherNumber))
+								ItemCodeBox.Text = (ItemsGrid.RowCount == 0 ? voucherNumber : voucherNumber + 1).ToString();
 						}
 						// This raises the search button's Click handler after every passing entry,
 						// including after the round-off message. PerformClick does nothing while

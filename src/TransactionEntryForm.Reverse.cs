@@ -275,17 +275,8 @@ namespace SOFT
                                                 RemarksBox.Text = "";
 
                                                 int voucherNumber;
-                                                if (!int.TryParse(ItemCodeBox.Text, out voucherNumber))
-                                                {
-                                                }
-                                                else if (ItemsGrid.RowCount == 0)
-                                                {
-                                                    ItemCodeBox.Text = Convert.ToInt32(ItemCodeBox.Text).ToString();
-                                                }
-                                                else
-                                                {
-                                                    ItemCodeBox.Text = (Convert.ToInt32(ItemCodeBox.Text) + 1).ToString();
-                                                }
+                                                if (int.TryParse(ItemCodeBox.Text, out voucherNumber))
+                                                    ItemCodeBox.Text = (ItemsGrid.RowCount == 0 ? voucherNumber : voucherNumber + 1).ToString();
                                                 try
                                                 {
                                                     SQLiteConnection connection = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");

@@ -378,22 +378,12 @@ namespace SOFT
                             // after a successful add it is at least 1 and the code is incremented.
                             // Text in ItemCodeBox that is not a whole number is left as it is.
                             int voucherNumber;
-                            if (!int.TryParse(ItemCodeBox.Text, out voucherNumber))
-                            {
-                            }
-                            else if (ItemsGrid.RowCount == 0)
-                            {
-                                // Passes the code through int without incrementing it, which
-                                // normalizes the text: "0042" becomes "42".
-                                ItemCodeBox.Text = Convert.ToInt32(ItemCodeBox.Text).ToString();
-                            }
-                            else
-                            {
-                                // Adds one to the code, so "41" becomes "42". In the default
-                                // unchecked context the addition wraps, so "2147483647" becomes
-                                // "-2147483648" instead of throwing.
-                                ItemCodeBox.Text = (Convert.ToInt32(ItemCodeBox.Text) + 1).ToString();
-                            }
+                            // With no rows the code only passes through int, which normalizes
+                            // the text: "0042" becomes "42". Otherwise it goes up by one, so "41"
+                            // becomes "42"; in the default unchecked context the addition wraps,
+                            // so "2147483647" becomes "-2147483648" instead of throwing.
+                            if (int.TryParse(ItemCodeBox.Text, out voucherNumber))
+                                ItemCodeBox.Text = (ItemsGrid.RowCount == 0 ? voucherNumber : voucherNumber + 1).ToString();
 
 
                             try
@@ -928,19 +918,10 @@ namespace SOFT
                             // RowCount includes the empty new row when one is shown. Text in
                             // ItemCodeBox that is not a whole number is left as it is.
                             int voucherNumber;
-                            if (!int.TryParse(ItemCodeBox.Text, out voucherNumber))
-                            {
-                            }
-                            else if (ItemsGrid.RowCount == 0)
-                            {
-                                ItemCodeBox.Text = Convert.ToInt32(ItemCodeBox.Text).ToString();
-                            }
-                            else
-                            {
-                                // "41" becomes "42"; in the default unchecked context,
-                                // "2147483647" wraps to "-2147483648".
-                                ItemCodeBox.Text = (Convert.ToInt32(ItemCodeBox.Text) + 1).ToString();
-                            }
+                            // With rows, "41" becomes "42"; in the default unchecked context,
+                            // "2147483647" wraps to "-2147483648".
+                            if (int.TryParse(ItemCodeBox.Text, out voucherNumber))
+                                ItemCodeBox.Text = (ItemsGrid.RowCount == 0 ? voucherNumber : voucherNumber + 1).ToString();
 
 
                             try

@@ -362,18 +362,8 @@ namespace SOFT
                             // "007" becomes "7"; otherwise it moves on by one, "12" to "13".
                             // Text that is not a whole number is left as it is.
                             int voucherNumber;
-                            if (!int.TryParse(voucherNumberBox.Text, out voucherNumber))
-                            {
-                            }
-                            else if (entriesGrid.RowCount == 0)
-                            {
-                                voucherNumberBox.Text = Convert.ToInt32(voucherNumberBox.Text).ToString();
-
-                            }
-                            else
-                            {
-                                voucherNumberBox.Text = (Convert.ToInt32(voucherNumberBox.Text) + 1).ToString();
-                            }
+                            if (int.TryParse(voucherNumberBox.Text, out voucherNumber))
+                                voucherNumberBox.Text = (entriesGrid.RowCount == 0 ? voucherNumber : voucherNumber + 1).ToString();
                             // PerformClick raises the Click event of postEntryButton at once, and
                             // only when that button is enabled and visible.
                             postEntryButton.PerformClick();

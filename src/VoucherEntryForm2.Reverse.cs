@@ -304,19 +304,10 @@ namespace SOFT
                 // row above has reached the grid, RowCount is at least 1 and the number goes up
                 // by one, for example 41 becomes 42.
                 int voucherNumber;
-                if (!int.TryParse(this.voucherNumberBox.Text, out voucherNumber))
-                {
-                }
-                else if (this.entriesGrid.RowCount == 0)
-                {
-                    // The number is only re-written, not changed, which still drops leading zeros:
-                    // "007" becomes "7".
-                    this.voucherNumberBox.Text = Convert.ToInt32(this.voucherNumberBox.Text).ToString();
-                }
-                else
-                {
-                    this.voucherNumberBox.Text = (Convert.ToInt32(this.voucherNumberBox.Text) + 1).ToString();
-                }
+                // With no row yet the number is only re-written, not changed, which still drops
+                // leading zeros: "007" becomes "7".
+                if (int.TryParse(this.voucherNumberBox.Text, out voucherNumber))
+                    this.voucherNumberBox.Text = (this.entriesGrid.RowCount == 0 ? voucherNumber : voucherNumber + 1).ToString();
                 try
                 {
                     // Soft.db is a relative path, so it is resolved against the process's current
