@@ -8,8 +8,8 @@ namespace SOFT
     public partial class TransactionEntryForm : Form
     {
         /// <summary>
-        /// Handles the save click. It checks the selections and required fields, then negates the
-        /// amount in textBox8. It builds one row in entryTable and binds that table to ItemsGrid,
+        /// Handles the save click. It checks the selections and required fields, then makes the
+        /// amount in textBox8 negative. It builds one row in entryTable and binds that table to ItemsGrid,
         /// then advances ItemCodeBox. It inserts each data row of the grid into table egee of
         /// Soft.db and finally empties entryTable again. Which branch runs depends on checkBox4 and
         /// checkBox5. If checkBox2 or checkBox3 is set but neither checkBox4 nor checkBox5 is, the
@@ -86,15 +86,14 @@ namespace SOFT
                         {
                             try
                             {
-                                // Negates the typed amount, so "250" becomes "-250". Every click
-                                // multiplies by -1, so text that is already negative flips back:
-                                // "-250" becomes "250". Parsing and printing use the current
-                                // culture. With comma grouping, "1,250.5" becomes "-1250.5" and
-                                // the grouping is dropped. Empty or non-numeric text throws
+                                // Makes the typed amount negative, so "250" becomes "-250". An
+                                // amount already negative, as this box keeps it after a reverse,
+                                // stays "-250". Parsing and printing use the current culture.
+                                // With comma grouping, "1,250.5" becomes "-1250.5" and the
+                                // grouping is dropped. Empty or non-numeric text throws
                                 // FormatException.
-                                textBox8.Text = (Double.Parse(textBox8.Text) * -1).ToString();
-                                // Set only when the parse succeeded. It is set to true even when
-                                // the flip turned a negative amount positive.
+                                textBox8.Text = (-Math.Abs(Double.Parse(textBox8.Text))).ToString();
+                                // Set only when the parse succeeded.
                                 NegativeAmountCheckBox.Checked = true;
                             }
                             catch (Exception ex)
@@ -152,7 +151,7 @@ namespace SOFT
                                 // The quantity text is stored as typed, without parsing, and goes
                                 // into two columns of the row.
                                 entryRow["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = QuantityBox.Text;
-                                entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = discountBox.Text;
+                                entryRow["sniifiqiybjlvnlkbasnfouhtqergwperqwiyim"] = discountBox.Text;
                                 entryRow["sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim"] = FilterLabel.Text;
                                 entryRow["sniifiqiyjlvnlkbasfouhotqergwrperqwiyim"] = QuantityBox.Text;
                                 entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = ReferenceBox.Text;
@@ -179,8 +178,8 @@ namespace SOFT
                                 entryRow["sniifiqiyextertsewuyuoerwrpiyim"] = textBox4.Text;
                                 entryRow["sniifiqiykextjqzrtsewuyuoerwrpiyim"] = textBox5.Text;
                                 entryRow["sniifiqiykopertextqaxwuyuoerwrpiyim"] = textBox6.Text;
-                                // This is textBox8 after the sign flip above, so the stored amount
-                                // is the negated value whenever parsing succeeded.
+                                // This is textBox8 made negative above, so the stored amount
+                                // is negative whenever parsing succeeded.
                                 entryRow["sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim"] = textBox8.Text;
                                 entryRow["sniifiqiybjlvnlkbaswwrrttqeregwrperqhwiyim"] = comboBox1.Text;
                                 entryRow["sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim"] = label38.Text;
@@ -674,10 +673,10 @@ namespace SOFT
                         {
                             try
                             {
-                                // Same sign flip as the other branch: "250" becomes "-250" and
-                                // "-250" becomes "250". Text that cannot be parsed leaves textBox8
-                                // unchanged, and the row is still saved with it.
-                                textBox8.Text = (Double.Parse(textBox8.Text) * -1).ToString();
+                                // Same as the other branch: "250" and "-250" both become "-250".
+                                // Text that cannot be parsed leaves textBox8 unchanged, and the
+                                // row is still saved with it.
+                                textBox8.Text = (-Math.Abs(Double.Parse(textBox8.Text))).ToString();
                                 NegativeAmountCheckBox.Checked = true;
                             }
                             catch (Exception ex)
@@ -717,7 +716,7 @@ namespace SOFT
 
                                 }
                                 entryRow["sniifiqiybjlvnkbasfouhtqcerwrprqhwiyim"] = QuantityBox.Text;
-                                entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = discountBox.Text;
+                                entryRow["sniifiqiybjlvnlkbasnfouhtqergwperqwiyim"] = discountBox.Text;
                                 entryRow["sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim"] = FilterLabel.Text;
                                 entryRow["sniifiqiyjlvnlkbasfouhotqergwrperqwiyim"] = QuantityBox.Text;
                                 entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = ReferenceBox.Text;
@@ -731,7 +730,7 @@ namespace SOFT
                                 entryRow["sniifiqybjlkiknlkaasfouhtqerwrperqhwiyim"] = CombinedTextBox.Text;
                                 entryRow["sniifiqiyblvnlkaufqwazpoppoqwrerhwiyim"] = CategoryComboBox.Text;
                                 entryRow["sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim"] = ProductComboBox.Text;
-                                // The amount, taken after the sign flip, is the last field this
+                                // The amount, made negative above, is the last field this
                                 // branch fills. Unlike the checkBox4 branch, textBox9 to
                                 // textBox12, textBox4 to textBox6, comboBox1, label38 and label39
                                 // are never stored here, so their columns reach the database as

@@ -460,21 +460,13 @@ namespace SOFT
                                                         StatusComboBox.Text = "";
                                                     }
 
-                                                    // ItemCodeBox must hold whole-number text within the
-                                                    // Int32 range. Otherwise Convert.ToInt32 throws, and
-                                                    // nothing in this handler catches it. After an add
-                                                    // the grid has rows, so the number goes up by one,
-                                                    // for example "7" becomes "8". With zero rows the
-                                                    // text is only normalised, for example "007" becomes
-                                                    // "7".
-                                                    if (ItemsGrid.RowCount == 0)
-                                                    {
-                                                        ItemCodeBox.Text = Convert.ToInt32(ItemCodeBox.Text).ToString();
-                                                    }
-                                                    else
-                                                    {
-                                                        ItemCodeBox.Text = (Convert.ToInt32(ItemCodeBox.Text) + 1).ToString();
-                                                    }
+                                                    // After an add the grid has rows, so the number goes up by one, for
+                                                    // example "7" becomes "8". With zero rows the text is only normalised,
+                                                    // for example "007" becomes "7". Text that is not a whole number is
+                                                    // left as it is.
+                                                    int voucherNumber;
+                                                    if (int.TryParse(ItemCodeBox.Text, out voucherNumber))
+                                                        ItemCodeBox.Text = (ItemsGrid.RowCount == 0 ? voucherNumber : voucherNumber + 1).ToString();
                                                 }
                                             }
                                         }

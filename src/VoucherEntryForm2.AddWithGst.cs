@@ -110,7 +110,7 @@ namespace SOFT
                                     entryRow["sniifiqiybjlvnlkbausfouhtqejrgwrperhwiyim"] = amountBox.Text;
                                     entryRow["sniifiqiybjlvnkbasfouhtqergwperqhwiyim"] = remarksBox.Text;
                                     entryRow["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = referenceBox.Text;
-                                    entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = extraInfoBox.Text;
+                                    entryRow["sniifiqiybjlvnlkbasnfouhtqergwperqwiyim"] = extraInfoBox.Text;
                                     entryRow["sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim"] = statusLabel.Text;
                                     entryRow["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = referenceBox.Text;
                                     entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = narrationBox.Text;
@@ -437,7 +437,7 @@ namespace SOFT
                                 entryRow["sniifiqiybjlvnkbasfouhtqergwperqhwiyim"] = remarksBox.Text;
 
                                 entryRow["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = referenceBox.Text;
-                                entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = extraInfoBox.Text;
+                                entryRow["sniifiqiybjlvnlkbasnfouhtqergwperqwiyim"] = extraInfoBox.Text;
                                 entryRow["sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim"] = statusLabel.Text;
                                 entryRow["sniifiqiypbjlvnlkbasfoutqergwperqhwiyim"] = referenceBox.Text;
                                 entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = narrationBox.Text;

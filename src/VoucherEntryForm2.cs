@@ -166,6 +166,7 @@ namespace SOFT
                                                     if (textBox2.Text.Length > 0)
                                                     {
                                                         MessageBox.Show("Please Click to Update");
+                                                        return;
                                                     }
                                                     else
                                                     {
@@ -224,7 +225,7 @@ namespace SOFT
                                                             entryRow["sniifiqiybjlvnxlkasfouhtqergwrperqhwiyim"] = referenceBox.Text;
                                                             // The amount the year-end reports sum for the expense, income and capital heads.
                                                             entryRow["sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim"] = referenceBox.Text;
-                                                            entryRow["sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim"] = (extraInfoBox.Text);
+                                                            entryRow["sniifiqiybjlvnlkbasnfouhtqergwperqwiyim"] = (extraInfoBox.Text);
                                                             entryRow["sniifiqiybnlkkbasfwewrrqerwrpeqhwiyim"] = statusLabel.Text;
 
                                                             // The reference text is written to a second column
@@ -527,26 +528,14 @@ namespace SOFT
                                                             }
                                                         }
                                                     }
-                                                    // This step sits outside the textBox2 check. It runs
-                                                    // whether or not a row was just added, as long as
-                                                    // the Round Off check passed. Convert.ToInt32 throws
-                                                    // on empty or non-numeric text, and no catch here
-                                                    // handles that.
-                                                    if (entriesGrid.RowCount == 0)
-                                                    {
-                                                        // With an empty grid the number stays the same. The
-                                                        // round trip through Int32 still normalises the
-                                                        // text, so "007" becomes "7".
-                                                        voucherNumberBox.Text = Convert.ToInt32(voucherNumberBox.Text).ToString();
-
-                                                    }
-                                                    else
-                                                    {
-                                                        // Once the grid holds rows, the number moves on by
-                                                        // one, for example "41" becomes "42".
-                                                        voucherNumberBox.Text = (Convert.ToInt32(voucherNumberBox.Text) + 1).ToString();
-
-                                                    }
+                                                    // This step runs after the add, as long as the Round Off
+                                                    // check passed. With an empty grid the number only passes through
+                                                    // Int32, so "007" becomes "7"; once the grid holds rows it moves on
+                                                    // by one, "41" becomes "42". Text that is not a whole number is left
+                                                    // as it is.
+                                                    int voucherNumber;
+                                                    if (int.TryParse(voucherNumberBox.Text, out voucherNumber))
+                                                        voucherNumberBox.Text = (entriesGrid.RowCount == 0 ? voucherNumber : voucherNumber + 1).ToString();
 
 
 

@@ -213,6 +213,46 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void GstLinesStoreTheDiscountAndAReverseStaysNegative()
+        {
+            TransactionEntryForm form = OpenForm();
+            foreach (string save in new[] { "button4", "button5" })
+            {
+                foreach (string[] option in new[] { new[] { "checkBox3", "checkBox5", "checkBox2", "checkBox4" }, new[] { "checkBox2", "checkBox4", "checkBox3", "checkBox5" } })
+                {
+                    ChequeGstLine(form, option[0], option[1], "118");
+                    Check(form, option[2], false);
+                    Check(form, option[3], false);
+                    Type(form, "discountBox", "5");
+                    Type(form, "ReferenceBox", "Annual");
+                    Click(form, save);
+                    if (save == "button5")
+                    {
+                        // A second reverse with the GST total left as the first one left it.
+                        ChequeGstLine(form, option[0], option[1], Text(form, "textBox8"));
+                        Click(form, save);
+                    }
+                }
+            }
+
+            DataTable rows = Query("select sniifiqiybjlvnlkbasnfouhtqergwperqwiyim, sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim, sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim from egee where " + Number + " is not null order by rowid");
+            Assert.Equal(new[] { "5 Annual 118", "5 Annual 118", "5 Annual -118", "  -118", "5 Annual -118", "  -118" }, rows.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+        }
+
+        [Fact]
+        public void AnEmptyVoucherNumberStillAddsTheLine()
+        {
+            StoreCategory("Office Expenses");
+            TransactionEntryForm form = OpenForm();
+            Type(form, "ItemCodeBox", "");
+            CashLine(form, "Ravi Traders", "Paper", "250");
+            Click(form, "ConfirmButton");
+
+            Assert.Equal(1, GridLines(form));
+            Assert.Equal("", Text(form, "ItemCodeBox"));
+        }
+
+        [Fact]
         public void LooksUpASavedVoucherByItsCode()
         {
             TransactionEntryForm form = OpenForm();

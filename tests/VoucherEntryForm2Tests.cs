@@ -188,6 +188,46 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void ExtraInfoIsStoredBesideTheNarration()
+        {
+            VoucherEntryForm2 form = OpenForm();
+            Action line = () =>
+            {
+                Income(form, "Acme", "250");
+                Type(form, "extraInfoBox", "Returned");
+                Type(form, "narrationBox", "April");
+            };
+            Check(form, "checkBox4");
+            line();
+            Click(form, "addButton");
+            Click(form, "postEntryButton");
+            // Both GST options.
+            Check(form, "checkBox2");
+            line();
+            Click(form, "button3");
+            Check(form, "checkBox4", false);
+            Check(form, "checkBox5");
+            line();
+            Click(form, "button3");
+
+            DataTable rows = Query("select sniifiqiybjlvnlkbasnfouhtqergwperqwiyim, sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim from egee order by rowid");
+            Assert.Equal(new[] { "Returned April", "Returned April", "Returned April" }, rows.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+        }
+
+        [Fact]
+        public void AnEmptyVoucherNumberStillAddsTheLine()
+        {
+            VoucherEntryForm2 form = OpenForm();
+            Type(form, "voucherNumberBox", "");
+            Check(form, "checkBox4");
+            Income(form, "Acme", "250");
+            Click(form, "addButton");
+
+            Assert.Equal(1, GridLines(form));
+            Assert.Equal("", Text(form, "voucherNumberBox"));
+        }
+
+        [Fact]
         public void SecondGstOptionStoresSubLedgerAndRemarks()
         {
             VoucherEntryForm2 form = OpenForm();
