@@ -300,22 +300,13 @@ namespace SOFT
                                 
                                 // This runs after every click that passes the mode, brand, bank,
                                 // status and category checks. That includes clicks whose add was
-                                // skipped for a Cash name or an empty quantity. Convert.ToInt32
-                                // throws FormatException on empty or non-numeric text, and
-                                // OverflowException beyond the Int32 range. Both fall outside
-                                // every try block in this handler.
-                                if(ItemsGrid.RowCount == 0)
-                                {
-                                    // With no rows, the number is only normalised, for example
-                                    // "007" becomes "7".
-                                    ItemCodeBox.Text = Convert.ToInt32(ItemCodeBox.Text).ToString();
-                                }
-                                else
-                                {
-                                    // With rows present, the number advances by one, for example
-                                    // "41" becomes "42".
-                                    ItemCodeBox.Text = (Convert.ToInt32(ItemCodeBox.Text) + 1).ToString();
-                                }
+                                // skipped for a Cash name or an empty quantity. With no rows, the
+                                // number is only normalised, for example "007" becomes "7"; with rows
+                                // present it advances by one, "41" becomes "42". Text that is not a
+                                // whole number is left as it is.
+                                int voucherNumber;
+                                if (int.TryParse(ItemCodeBox.Text, out voucherNumber))
+                                    ItemCodeBox.Text = (ItemsGrid.RowCount == 0 ? voucherNumber : voucherNumber + 1).ToString();
                                 // Add and save happen in the same click, so after a successful add
                                 // the grid is never empty here.
                                 if(ItemsGrid.RowCount == 0)
