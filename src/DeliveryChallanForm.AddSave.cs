@@ -273,14 +273,14 @@ namespace SOFT
                         }
                         catch (System.Exception ex)
                         {
-                            // A failure on any row shows its message and ends the loop, leaving
-                            // earlier rows saved and later rows unsaved.
+                            // A failure on any row shows its message and ends the save, leaving
+                            // earlier rows saved and the entered lines in the grid.
                             System.Windows.Forms.MessageBox.Show(ex.Message, "Message",
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Hand);
+                            return;
                         }
-                        // The form is reset whether the save succeeded or failed, so the grid's
-                        // backing table is cleared either way and unsaved rows must be re-entered.
+                        // The form is reset only after a save that succeeded.
                         this.dt.Rows.Clear();
                         // Called after clearing so the next entry starts from a fresh state.
                         this.number();

@@ -209,11 +209,12 @@ namespace SOFT
                             // grid column name, ends the remaining inserts and shows the exception
                             // text.
                             MessageBox.Show(Ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
 
 
-                        // The reset below runs after both the success path and the catch, so the
-                        // grid is cleared even when the save reported an error.
+                        // The reset below runs only after a save that succeeded; after an error
+                        // the grid keeps the entered lines.
                         dt.Rows.Clear(); number();
                         // These selectors are re-enabled here so they can be edited again for the
                         // next order.

@@ -226,10 +226,10 @@ namespace SOFT
                         }
                         catch (Exception ex)
                         {
-                            // The error is shown, but execution continues into the reset below.
-                            // The entry fields are therefore cleared whether or not the save
-                            // succeeded.
+                            // The error is shown and the save stops, so the entered lines and
+                            // fields stay for another try.
                             MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                         records.Rows.Clear();
                         // Runs after the grid is cleared so the form is ready for the next

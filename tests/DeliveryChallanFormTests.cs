@@ -112,6 +112,21 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void AFailedSaveKeepsTheLines()
+        {
+            DeliveryChallanForm form = OpenWithMasters();
+            Line(form, "101", "4");
+            Click(form, "SearchButton");
+            // One column more than the insert's values makes it fail.
+            Query("alter table " + Document + " add column extra");
+            Click(form, "SaveButton");
+
+            Assert.DoesNotContain("SAVED SUCCESSFULLY", Messages);
+            Assert.Single(Find<DataGridView>(form, "ItemsGrid").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            Assert.Equal("1", Text(form, "ResultBox"));
+        }
+
+        [Fact]
         public void ASecondChallanInTheSameWindowIsSavedWithItsLine()
         {
             DeliveryChallanForm form = OpenWithMasters();

@@ -106,6 +106,21 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void AFailedSaveKeepsTheLines()
+        {
+            PurchaseOrderForm form = OpenWithMasters();
+            Line(form, "101", "4");
+            Click(form, "SearchButton");
+            // One column more than the insert's values makes it fail.
+            Query("alter table " + Document + " add column extra");
+            Click(form, "ExportButton");
+
+            Assert.DoesNotContain("SAVED SUCCESSFULLY", Messages);
+            Assert.Single(Find<DataGridView>(form, "MainGrid").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            Assert.Equal("1", Text(form, "DescriptionLabel"));
+        }
+
+        [Fact]
         public void InterStateOrderTakesOnlyIgst()
         {
             PurchaseOrderForm form = OpenWithMasters();

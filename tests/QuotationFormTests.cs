@@ -132,6 +132,22 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void AFailedSaveKeepsTheLines()
+        {
+            EnterMasters();
+            QuotationForm form = Open<QuotationForm>("quotationMenuItem");
+            EnterLine(form, "101", "2");
+            Find<Button>(form, "fourthButton").PerformClick();
+            // One column more than the insert's values makes it fail.
+            Query("alter table " + Document + " add column extra");
+            Find<Button>(form, "firstButton").PerformClick();
+
+            Assert.DoesNotContain("SAVED SUCCESSFULLY", Messages);
+            Assert.Single(Find<DataGridView>(form, "dataGrid").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            Assert.Equal("1", Text(form, "HeightTextBox"));
+        }
+
+        [Fact]
         public void InterStateQuotationTakesOnlyIgst()
         {
             EnterMasters();
