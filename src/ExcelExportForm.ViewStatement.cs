@@ -1127,11 +1127,17 @@ namespace SOFT
                         double firstPairNet = Convert.ToDouble(firstPairNetLabel.Text);
                         double secondPairNet = Convert.ToDouble(secondPairNetLabel.Text);
                         // Only the difference between the two pair nets is shown, and only on the
-                        // side where it is larger. The labels for the other side are hidden and
-                        // emptied.
+                        // side where it is larger. That side's labels are shown again, as an
+                        // earlier run may have hidden and emptied them; the labels for the other
+                        // side are hidden and emptied.
                         if (firstPairNet > secondPairNet)
                         {
                             pairDebitBalanceLabel.Text = (Convert.ToDouble(firstPairNetLabel.Text) - Convert.ToDouble(secondPairNetLabel.Text)).ToString("0.00");
+                            label55.Text = "To";
+                            label46.Text = "Discount Allowed";
+                            label55.Visible = true;
+                            label46.Visible = true;
+                            pairDebitBalanceLabel.Visible = true;
                             pairCreditBalanceLabel.Visible = false;
                             secondPairNetLabel.Visible = false;
                             label47.Visible = false;
@@ -1146,6 +1152,11 @@ namespace SOFT
                         else
                         {
                             pairCreditBalanceLabel.Text = (Convert.ToDouble(secondPairNetLabel.Text) - Convert.ToDouble(firstPairNetLabel.Text)).ToString("0.00");
+                            label54.Text = "By";
+                            label47.Text = "Discount Received";
+                            label54.Visible = true;
+                            label47.Visible = true;
+                            pairCreditBalanceLabel.Visible = true;
                             label46.Visible = false;
                             firstPairNetLabel.Visible = false;
                             pairDebitBalanceLabel.Visible = false;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -64,6 +65,11 @@ namespace SOFT.Tests
             Find<TextBox>(form, "secondAmountTextBox").Text = openingStock;
             Find<TextBox>(form, "amountTextBox").Text = closingStock;
             Find<Button>(form, "button1").PerformClick();
+            BackgroundWorker worker = (BackgroundWorker)typeof(ExcelExportForm).GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            while (worker.IsBusy)
+            {
+                Application.DoEvents();
+            }
             return form;
         }
 
@@ -154,6 +160,23 @@ namespace SOFT.Tests
             Assert.False(Find<Label>(form, "label46").Visible);
             Assert.Equal("By Net Loss 2520.00", Text(form, "netLossPrefixLabel") + " " + Text(form, "netLossCaptionLabel") + " " + Text(form, "netLossLabel"));
             Assert.Equal("2600.00", Text(form, "profitLossCreditTotalLabel"));
+        }
+
+        [Fact]
+        public void TheDiscountBalanceShowsOnEitherSideOnTheNextView()
+        {
+            StoreYear(400, 250, 30, 10);
+            ExcelExportForm form = View(OpenForYear(), "1000", "1500");
+            Store("2025-10-03", Category, "Discount_Received", AmountA, 50);
+            View(form, "1000", "1500");
+
+            Assert.Equal(new[] { "By", "Discount Received", "30.00" }, new[] { "label54", "label47", "pairCreditBalanceLabel" }.Select(l => Text(form, l)));
+            Assert.All(new[] { "label54", "label47", "pairCreditBalanceLabel" }, l => Assert.True(Find<Label>(form, l).Visible));
+            Store("2025-10-04", Category, "Discount_Allowed", AmountB, 100);
+            View(form, "1000", "1500");
+
+            Assert.Equal(new[] { "To", "Discount Allowed", "70.00" }, new[] { "label55", "label46", "pairDebitBalanceLabel" }.Select(l => Text(form, l)));
+            Assert.All(new[] { "label55", "label46", "pairDebitBalanceLabel" }, l => Assert.True(Find<Label>(form, l).Visible));
         }
 
         [Theory]
