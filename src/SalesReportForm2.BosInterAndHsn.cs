@@ -299,8 +299,9 @@ namespace SOFT
                     SQLiteConnection ct = new SQLiteConnection("Data Source=Soft.db;Version=3;New=False;Compress=True;");
                     // The SELECT list here has one more column before the invoice number than in
                     // button6_Click, so from index 19 on the headers are one place later than
-                    // there. LIKE '%_' keeps only rows with a non-empty invoice column, and the
-                    // LIKE on the customer treats '%' and '_' in the label text as wildcards.
+                    // there. LIKE '%_' keeps only rows with a non-empty HSN code, the column this
+                    // HSN-codewise report sorts on, and the LIKE on the customer treats '%' and
+                    // '_' in the label text as wildcards.
                     SQLiteDataAdapter ad = new SQLiteDataAdapter("select Date,sniifiqiybjlvnlkbasfouhtqeregwrperqhwiyim,sniifiqiybjlvnlkbasfouhqkergwrperqhwiyim,sniifiqiybjlvnlkbasfovhtqerlgnrperqhwiyim,sniifiqiybjlvnlkbasfouhtqgergwrperqhwiyim,sniifiqiybjlmvnlkbasfouhtefrgwrperqhwiyim,sniifiqiybjvnlkbasfsouhqergwrperqhwiyim,sniifiqiybjlvnlkgbasfouhtqegwrerqhwiyim,sniifiqiybjlvnlkbasfouhtqerhhgwrerqhiyim,sniifiqibjvnlkbasfoutqeyrwrerqhwiyim,sniifiqiybjlvnlkwasfrouhtqergwrperqhwiyim,sniifiqiybjlvnliouiosfouhtqergwpewrqhwyim,sniifiqiyjlvnlkbalsfouhqerglwrperhwiyim,sniifiqiybjvnlkkbasfouhtkqerwrpeqhwiyim,sniifiqiybjlvnlkasfouhtbqergwrprqhwiyim,sniifiqiyextertsewuyuoerwrpiyim,sniifiqiykextjqzrtsewuyuoerwrpiyim,sniifiqiykopertextqaxwuyuoerwrpiyim,sniifiqiybjlvnlkbausfouhtqeqwaqwrperhwiyim,sniifiqiybjlvnlkbastyqeregwrperqhwiyim,sniifiqiybjlvnlkbasplyiqeregwrperqhwiyim,sniifiqiybjlvnlkbasfowqsddsqrteyrhhgwrerqhiyim,sniifiqiysskkbaoerwrpiyim,sniifiqiybjlvlkbasfuhtqergwrpevrhwiyim,sniifiiybjlvnlkbasufohtqergrprqhwiyim,sniifiqiybjlvnlkebasfoutqergwrpqhwiyim,sniifiqiybjvnlkkbasfkjjghkswrpeqhwiyim,sniifiqiybjlvnlkbaytredqeregwrperqhwiyim,sniifiqiybjlvnlkbasrtyiperegwrperqhwiyim,sniifiqiybjlvnlkbasliortqeregwrperqhwiyim,sniifiqiybjlvnlkbaspwdretqeregwrperqhwiyim from egee  where sniizfiqiybjlvnlkbasfouhtqergwperhwiyim like @customer and date between @fromDate and @toDate and sniifiiybjlvnlkbasufohtqergrprqhwiyim like  '%_' and date between @fromDate and @toDate Order by sniifiiybjlvnlkbasufohtqergrprqhwiyim ", ct);
                     ad.SelectCommand.Parameters.AddWithValue("@customer", customerFilterLabel.Text);
                     ad.SelectCommand.Parameters.AddWithValue("@fromDate", fromDatePicker.Value.ToString("yyyy-MM-dd"));
@@ -326,8 +327,8 @@ namespace SOFT
                     this.reportGrid.Columns[16].HeaderText = "SGST%";
                     this.reportGrid.Columns[17].HeaderText = "CGST%";
                     this.reportGrid.Columns[18].HeaderText = "VOUCHER";
-                    // The headers must stay in step with the SELECT list above. Index 19 is the
-                    // invoice column that the query filters and sorts on.
+                    // The headers must stay in step with the SELECT list above. Index 24 is the
+                    // HSN code column that the query filters and sorts on.
                     this.reportGrid.Columns[19].HeaderText = "Invoice No.";
                     this.reportGrid.Columns[20].HeaderText = "Bill Of Supply No.";
                     this.reportGrid.Columns[21].HeaderText = "Dated";
