@@ -234,7 +234,7 @@ namespace SOFT
             // KeyDown for the Ctrl key itself arrives before the second key of any Ctrl
             // combination, so Ctrl+C here also clicks the button.
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
         private void GroupCombo_KeyDown(object sender, KeyEventArgs e)
@@ -243,7 +243,7 @@ namespace SOFT
             // button, so the user can keep typing.
             if (e.KeyCode == Keys.Enter) this.CodeBox.Focus();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
 
@@ -251,14 +251,14 @@ namespace SOFT
         {
             if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
         private void TypeCombo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
 
@@ -267,7 +267,7 @@ namespace SOFT
         {
             if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
 
@@ -276,42 +276,42 @@ namespace SOFT
         {
             if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
         private void DefaultOptionCheck_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
         private void AlternateOptionCheck_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
         private void sniifiqilvnlkbasfouwedweeehweriyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
         private void sniifiqiybjsdfertbasfouhtqseregwrperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
         private void sniifiqibasfouhtgwnorperqhwiyim_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
         /// <summary>
         /// Only typed characters pass through KeyPress. Pasted text or text set from code bypasses
@@ -353,14 +353,14 @@ namespace SOFT
         {
 
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
         private void CodeBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter) this.SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey) this.SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt) this.SaveButton.PerformClick();
+            if (e.KeyCode == Keys.Menu) this.SaveButton.PerformClick();
         }
 
         private void label25_Click(object sender, EventArgs e)

@@ -359,7 +359,7 @@ namespace SOFT
                 SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 ExportButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 ExportButton.PerformClick();
         }
 
@@ -380,7 +380,7 @@ namespace SOFT
                 NoteTextBox.Focus();
             if (e.KeyCode == Keys.ControlKey)
                 ExportButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 ExportButton.PerformClick();
         }
 
@@ -390,7 +390,7 @@ namespace SOFT
                 SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 ExportButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 ExportButton.PerformClick();
         }
 
@@ -400,7 +400,7 @@ namespace SOFT
                 SearchButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 ExportButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 ExportButton.PerformClick();
         }
     }

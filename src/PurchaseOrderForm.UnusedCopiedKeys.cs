@@ -14,7 +14,7 @@ namespace SOFT
             // this button.
             if (e.KeyCode == Keys.ControlKey)
                 SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 SaveButton.PerformClick();
         }
 
@@ -27,7 +27,7 @@ namespace SOFT
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 SaveButton.PerformClick();
         }
 
@@ -37,7 +37,7 @@ namespace SOFT
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 SaveButton.PerformClick();
         }
 
@@ -47,7 +47,7 @@ namespace SOFT
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 SaveButton.PerformClick();
         }
 
@@ -57,7 +57,7 @@ namespace SOFT
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 SaveButton.PerformClick();
         }
 
@@ -67,7 +67,7 @@ namespace SOFT
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 SaveButton.PerformClick();
         }
 
@@ -77,7 +77,7 @@ namespace SOFT
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 SaveButton.PerformClick();
         }
 
@@ -87,7 +87,7 @@ namespace SOFT
                 sniifiqiybjsdfertbasfouhtqsesdwertioowiyim.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 SaveButton.PerformClick();
         }
 
@@ -115,7 +115,7 @@ namespace SOFT
         {
             if (e.KeyCode == Keys.ControlKey)
                 SaveButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 SaveButton.PerformClick();
         }
 

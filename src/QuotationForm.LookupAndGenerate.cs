@@ -392,7 +392,7 @@ namespace SOFT
             // combination in this field therefore clicks firstButton first.
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -406,7 +406,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -416,7 +416,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -426,7 +426,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -436,7 +436,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -446,7 +446,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -456,7 +456,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -466,7 +466,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -476,7 +476,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -486,7 +486,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -496,7 +496,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -506,7 +506,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -516,7 +516,7 @@ namespace SOFT
                 fourthButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 

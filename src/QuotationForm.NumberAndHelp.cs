@@ -54,7 +54,7 @@ namespace SOFT
             {
                 if (e.KeyCode == Keys.ControlKey)
                     firstButton.PerformClick();
-                if (e.KeyCode == Keys.Alt)
+                if (e.KeyCode == Keys.Menu)
                     firstButton.PerformClick();
             }           
         }
@@ -66,7 +66,7 @@ namespace SOFT
                 WidthTextBox.Focus();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 
@@ -77,7 +77,7 @@ namespace SOFT
                 WidthTextBox.Focus();
             if (e.KeyCode == Keys.ControlKey)
                 firstButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 firstButton.PerformClick();
         }
 

@@ -36,7 +36,7 @@ namespace SOFT
                 this.ConfirmButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 
@@ -46,7 +46,7 @@ namespace SOFT
                 this.ConfirmButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 
@@ -56,7 +56,7 @@ namespace SOFT
                 this.ConfirmButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 
@@ -66,7 +66,7 @@ namespace SOFT
                 this.ConfirmButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 
@@ -76,7 +76,7 @@ namespace SOFT
                 this.ConfirmButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 
@@ -86,7 +86,7 @@ namespace SOFT
                 this.ConfirmButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 
@@ -96,7 +96,7 @@ namespace SOFT
                 this.ConfirmButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 
@@ -151,7 +151,7 @@ namespace SOFT
         {
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 
@@ -283,13 +283,13 @@ namespace SOFT
 
         private void button2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Menu)
                 this.button2.PerformClick();
         }
 
         private void button2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Menu)
                 this.button2.PerformClick();
         }
 
@@ -386,7 +386,7 @@ namespace SOFT
                 this.ConfirmButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 
@@ -396,7 +396,7 @@ namespace SOFT
                 this.ConfirmButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 
@@ -406,7 +406,7 @@ namespace SOFT
                 this.ConfirmButton.PerformClick();
             if (e.KeyCode == Keys.ControlKey)
                 this.SearchButton.PerformClick();
-            if (e.KeyCode == Keys.Alt)
+            if (e.KeyCode == Keys.Menu)
                 this.SearchButton.PerformClick();
         }
 

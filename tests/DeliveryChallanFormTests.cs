@@ -96,7 +96,8 @@ namespace SOFT.Tests
             Assert.False(Find<ComboBox>(form, "ShiftCombo").Enabled);
             Line(form, "102", "10");
             Click(form, "SearchButton");
-            Click(form, "SaveButton");
+            // Alt in the item code box saves.
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<ComboBox>(form, "GroupCombo"), new object[] { new KeyEventArgs(Keys.Menu) });
 
             Assert.Contains("SAVED SUCCESSFULLY", Messages);
             DataRow[] saved = Saved();

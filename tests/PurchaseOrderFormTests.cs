@@ -90,7 +90,8 @@ namespace SOFT.Tests
             Assert.False(Find<ComboBox>(form, "PrefixThirdComboBox").Enabled);
             Line(form, "102", "10");
             Click(form, "SearchButton");
-            Click(form, "ExportButton");
+            // Alt in the rate box saves.
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<ComboBox>(form, "StatusComboBox"), new object[] { new KeyEventArgs(Keys.Menu) });
 
             Assert.Contains("SAVED SUCCESSFULLY", Messages);
             DataRow[] saved = Saved();

@@ -98,7 +98,8 @@ namespace SOFT.Tests
             // Enter in the quantity adds the line.
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(quantity, new object[] { new KeyEventArgs(Keys.Enter) });
             Assert.Equal(2, Find<DataGridView>(form, "dataGrid").Rows.Count);
-            Find<Button>(form, "firstButton").PerformClick();
+            // Alt in the quantity saves.
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(quantity, new object[] { new KeyEventArgs(Keys.Menu) });
 
             Assert.Contains("SAVED SUCCESSFULLY", Messages);
             DataTable saved = Query("select * from " + Document + " where sniifiqiybjlvnlkgbwqxxzzqqwqzxlsdzxrerqhwiyim = 'Q/42/24-25'");
