@@ -513,10 +513,10 @@ namespace SOFT
         {
             try
             {
-                // Rows.Count - 2 is the last item above the placeholder row. Clearing its
-                // selection on every click keeps it out of SelectedRows. With fewer than two rows
-                // the index is negative and the exception is swallowed.
-                itemsGrid.Rows[itemsGrid.Rows.Count - 2].Selected = false;
+                // Rows.Count - 1 is the new-row placeholder below the items. Clearing its
+                // selection on every click keeps it out of SelectedRows, so the last item can
+                // still be selected and removed.
+                itemsGrid.Rows[itemsGrid.Rows.Count - 1].Selected = false;
             }
             catch { }
         }
@@ -526,7 +526,7 @@ namespace SOFT
             try
             {
                 // Same deselection as on mouse click, applied on every selection change.
-                itemsGrid.Rows[itemsGrid.Rows.Count - 2].Selected = false;
+                itemsGrid.Rows[itemsGrid.Rows.Count - 1].Selected = false;
             }
             catch { }
         }

@@ -410,10 +410,10 @@ namespace SOFT
         {
             try
             {
-                // Count - 2 is the last real item, just above the new-row placeholder; it is
-                // deselected on every click and selection change, so it cannot stay selected
-                // through these events. With no items the index is -1 and the throw is swallowed.
-                this.itemGrid.Rows[this.itemGrid.Rows.Count - 2].Selected = false;
+                // Count - 1 is the new-row placeholder below the items; it is deselected on every
+                // click and selection change, so it stays out of the rows removed, while the last
+                // real item can still be selected.
+                this.itemGrid.Rows[this.itemGrid.Rows.Count - 1].Selected = false;
             }
             catch { }
         }
@@ -423,7 +423,7 @@ namespace SOFT
             {
                 // Same deselection as on mouse click; setting Selected here can raise
                 // SelectionChanged again, and the second pass finds the row already unselected.
-                this.itemGrid.Rows[this.itemGrid.Rows.Count - 2].Selected = false;
+                this.itemGrid.Rows[this.itemGrid.Rows.Count - 1].Selected = false;
             }
             catch { }
         }

@@ -365,6 +365,10 @@ namespace SOFT.Tests
             Assert.Equal(2, grid.RowCount);
             Assert.Equal("102", grid.Rows[0].Cells[ItemCode].Value);
             Assert.Equal("22.40", Get(form, "amountLabel"));
+            // The line left is the last one, and it can be selected and removed too.
+            grid.Rows[0].Selected = true;
+            Click(form, "removeItemButton");
+            Assert.Equal(1, grid.RowCount);
         }
 
         [Fact]

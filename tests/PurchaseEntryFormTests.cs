@@ -154,7 +154,13 @@ namespace SOFT.Tests
             Click(form, "removeButton");
             Line(form, "N10", "Nut 10 mm", "2");
             Click(form, "removeButton");
+            Line(form, "B10", "Bolt 10 mm", "1");
+            Click(form, "removeButton");
             DataGridView grid = Find<DataGridView>(form, "itemGrid");
+            // The last line can be selected and removed like the others.
+            grid.ClearSelection();
+            grid.Rows[2].Selected = true;
+            Click(form, "removeRowsButton");
             grid.ClearSelection();
             grid.Rows[0].Selected = true;
             Click(form, "removeRowsButton");
