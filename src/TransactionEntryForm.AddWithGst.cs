@@ -45,7 +45,7 @@ namespace SOFT {
 					else if (CashCheckBox.Checked && ProductComboBox.Text == "") {
 						MessageBox.Show("Please insert Name....");
 					}
-					else if (QuantityBox.Text == "") {
+					else if (!double.TryParse(QuantityBox.Text, out _)) {
 						MessageBox.Show("Please insert Required Fields....");
 					}
 					else {
@@ -335,7 +335,7 @@ namespace SOFT {
 					else if (CashCheckBox.Checked && ProductComboBox.Text == "") {
 						MessageBox.Show("Please insert Name....");
 					}
-					else if (QuantityBox.Text == "") {
+					else if (!double.TryParse(QuantityBox.Text, out _)) {
 						MessageBox.Show("Please insert Required Fields....");
 					}
 					else if (!(!(StatusComboBox.Text == "Round Off") && !(StatusComboBox.Text == "Round_Off_Income") && !(StatusComboBox.Text == "Round_Off_Expenses")) || StatusComboBox.Text == "Round_Off_Expense") {

@@ -65,8 +65,8 @@ namespace SOFT
                                 }
                                 else
                                 {
-                                    // An empty quantity also skips the add but not the save below.
-                                    if(QuantityBox.Text == "")
+                                    // An empty or non-numeric amount also skips the add but not the save below.
+                                    if(!double.TryParse(QuantityBox.Text, out _))
                                     {
                                         MessageBox.Show("Please insert Required Fields....");
                                     }

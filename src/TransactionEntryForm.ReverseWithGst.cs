@@ -66,11 +66,11 @@ namespace SOFT
                     }
                     else if (CategoryComboBox.Text == "")
                     {
-                        // Category and quantity are checked only for being empty. QuantityBox is
-                        // not parsed, so any non-empty text is accepted.
+                        // The category is checked only for being empty; the amount below must
+                        // also be a number.
                         MessageBox.Show("Please insert Required Fields....");
                     }
-                    else if (QuantityBox.Text == "")
+                    else if (!double.TryParse(QuantityBox.Text, out _))
                     {
                         MessageBox.Show("Please insert Required Fields....");
                     }
@@ -98,10 +98,10 @@ namespace SOFT
                             }
                             catch (Exception ex)
                             {
-                                // The handler carries on after this message. The row is still
-                                // built and saved with textBox8 holding the unchanged text, and
-                                // NegativeAmountCheckBox keeps whatever state it had.
+                                // On text that does not parse the message is shown and the click
+                                // ends before the row is built, as the reverse without GST does.
                                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
 
 
@@ -659,7 +659,7 @@ namespace SOFT
                     {
                         MessageBox.Show("Please insert Required Fields....");
                     }
-                    else if (QuantityBox.Text == "")
+                    else if (!double.TryParse(QuantityBox.Text, out _))
                     {
                         MessageBox.Show("Please insert Required Fields....");
                     }
@@ -674,16 +674,14 @@ namespace SOFT
                             try
                             {
                                 // Same as the other branch: "250" and "-250" both become "-250".
-                                // Text that cannot be parsed leaves textBox8 unchanged, and the
-                                // row is still saved with it.
                                 textBox8.Text = (-Math.Abs(Double.Parse(textBox8.Text))).ToString();
                                 NegativeAmountCheckBox.Checked = true;
                             }
                             catch (Exception ex)
                             {
-                                // The handler continues after this message and saves the unchanged
-                                // amount text.
+                                // The click ends here, as in the other branch.
                                 MessageBox.Show(ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
 
                             try

@@ -127,7 +127,9 @@ namespace SOFT
                                 }
                                 else
                                 {
-                                    if (QuantityBox.Text == "")
+                                    // An amount that is empty or not a number is refused, so
+                                    // each stored line counts in the total below.
+                                    if (!double.TryParse(QuantityBox.Text, out _))
                                     {
                                         MessageBox.Show("Please insert Required Fields....");
                                     }

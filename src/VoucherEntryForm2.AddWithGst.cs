@@ -65,7 +65,7 @@ namespace SOFT
                             // without one.
                             MessageBox.Show("Please insert Name....");
                         }
-                        else if (referenceBox.Text == "")
+                        else if (!Double.TryParse(referenceBox.Text, out _))
                         {
                             MessageBox.Show("Please insert Required Fields....");
                         }
@@ -401,7 +401,7 @@ namespace SOFT
                         {
                             MessageBox.Show("Please insert Name....");
                         }
-                        else if (referenceBox.Text == "")
+                        else if (!Double.TryParse(referenceBox.Text, out _))
                         {
                             MessageBox.Show("Please insert Required Fields....");
                         }

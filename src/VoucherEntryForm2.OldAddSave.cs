@@ -56,7 +56,7 @@ namespace SOFT
                 return;
             }
 
-            if (referenceBox.Text == "")
+            if (!Double.TryParse(referenceBox.Text, out _))
             {
                 MessageBox.Show("Please insert Required Fields....");
             }

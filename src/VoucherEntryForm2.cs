@@ -141,7 +141,9 @@ namespace SOFT
 
                                         else
                                         {
-                                            if (referenceBox.Text == "")
+                                            // An amount that is empty or not a number is refused, so
+                                            // each stored line counts in the total below.
+                                            if (!Double.TryParse(referenceBox.Text, out _))
                                             {
                                                 MessageBox.Show("Please insert Required Fields....");
                                             }

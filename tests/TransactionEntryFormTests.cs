@@ -97,6 +97,16 @@ namespace SOFT.Tests
             Type(form, "textBox8", total);
         }
 
+        /// <summary>The state and SAC options of a GST line: the two ticked, then the two left unticked.</summary>
+        static readonly string[][] GstOptions = { new[] { "checkBox3", "checkBox5", "checkBox2", "checkBox4" }, new[] { "checkBox2", "checkBox4", "checkBox3", "checkBox5" } };
+
+        static void GstLine(Form form, string[] option, string total)
+        {
+            ChequeGstLine(form, option[0], option[1], total);
+            Check(form, option[2], false);
+            Check(form, option[3], false);
+        }
+
         static int GridLines(Form form)
         {
             return Find<DataGridView>(form, "ItemsGrid").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
@@ -218,11 +228,9 @@ namespace SOFT.Tests
             TransactionEntryForm form = OpenForm();
             foreach (string save in new[] { "button4", "button5" })
             {
-                foreach (string[] option in new[] { new[] { "checkBox3", "checkBox5", "checkBox2", "checkBox4" }, new[] { "checkBox2", "checkBox4", "checkBox3", "checkBox5" } })
+                foreach (string[] option in GstOptions)
                 {
-                    ChequeGstLine(form, option[0], option[1], "118");
-                    Check(form, option[2], false);
-                    Check(form, option[3], false);
+                    GstLine(form, option, "118");
                     Type(form, "discountBox", "5");
                     Type(form, "ReferenceBox", "Annual");
                     Click(form, save);
@@ -351,7 +359,7 @@ namespace SOFT.Tests
         }
 
         [Fact]
-        public void EnterAddsTheLineAndControlSaves()
+        public void EnterAddsTheLineAndControlOrAltSaves()
         {
             StoreCategory("Office Expenses");
             TransactionEntryForm form = OpenForm();
@@ -363,6 +371,37 @@ namespace SOFT.Tests
 
             Assert.Equal(new[] { "SAVED SUCCESSFULLY" }, Messages);
             Assert.Single(Query(Stored).Rows);
+            CashLine(form, "Ravi Traders", "Ink", "120");
+            onKeyDown.Invoke(Find<TextBox>(form, "QuantityBox"), new object[] { new KeyEventArgs(Keys.Enter) });
+            onKeyDown.Invoke(Find<TextBox>(form, "RemarksBox"), new object[] { new KeyEventArgs(Keys.Menu) });
+            Assert.Equal(2, Query(Stored).Rows.Count);
+        }
+
+        [Fact]
+        public void AnAmountOrGstAmountThatIsNoNumberIsRefused()
+        {
+            StoreCategory("Office Expenses");
+            TransactionEntryForm form = OpenForm();
+            foreach (string save in new[] { "button4", "button5" })
+            {
+                foreach (string[] option in GstOptions)
+                {
+                    GstLine(form, option, "118");
+                    Type(form, "QuantityBox", "1O00");
+                    Click(form, save);
+                    // A reverse whose GST amount is no number.
+                    GstLine(form, option, "1I8");
+                    Click(form, "button5");
+                }
+            }
+            Assert.Empty(Query(Stored).Rows);
+
+            CashLine(form, "Ravi Traders", "Paper", "250");
+            Click(form, "ConfirmButton");
+            CashLine(form, "Ravi Traders", "Ink", "12O");
+            Click(form, "ConfirmButton");
+            Assert.Equal(1, GridLines(form));
+            Assert.Equal("250.00", Text(form, "TotalLabel"));
         }
 
         [Fact]

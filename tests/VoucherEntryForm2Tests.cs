@@ -228,6 +228,28 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void AnAmountThatIsNoNumberIsRefused()
+        {
+            VoucherEntryForm2 form = OpenForm();
+            // Both GST options store the line as soon as it is added.
+            Check(form, "checkBox2");
+            Check(form, "checkBox4");
+            Income(form, "Acme", "1O0");
+            Click(form, "button3");
+            Check(form, "checkBox4", false);
+            Check(form, "checkBox5");
+            Click(form, "button3");
+            Assert.Empty(Query(Stored).Rows);
+
+            Income(form, "Acme", "250");
+            Click(form, "addButton");
+            Income(form, "Acme", "1O0");
+            Click(form, "addButton");
+            Assert.Equal(1, GridLines(form));
+            Assert.Equal("250.00", Text(form, "totalLabel"));
+        }
+
+        [Fact]
         public void SecondGstOptionStoresSubLedgerAndRemarks()
         {
             VoucherEntryForm2 form = OpenForm();
