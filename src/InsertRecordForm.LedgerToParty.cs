@@ -35,6 +35,9 @@ namespace SOFT
             }
             else
             {
+                // A failed transfer keeps its fields for the retry, so the rows it left in
+                // resultTable are dropped here rather than sent a second time.
+                resultTable.Rows.Clear();
                 // The first of the two rows. Its account, detail and amount go into columns
                 // different from the ones the second row uses.
                 currentRow = resultTable.NewRow();

@@ -31,6 +31,9 @@ namespace SOFT
                 }
                 else
                 {
+                    // A failed transfer keeps its fields for the retry, so the rows it left in
+                    // resultTable are dropped here rather than sent a second time.
+                    this.resultTable.Rows.Clear();
                     // this.currentRow and this.resultTable are form fields. The new row belongs to resultTable and is not
                     // part of it until Rows.Add below.
                     this.currentRow = this.resultTable.NewRow();
@@ -73,8 +76,8 @@ namespace SOFT
                         // relative Data Source resolves against the process working directory.
                         SQLiteConnection sqliteCon = new SQLiteConnection
                             ("Data Source=Soft.db;Version=3;New=False;Compress=True;");
-                        // Every grid row is inserted, not only the one just added. Rows that
-                        // stayed in resultTable from an earlier click, or a failed save, are sent again.
+                        // Every grid row is inserted; resultTable was emptied above, so that is
+                        // the row just added.
                         foreach (DataGridViewRow row in this
                         .entriesGrid.Rows)
                         {

@@ -75,6 +75,25 @@ namespace SOFT.Tests
         }
 
         [Fact]
+        public void ARetryAfterAFailedTransferStoresItOnce()
+        {
+            InsertRecordForm form = Open<InsertRecordForm>("yearStartTransferMenuItem");
+            Fill(form, "A", "B", "10", "", "", "comboBox1", "comboBox2", "textBox1", "fromDescriptionBox", "toDescriptionBox");
+            Fill(form, "C", "D", "20", "", "", "comboBox3", "comboBox4", "textBox2", "fromDetailTextBox", "toDetailTextBox");
+            foreach (string transfer in new[] { "profitTransferButton", "profitReverseButton" })
+            {
+                // One column more than the insert's values makes the transfer fail; the fields stay
+                // filled for the retry.
+                Query("alter table egee add column extra");
+                Find<Button>(form, transfer).PerformClick();
+                Query("alter table egee drop column extra");
+                Find<Button>(form, transfer).PerformClick();
+            }
+
+            Assert.Equal(4, Query("select * from egee").Rows.Count);
+        }
+
+        [Fact]
         public void AnEmptyAmountOrAccountIsRefused()
         {
             InsertRecordForm form = Open<InsertRecordForm>("yearStartTransferMenuItem");
