@@ -97,7 +97,7 @@ namespace SOFT.Tests
             Line(form, "102", "10");
             Click(form, "SearchButton");
             // Alt in the item code box saves.
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<ComboBox>(form, "GroupCombo"), new object[] { new KeyEventArgs(Keys.Menu) });
+            Press(Find<ComboBox>(form, "GroupCombo"), Keys.Menu);
 
             Assert.Contains("SAVED SUCCESSFULLY", Messages);
             DataRow[] saved = Saved();

@@ -152,6 +152,12 @@ namespace SOFT.Tests
             }
         }
 
+        /// <summary>Raises KeyDown on the control, as a key pressed in it does.</summary>
+        protected static void Press(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
         protected static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -73,11 +72,6 @@ namespace SOFT.Tests
             Check(form, "copyTextCheckBox");
             Type(form, "creditorComboBox", "Bolt Co");
             Check(form, "stateCheckBox");
-        }
-
-        static void Press(Control control, Keys key)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
         }
 
         [Fact]

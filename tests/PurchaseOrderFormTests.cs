@@ -91,7 +91,7 @@ namespace SOFT.Tests
             Line(form, "102", "10");
             Click(form, "SearchButton");
             // Alt in the rate box saves.
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<ComboBox>(form, "StatusComboBox"), new object[] { new KeyEventArgs(Keys.Menu) });
+            Press(Find<ComboBox>(form, "StatusComboBox"), Keys.Menu);
 
             Assert.Contains("SAVED SUCCESSFULLY", Messages);
             DataRow[] saved = Saved();

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Xunit;
@@ -96,10 +95,10 @@ namespace SOFT.Tests
             TextBox quantity = Find<TextBox>(form, "WidthTextBox");
             quantity.Text = "3";
             // Enter in the quantity adds the line.
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(quantity, new object[] { new KeyEventArgs(Keys.Enter) });
+            Press(quantity, Keys.Enter);
             Assert.Equal(2, Find<DataGridView>(form, "dataGrid").Rows.Count);
             // Alt in the quantity saves.
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(quantity, new object[] { new KeyEventArgs(Keys.Menu) });
+            Press(quantity, Keys.Menu);
 
             Assert.Contains("SAVED SUCCESSFULLY", Messages);
             DataTable saved = Query("select * from " + Document + " where sniifiqiybjlvnlkgbwqxxzzqqwqzxlsdzxrerqhwiyim = 'Q/42/24-25'");
